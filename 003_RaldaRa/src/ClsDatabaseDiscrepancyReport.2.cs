@@ -5,7 +5,7 @@ using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using FENROTORChartTool.localhost;
+using RaldaRa.localhost;
 using Xceed.Chart.Standard;
 using Xceed.Grid;
 using Xceed.Grid.Collections;
@@ -65,7 +65,7 @@ namespace RaldaRa
         /// summed. The two are merged on Server, Feature and Date. The grid is hosted either in tab
         /// ITab-1 or in tab 0, and the bound table is also published for export.
         /// </summary>
-        public void ShowDiscrepancyReport(global::FENROTORChartTool.DataObject DataObject)
+        public void ShowDiscrepancyReport(global::RaldaRa.DataObject DataObject)
         {
             clsServiceDenialInterval clsServiceDenialInterval = new clsServiceDenialInterval();
             clsServiceCalConcurrentUsageDenialInterval clsServiceCalConcurrentUsageDenialInterval = new clsServiceCalConcurrentUsageDenialInterval();
@@ -418,7 +418,7 @@ namespace RaldaRa
         /// Opens the report dialog only when the selected tab actually hosts this instance's grid.
         /// Any other selection, including none (-1), returns without doing anything.
         /// </summary>
-        public void btnCreateGridReportDiscrepency(global::FENROTORChartTool.DataObject DataObject)
+        public void btnCreateGridReportDiscrepency(global::RaldaRa.DataObject DataObject)
         {
             DataObject.tabControl.Refresh();
             var num = DataObject.tabControl.SelectedTabIndex;
@@ -451,7 +451,7 @@ namespace RaldaRa
         /// up to the latest dtDateTime. Used2 and Borrowed2 stay empty here and are filled by the
         /// merge.
         /// </summary>
-        private DataTable ModifyLogTable(DataTable dtOriginal, global::FENROTORChartTool.DataObject DataObject)
+        private DataTable ModifyLogTable(DataTable dtOriginal, global::RaldaRa.DataObject DataObject)
         {
             var arrayList = new ArrayList();
             var strInterval = DataObject.StrInterval;
@@ -647,7 +647,7 @@ namespace RaldaRa
         /// Turns source 2 checkouts into interval rows, then sums them per Server, Feature and
         /// interval through GetSumDataTable.
         /// </summary>
-        private DataTable ModifyDetailedTable(DataTable dtQuery, global::FENROTORChartTool.DataObject DataObject)
+        private DataTable ModifyDetailedTable(DataTable dtQuery, global::RaldaRa.DataObject DataObject)
         {
             string text = string.Empty;
             string text2 = string.Empty;
@@ -812,7 +812,7 @@ namespace RaldaRa
         /// interval Date and Feature is kept before summing. A concurrent user is then counted once
         /// per interval.
         /// </summary>
-        private DataTable ModifyDetailedTableConcurrent(DataTable dtQuery, global::FENROTORChartTool.DataObject DataObject)
+        private DataTable ModifyDetailedTableConcurrent(DataTable dtQuery, global::RaldaRa.DataObject DataObject)
         {
             string text = string.Empty;
             string text2 = string.Empty;
@@ -1025,7 +1025,7 @@ namespace RaldaRa
         /// Issued Licenses and Borrowed2. Used1 and Borrowed1 are written as 0 so the merge can
         /// tell which side a row came from.
         /// </summary>
-        private DataTable GetSumDataTable(DataTable oldTable, global::FENROTORChartTool.DataObject DataObject)
+        private DataTable GetSumDataTable(DataTable oldTable, global::RaldaRa.DataObject DataObject)
         {
             string text = string.Empty;
             string text2 = string.Empty;

@@ -1,4 +1,3 @@
-using RaldaRa;
 using OfficeOpenXml;
 using System;
 using System.Data;
@@ -8,8 +7,9 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xceed.Chart;
-using DataObject = RaldaRa.DataObject;
 
+namespace RaldaRa
+{
 public class CommonMethosService
 {
     public CommonMethosService()
@@ -229,4 +229,13 @@ public class CommonMethosService
             throw ex;
         }
     }
+    /// <summary>
+    /// Logs an error caught by the gallery code: the context name and the message go to the
+    /// client error log through clsErrorLog. The callers always pass "0" as the third argument.
+    /// </summary>
+    public void TrackAutoChart(string strFunctionName, string strMessage, string strFlag)
+    {
+        clsErrorLog.TrackClientSideErrors(strFunctionName, strMessage);
+    }
+}
 }

@@ -15,7 +15,7 @@ namespace RaldaRa
     /// and flags are false except BSuccess. Callers can therefore read any property before setting
     /// it.
     /// </summary>
-    public class DataObject
+    public partial class DataObject
     {
         /// <summary>
         /// Each instance creates its own tab control and tab item. SetDataValue does not copy

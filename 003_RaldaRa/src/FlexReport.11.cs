@@ -4,7 +4,6 @@ using System.Drawing;
 using System.IO.Compression;
 
 using DevComponents.DotNetBar;
-using Prg_Utils;
 using System.Windows.Forms;
 using System.Linq;
 using Xceed.Chart.Core;
@@ -16,7 +15,6 @@ using Xceed.Chart.Core.Legends;
 using Xceed.Chart.Style;
 using OfficeOpenXml;
 using Xceed.Chart.Utilities.Interactions;
-using CommonLib;
 
 namespace RaldaRa
 {
@@ -745,7 +743,6 @@ namespace RaldaRa
             this.superTooltip1.SetSuperTooltip(this.btnTLineColor, new DevComponents.DotNetBar.SuperTooltipInfo("Line Color", "", "Click on a line or bar in the report or in the legend to change the color.", null, null, DevComponents.DotNetBar.eTooltipColor.Office2003));
             this.btnTLineColor.Text = "Color";
             this.btnTLineColor.Click += new System.EventHandler(this.btnTLineColor_Click);
-            this.btnTLineColor.MouseDown += new System.Windows.Forms.MouseEventHandler(this.btnTLineColor_MouseClick);
             // 
             // btnChangeLineColors
             // 

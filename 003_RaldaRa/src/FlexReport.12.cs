@@ -1,5 +1,4 @@
 using DevComponents.DotNetBar;
-using CommonLib;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

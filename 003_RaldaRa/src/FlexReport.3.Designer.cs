@@ -1,6 +1,5 @@
 using DevComponents.AdvTree;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.Super;
 using DevComponents.DotNetBar.SuperGrid;
 using DevComponents.DotNetBar.SuperGrid.Style;
 using DevComponents.Editors;
@@ -19,11 +18,9 @@ using Xceed.Grid.Editors;
 using Xceed.Grid.Viewers;
 using Xceed.Chart.Utilities;
 using Xceed.Chart.UtilitiesProvider;
-using RaldaRaClient.ServiceReference1;
 using System.ServiceModel.Configuration;
 using System.Security.Cryptography;
 using System.Data.SqlClient;
-using FENROTOR_CommLib;
 
 namespace RaldaRa
 {

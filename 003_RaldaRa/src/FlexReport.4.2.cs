@@ -1,9 +1,185 @@
 using System;
+using System.Drawing;
+using Xceed.Chart.Core;
 
 namespace RaldaRa
 {
     public partial class FlexReport : DevComponents.DotNetBar.Office2007RibbonForm
     {
+        /// <summary>
+        /// Function to Create Value Labels on Mouse Click, Show Values on Charts
+        /// </summary>
+        ///  
+        private void m_chartControl_MouseDownShowValue(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+            strLineTooltip = string.Empty;
+            this.m_tabControl.Refresh();
+            int Index = this.m_tabControl.SelectedTabIndex;
+            // The hit test gives the chart element, series and data point index under the mouse;
+            // indexing m_ChartContol1 by the selected tab index assumes each tab's chart control
+            // sits at the same index.
+            Xceed.Chart.Core.HitTestResult htr = m_ChartContol1[Index].HitTest(e.X, e.Y);
+
+            try
+			{
+                // The handler is detached while the labels are changed, and the finally block
+                // attaches it again on every exit path, including the returns and any caught
+                // exception.
+                m_ChartContol1[Index].MouseClick -= new System.Windows.Forms.MouseEventHandler(this.m_chartControl_MouseDownShowValue);
+                // Only clicks on a series change labels; clicks on the legend or elsewhere
+                // just fall through to the return.
+                if (htr.ChartElement == Xceed.Chart.GraphicsCore.ChartElement.Series)
+				{
+					// The four series checks are independent casts, and at most one of them
+					// matches the hit series.
+					LineSeries lineSeries = htr.Series as LineSeries;
+					if (lineSeries != null)
+					{
+                        // Set Zeros to Decimal
+                        for (int i = 0; i < lineSeries.Values.Count; i++)
+                        {
+                            // Each value is tested with Convert.ToInt32, which rounds to the
+                            // nearest integer with ties to even, so any value from -0.5 to 0.5
+                            // inclusive becomes an exact integer 0. For example, 0.3 and 0.5 are
+                            // replaced by 0, while 0.6 converts to 1 and is left as it is.
+                            try
+                            {
+                                if (Convert.ToInt32(lineSeries.Values[i]) == 0)
+                                {
+                                    lineSeries.Values[i] = 0;
+                                }
+                            }
+                            catch(Exception ex) 
+                            {
+                                // A value that cannot be converted, such as one beyond the Int32
+                                // range, is logged and skipped, and the loop goes on with the next
+                                // point.
+                                clsErrorLog.ErrorLog(ex.Message);
+                            }
+                        }
+
+                        // Clicking a point toggles its label: an index already in the label subset
+                        // is removed, hiding that label, and any other index is added.
+                        if (lineSeries.DataLabels.Subset != null && lineSeries.DataLabels.Subset.Contains(htr.DataPointIndex))
+                        {
+                            lineSeries.DataLabels.Subset.RemoveIndex(htr.DataPointIndex);                            
+                        }
+                        else
+                        {   
+                            lineSeries.DataLabels.Subset.AddIndex(htr.DataPointIndex);
+                            // In SeriesPointIndex mode only the point indexes held in the subset
+                            // get labels, and TextType.Value makes each label show the point's
+                            // value.
+                            lineSeries.DataLabels.Mode = Xceed.Chart.Core.DataLabelsMode.SeriesPointIndex;
+                            lineSeries.DataLabels.Text.TextType = Xceed.Chart.GraphicsCore.TextType.Value;
+
+                            // A zero arrow length and zero arrow line width put the label without
+                            // a leader line, on a semi-transparent backplane in small Arial 7
+                            // text.
+                            lineSeries.DataLabels.ArrowLength = 0;
+                            lineSeries.DataLabels.ArrowLine.Width = 0;
+                            lineSeries.DataLabels.Text.Backplane.Style = Xceed.Chart.GraphicsCore.BackplaneStyle.AlphaRectangle;
+                            lineSeries.DataLabels.Text.Font = new Font("Arial", 7);
+                        }
+					}
+
+                    // Area series get the same zero rounding and label toggle as line series.
+                    AreaSeries areaSerie = htr.Series as AreaSeries;
+                    if (areaSerie != null)
+                    {
+                        // Set Zeros to Decimal
+                        for (int i = 0; i < areaSerie.Values.Count; i++)
+                        {
+                            try
+                            {
+                                if (Convert.ToInt32(areaSerie.Values[i]) == 0)
+                                {
+                                    areaSerie.Values[i] = 0;
+                                }
+                            }
+                            catch(Exception ex)
+                            {
+                                clsErrorLog.ErrorLog(ex.Message);
+                            }
+                        }
+
+                        if (areaSerie.DataLabels.Subset != null && areaSerie.DataLabels.Subset.Contains(htr.DataPointIndex))
+                        {
+                            areaSerie.DataLabels.Subset.RemoveIndex(htr.DataPointIndex);
+                        }
+                        else
+                        {
+                            areaSerie.DataLabels.Subset.AddIndex(htr.DataPointIndex);
+                            areaSerie.DataLabels.Mode = Xceed.Chart.Core.DataLabelsMode.SeriesPointIndex;
+                            areaSerie.DataLabels.Text.TextType = Xceed.Chart.GraphicsCore.TextType.Value;
+
+                            areaSerie.DataLabels.ArrowLength = 0;
+                            areaSerie.DataLabels.ArrowLine.Width = 0;
+                            areaSerie.DataLabels.Text.Backplane.Style = Xceed.Chart.GraphicsCore.BackplaneStyle.AlphaRectangle;
+                            areaSerie.DataLabels.Text.Font = new Font("Arial", 7);
+                        }
+                    }
+
+                    // Point series toggle labels the same way, but their values are not rounded to
+                    // zero first.
+                    PointSeries pointSeries = htr.Series as PointSeries;
+                    if(pointSeries != null)
+                    {
+                        if (pointSeries.DataLabels.Subset != null && pointSeries.DataLabels.Subset.Contains(htr.DataPointIndex))
+                        {
+                            pointSeries.DataLabels.Subset.RemoveIndex(htr.DataPointIndex);
+                        }
+                        else
+                        {
+                            pointSeries.DataLabels.Subset.AddIndex(htr.DataPointIndex);
+                            pointSeries.DataLabels.Mode = Xceed.Chart.Core.DataLabelsMode.SeriesPointIndex;
+                            pointSeries.DataLabels.Text.TextType = Xceed.Chart.GraphicsCore.TextType.Value;
+
+                            pointSeries.DataLabels.ArrowLength = 0;
+                            pointSeries.DataLabels.ArrowLine.Width = 0;
+                            pointSeries.DataLabels.Text.Backplane.Style = Xceed.Chart.GraphicsCore.BackplaneStyle.AlphaRectangle;
+                            pointSeries.DataLabels.Text.Font = new Font("Arial", 7);
+                        }
+                    }
+
+                    // Bar series toggle labels like point series, with no rounding of values.
+                    BarSeries barSeries = htr.Series as BarSeries;
+                    if (barSeries != null)
+                    {
+                        if (barSeries.DataLabels.Subset != null && barSeries.DataLabels.Subset.Contains(htr.DataPointIndex))
+                        {
+                            barSeries.DataLabels.Subset.RemoveIndex(htr.DataPointIndex);
+                        }
+                        else
+                        {
+                            barSeries.DataLabels.Subset.AddIndex(htr.DataPointIndex);
+                            barSeries.DataLabels.Mode = Xceed.Chart.Core.DataLabelsMode.SeriesPointIndex;
+                            barSeries.DataLabels.Text.TextType = Xceed.Chart.GraphicsCore.TextType.Value;
+
+                            barSeries.DataLabels.ArrowLength = 0;
+                            barSeries.DataLabels.ArrowLine.Width = 0;
+                            barSeries.DataLabels.Text.Backplane.Style = Xceed.Chart.GraphicsCore.BackplaneStyle.AlphaRectangle;
+                            barSeries.DataLabels.Text.Font = new Font("Arial", 7);
+                        }
+                    }
+                    // The chart is redrawn only after a plot-area click, so label changes show at
+                    // once.
+                    m_ChartContol1[Index].Refresh();
+				}
+                return;
+			}
+			catch
+			{
+                // Any exception in the block above ends the handler without logging; the finally
+                // block still attaches the handler again.
+                return;
+			}
+            finally
+            {
+                m_ChartContol1[Index].MouseClick += new System.Windows.Forms.MouseEventHandler(this.m_chartControl_MouseDownShowValue);
+            }
+		}
+
         /// <summary>
         /// Sets the tooltip of the clicked series to the value of the data point under the mouse.
         /// </summary>

@@ -23,7 +23,6 @@ using System.ServiceModel;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar;
 using DevComponents.Editors;
-using FENROTORChartTool;
 using System.Collections;
 
 namespace RaldaRa

@@ -7,7 +7,6 @@ using OfficeOpenXml.Table;
 using System.ServiceModel;
 
 using DevComponents.DotNetBar;
-using CommonLib;
 using DevComponents.Editors;
 using DevComponents.AdvTree;
 using DevComponents.DotNetBar.Controls;

@@ -6,8 +6,6 @@ using System.Windows;
 using System.Windows.Forms;
 using System.Configuration;
 using System.ServiceModel;
-using RaldaRa.ArcFlexRestService;
-using AppLogger;
 using Xceed.Grid.Reporting;
 using Xceed.Chart.Core;
 using Xceed.Chart.Standard;
@@ -19,11 +17,8 @@ using DevComponents.Editors;
 using DevComponents.AdvTree;
 using System.Text.RegularExpressions;
 using System.Collections.Generic;
-using FENROTORChartAlert;
 using OfficeOpenXml;
 using OfficeOpenXml.Style;
-using CommonLib;
-using RaldaRa.Classes;
 
 namespace RaldaRa
 {
@@ -559,7 +554,7 @@ namespace RaldaRa
 		  this.adTreeFSOption1.MultiSelect = true;
 		  this.adTreeFSOption1.Name = "adTreeFSOption1";
 		  this.adTreeFSOption1.Nodes.AddRange(new DevComponents.AdvTree.Node[] {
-																				   node6});
+																				   node2});
 		  this.adTreeFSOption1.NodesConnector = this.nodeConnector2;
 		  this.adTreeFSOption1.NodeStyle = this.elementStyle2;
 		  this.adTreeFSOption1.PathSeparator = ";";
@@ -570,10 +565,10 @@ namespace RaldaRa
 		  this.adTreeFSOption1.Visible = false;
 		  this.adTreeFSOption1.AfterNodeSelect += new DevComponents.AdvTree.AdvTreeNodeEventHandler(this.adTreeFSOption1_AfterNodeSelect);
           this.adTreeFSOption1.AfterNodeDeselect += new DevComponents.AdvTree.AdvTreeNodeEventHandler(adTreeFSOption1_AfterNodeDeselect);
-		  // node6
-		  this.node6.Expanded = true;
-		  this.node6.Name = "node6";
-		  this.node6.Text = "node6";
+		  // node2
+		  this.node2.Expanded = true;
+		  this.node2.Name = "node2";
+		  this.node2.Text = "node2";
 		  // nodeConnector2
 		  this.nodeConnector2.LineColor = System.Drawing.SystemColors.ControlText;
 		  // elementStyle2

@@ -12,7 +12,6 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using RaldaRa;
 
 
 namespace RaldaRa 

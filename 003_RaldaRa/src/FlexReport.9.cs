@@ -367,7 +367,7 @@ namespace RaldaRa
             // 
             // comboItem18
             // 
-            this.comboItem18.Text = this.strNotInUse;
+            this.comboItem18.Text = strNotInUse;
             // 
             // comboItem19
             // 

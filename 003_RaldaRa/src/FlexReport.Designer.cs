@@ -1204,6 +1204,10 @@ namespace RaldaRa
         private LabelX lbldSplitGroups;
         private ComboBoxEx cmbDSplitGroups;
         private LabelX lblDetailTableMsg;
+        private DevComponents.DotNetBar.CheckBoxItem chkAutoFilterLists;
+        private System.Windows.Forms.ColorDialog colorDialog1;
+        internal DataObject DataObject = new DataObject();
+        private clsPlaySoundWhenChatReady clsPlaySoundWhenChatReady = new clsPlaySoundWhenChatReady();
         #endregion
     }
 }

@@ -17,8 +17,6 @@ using Xceed.Chart.Core;
 using Xceed.Grid;
 using Xceed.Chart.Utilities;
 using System.ComponentModel;
-using FENROTORChartTool;
-using CommonLib;
 
 namespace RaldaRa
 {

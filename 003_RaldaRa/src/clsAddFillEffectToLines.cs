@@ -9,7 +9,6 @@ using Xceed.Chart.Core;
 using Xceed.Chart.Utilities;
 using Xceed.Chart.GraphicsCore;
 
-using FENROTORChartTool;
 
 namespace RaldaRa {
     internal class clsAddFillEffectToLines {

@@ -4,7 +4,6 @@ using Xceed.Chart.Core;
 using Xceed.Chart.GraphicsCore;
 using System.Drawing;
 using DevComponents.DotNetBar;
-using FENROTORChartTool;
 
 namespace RaldaRa
 {

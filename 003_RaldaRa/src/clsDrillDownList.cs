@@ -1,21 +1,9 @@
 #region Namespaces
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.Charts;
-using DevComponents.DotNetBar.Data;
-using DevComponents.DotNetBar.Metro;
 using DevComponents.DotNetBar.SuperGrid;
-using DevComponents.DotNetBar.Charts.ToolTips;
-using DevComponents.DotNetBar.Charts.Primitives;
-using DevComponents.DotNetBar.Charts.Style;
-using DevComponents.DotNetBar.Charts.Axis;
-using DevComponents.DotNetBar.Charts.Data;
-using DevComponents.DotNetBar.Charts.Export;
-using DevComponents.DotNetBar.Charts.Marks;
-using DevComponents.DotNetBar.Charts.Templates;
-using DevComponents.DotNetBar.Charts.Series;
 using System;
 using System.Windows.Forms;
-using FENROTORChartTool.localhost;
+using RaldaRa.localhost;
 using System.Data;
 #endregion
 namespace RaldaRa

@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using RaldaRa;
 namespace RaldaRa
 {
     #region Error Log

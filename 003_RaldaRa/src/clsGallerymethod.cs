@@ -1,6 +1,5 @@
 using DevComponents.DotNetBar;
 using RaldaRa.AutochartService;
-using FENROTORChartTool;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -202,7 +201,7 @@ namespace RaldaRa
         /// </summary>
         public void GallerySerializer(string strDataFilePath, DataObject objSerialize)
         {
-            TabControl tabControl = null;
+            DevComponents.DotNetBar.TabControl tabControl = null;
             TabItem tabPage = null;
             ArrayList ArlCreatedDateTime = null;
             ArrayList ICurrentChartType = null;

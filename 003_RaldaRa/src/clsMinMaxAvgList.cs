@@ -17,13 +17,11 @@ using System.Globalization;
 using System.IO;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using FENROTORChartTool;
-using FENROTORChartTool.localhost;
+using RaldaRa.localhost;
 using Xceed.Chart.GraphicsCore;
 using Xceed.Chart.Standard;
 using Xceed.Grid;
 using Xceed.Grid.Reporting;
-using DataObject = FENROTORChartTool.DataObject;
 using DataRow = System.Data.DataRow;
 
 namespace RaldaRa

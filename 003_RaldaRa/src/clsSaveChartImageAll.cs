@@ -9,9 +9,7 @@ using System.Drawing.Printing;
 using System.Drawing.Text;
 using System.Drawing.Design;
 using System.IO;
-using CommonLib.Function;
 using Microsoft.Win32;
-using DevComponents.DotNetBar.Data;
 using System.Security.Cryptography;
 using DevComponents.AdvTree;
 

@@ -7,7 +7,6 @@ using Xceed.Chart.GraphicsCore;
 using DevComponents.DotNetBar.SuperGrid;
 using System.Data.SqlClient;
 using System.Linq;
-using RaldaRa.RaldaRaServiceReference;
 using System.ServiceModel;
 using Xceed.Chart.Utilities;
 using Microsoft.Win32;
@@ -18,8 +17,6 @@ using System.Xml.Schema;
 using Xceed.Chart.Standard;
 
 using System.ServiceModel.Description;
-using CommonLib;
-using FENROTORChartTool;
 
 namespace RaldaRa
 {

@@ -1,4 +1,3 @@
-using FENROTORChartTool;
 using Xceed.Chart.Core;
 using Xceed.Chart.GraphicsCore;
 

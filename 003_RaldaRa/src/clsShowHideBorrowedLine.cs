@@ -6,7 +6,6 @@ using Xceed.Chart.Core;
 using Xceed.Chart.Data;
 using Xceed.Chart.Editors;
 using Xceed.Chart.GraphicsCore;
-using FENROTORChartTool;
 using DevComponents.DotNetBar;
 
 namespace RaldaRa

@@ -10,7 +10,6 @@ using Xceed.Chart.Designer;
 using Xceed.Chart.Editors;
 using Xceed.Chart.Utilities;
 
-using FENROTORChartTool;
 using DevComponents.DotNetBar;
 
 namespace RaldaRa

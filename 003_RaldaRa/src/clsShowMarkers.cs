@@ -17,7 +17,6 @@ using Xceed.Chart.GraphicsCore;
 using Xceed.Chart.Utilities;
 using Xceed.Utils;
 
-using FENROTORChartTool;
 namespace RaldaRa
 {
     /// <summary>

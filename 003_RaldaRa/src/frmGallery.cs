@@ -5,9 +5,7 @@ using System.Windows.Forms;
 using System.IO;
 using System.Drawing;
 using System.Xml.Serialization;
-using RaldaRa.AutochartService;
 using DevComponents.DotNetBar.Rendering;
-using FENROTORChartTool;
 using DevComponents.DotNetBar;
 
 namespace RaldaRa
