@@ -11,19 +11,20 @@ using Xunit;
 namespace FlexReport.Tests
 {
     // frmClientConfigurator as its exe runs it: beside FENROTOR FlexReportClient.exe.config, with the HKLM flag.
+    [Collection("server")]
     public class ConfiguratorTests : IDisposable
     {
         static readonly string ClientConfig = AppDomain.CurrentDomain.BaseDirectory + "FENROTOR FlexReportClient.exe.config";
         const string FlagKey = @"SOFTWARE\FENROTOR World\FENROTOR FlexReport Client\ClientConfig";
         frmClientConfigurator form;
 
-        static void WriteClientConfig(bool withAutoService)
+        static void WriteClientConfig(bool withAutoService, string host = "127.0.0.1:2003", string autoHost = "127.0.0.1:2004")
         {
-            string auto = withAutoService ? "<endpoint address=\"http://127.0.0.1:2004/AutoChartService\" binding=\"basicHttpBinding\" bindingConfiguration=\"BasicHttpBinding_IMyAutoService\" contract=\"AutochartService.IMyAutoService\" name=\"BasicHttpBinding_IMyAutoService\" />" : "";
+            string auto = withAutoService ? "<endpoint address=\"http://" + autoHost + "/AutoChartService\" binding=\"basicHttpBinding\" bindingConfiguration=\"BasicHttpBinding_IMyAutoService\" contract=\"AutochartService.IMyAutoService\" name=\"BasicHttpBinding_IMyAutoService\" />" : "";
             string autoBinding = withAutoService ? "<binding name=\"BasicHttpBinding_IMyAutoService\" />" : "";
             File.WriteAllText(ClientConfig, "<?xml version=\"1.0\" encoding=\"utf-8\"?><configuration><system.serviceModel><bindings><basicHttpBinding>"
                 + "<binding name=\"BasicHttpBinding_IMyService\" />" + autoBinding + "</basicHttpBinding></bindings><client>"
-                + "<endpoint address=\"http://127.0.0.1:2003/Service\" binding=\"basicHttpBinding\" bindingConfiguration=\"BasicHttpBinding_IMyService\" contract=\"localhost.IMyService\" name=\"BasicHttpBinding_IMyService\" />"
+                + "<endpoint address=\"http://" + host + "/Service\" binding=\"basicHttpBinding\" bindingConfiguration=\"BasicHttpBinding_IMyService\" contract=\"localhost.IMyService\" name=\"BasicHttpBinding_IMyService\" />"
                 + auto + "</client></system.serviceModel></configuration>");
         }
 
@@ -145,6 +146,21 @@ namespace FlexReport.Tests
             Get<CheckBoxX>("rdoself").PerformClick();
             Assert.True(Get<TextBoxX>("txtport").Visible);
             Assert.True(Get<TextBoxX>("txtautoChartPort").Visible);
+        }
+
+        [Fact]
+        public void TestServiceEnginesReportsEachServiceAtTheConfiguredAddresses()
+        {
+            SetConfigured(true);
+            WriteClientConfig(true);
+            Open();
+            Assert.Equal(new[] { "FENROTOR FlexReport Report Service is successfully connected." + Environment.NewLine + "FENROTOR FlexReport Auto Service is successfully connected." }, Click("btnTestConnection"));
+
+            // The same with nothing listening at the configured addresses, as with the server stopped.
+            WriteClientConfig(true, "127.0.0.1:2049", "127.0.0.1:2050");
+            string[] lines = Click("btnTestConnection")[0].Split(new[] { Environment.NewLine }, StringSplitOptions.None);
+            Assert.StartsWith("FENROTOR FlexReport Report Service connection failed. Please contact your administrator.", lines[0]);
+            Assert.StartsWith("FENROTOR FlexReport Auto Service connection failed. Please contact your administrator.", lines[1]);
         }
 
         [Fact]

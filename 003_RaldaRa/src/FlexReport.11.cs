@@ -9,12 +9,8 @@ using System.Linq;
 using Xceed.Chart.Core;
 using Xceed.Chart.Standard;
 using Xceed.Chart.GraphicsCore;
-using Xceed.Chart.Utilities.Painters;
 using DevComponents.DotNetBar.Controls;
-using Xceed.Chart.Core.Legends;
-using Xceed.Chart.Style;
 using OfficeOpenXml;
-using Xceed.Chart.Utilities.Interactions;
 
 namespace RaldaRa
 {

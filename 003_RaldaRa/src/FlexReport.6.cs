@@ -17,8 +17,6 @@ using Xceed.Grid;
 using System.Data.SqlClient;
 using Xceed.Grid.Reporting;
 using System.Security;
-using Xceed.Chart.Server;
-using Xceed.Chart.Utilities;
 using System.ServiceModel;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar;

@@ -10,8 +10,6 @@ using Xceed.Grid.Reporting;
 using Xceed.Chart.Core;
 using Xceed.Chart.Standard;
 using Xceed.Chart.GraphicsCore;
-using Xceed.Chart.Resources;
-using Xceed.Chart.Utilities;
 using DevComponents.DotNetBar;
 using DevComponents.Editors;
 using DevComponents.AdvTree;

@@ -15,7 +15,6 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using Xceed.Chart.Core;
 using Xceed.Grid;
-using Xceed.Chart.Utilities;
 using System.ComponentModel;
 
 namespace RaldaRa

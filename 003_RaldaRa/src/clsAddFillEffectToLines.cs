@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 
 using Xceed.Chart.Core;
-using Xceed.Chart.Utilities;
 using Xceed.Chart.GraphicsCore;
 
 
@@ -36,7 +35,7 @@ namespace RaldaRa {
             if (index_chart >= 0)
             {
                 // Combination charts are left unchanged by this method.
-                if (DataObject.ICurrentChartType[index_chart] != (int)ChartType.eCombination)
+                if (Convert.ToInt32(DataObject.ICurrentChartType[index_chart]) != (int)ChartType.eCombination)
                 {
                     if (FlexReport.m_ChartContol1[index_chart] != null)
                     {
@@ -107,7 +106,7 @@ namespace RaldaRa {
                                         }
                                         else
                                         {
-                                            if (DataObject.ICurrentChartType[index_chart] == (int)ChartType.eAvgCurve)
+                                            if (Convert.ToInt32(DataObject.ICurrentChartType[index_chart]) == (int)ChartType.eAvgCurve)
                                             {
                                                 // This series name is matched exactly. The matching
                                                 // series stays unstacked so it is drawn as an
@@ -127,7 +126,7 @@ namespace RaldaRa {
                                                     m_Chart.Axis(StandardAxis.YPrimary).ValueFormatting.Format = ValueFormat.Number;
                                                 }
                                             }
-                                            else if (DataObject.ICurrentChartType[index_chart] == (int)ChartType.eAccumulated)
+                                            else if (Convert.ToInt32(DataObject.ICurrentChartType[index_chart]) == (int)ChartType.eAccumulated)
                                             {
                                                 // StackedFull scales each X position to 100%. For
                                                 // example, values 30 and 70 draw as 30% and 100% of
@@ -256,7 +255,7 @@ namespace RaldaRa {
                                         }
                                         else
                                         {
-                                            if (DataObject.ICurrentChartType[index_chart] == (int)ChartType.eAvgCurve)
+                                            if (Convert.ToInt32(DataObject.ICurrentChartType[index_chart]) == (int)ChartType.eAvgCurve)
                                             {
                                                 if (areaSeriesModelline.Name == "Total Issued Licenses")
                                                 {
@@ -282,7 +281,7 @@ namespace RaldaRa {
 
                                                 }
                                             }
-                                            else if (DataObject.ICurrentChartType[index_chart] == (int)ChartType.eAccumulated)
+                                            else if (Convert.ToInt32(DataObject.ICurrentChartType[index_chart]) == (int)ChartType.eAccumulated)
                                             {
                                                 try
                                                 {

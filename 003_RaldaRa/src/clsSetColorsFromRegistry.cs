@@ -8,7 +8,6 @@ using DevComponents.DotNetBar.SuperGrid;
 using System.Data.SqlClient;
 using System.Linq;
 using System.ServiceModel;
-using Xceed.Chart.Utilities;
 using Microsoft.Win32;
 using DevComponents.DotNetBar;
 

@@ -3,8 +3,6 @@ using System.Windows;
 using System.Windows.Forms;
 
 using Xceed.Chart.Core;
-using Xceed.Chart.Data;
-using Xceed.Chart.Editors;
 using Xceed.Chart.GraphicsCore;
 using DevComponents.DotNetBar;
 

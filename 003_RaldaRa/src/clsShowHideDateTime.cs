@@ -4,11 +4,6 @@ using System.Collections.Generic;
 using System.Linq;
 
 using Xceed.Chart.Core;
-using Xceed.Chart.Data;
-using Xceed.Chart.Styles;
-using Xceed.Chart.Designer;
-using Xceed.Chart.Editors;
-using Xceed.Chart.Utilities;
 
 using DevComponents.DotNetBar;
 

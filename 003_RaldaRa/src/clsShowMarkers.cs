@@ -12,10 +12,7 @@ using DevComponents.DotNetBar.SuperGrid;
 using Xceed;
 using Xceed.Chart.Core;
 using Xceed.Chart.Standard;
-using Xceed.Chart.Editors;
 using Xceed.Chart.GraphicsCore;
-using Xceed.Chart.Utilities;
-using Xceed.Utils;
 
 namespace RaldaRa
 {

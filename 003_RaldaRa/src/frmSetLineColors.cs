@@ -8,9 +8,7 @@ using Xceed.Chart;
 using Xceed.Grid;
 using Xceed.Chart.Core;
 using Xceed.Chart.GraphicsCore;
-using Xceed.Utils.Styles;
 using Xceed.Chart.Standard;
-using Xceed.Editors;
 using Microsoft.Win32;
 
 namespace RaldaRa

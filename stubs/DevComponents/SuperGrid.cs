@@ -57,7 +57,6 @@ namespace DevComponents.DotNetBar.SuperGrid
             View.VirtualMode = true;
             View.AllowUserToAddRows = false;
             View.AllowUserToDeleteRows = false;
-            View.AllowUserToOrderColumns = true;
             View.MultiSelect = true;
             View.BackgroundColor = SystemColors.Window;
             View.ShowCellToolTips = true;

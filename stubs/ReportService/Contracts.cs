@@ -1,0 +1,69 @@
+// Stand-in for the reporting server: the server side of the client's contracts localhost.IMyService
+// (003_RaldaRa/src/localhost/IMyService.cs) and AutochartService.IMyAutoService
+// (003_RaldaRa/src/AutochartService/IMyAutoService.cs), written from the client's calls. Only the
+// operations that the project's code calls are declared. Contract names, the namespace
+// http://tempuri.org/ and parameter names are the client's, so the default actions are the client's
+// (http://tempuri.org/IMyService/<operation>, reply <operation>Response).
+using System;
+using System.Data;
+using System.ServiceModel;
+using MelvoNo.localhost;
+
+namespace ReportService
+{
+    [ServiceContract(Name = "IMyService", Namespace = "http://tempuri.org/")]
+    public interface IReportService
+    {
+        [OperationContract]
+        DataSet GetDataAppNameDesc();
+
+        [OperationContract]
+        DataSet GetDataServerNameDesc();
+
+        [OperationContract]
+        DataSet GetServerGroupList();
+
+        [OperationContract]
+        DataSet GetAppGroupList();
+
+        [OperationContract]
+        DataSet GetUserNameGroupList();
+
+        [OperationContract]
+        DataSet GetHostNameGroupList();
+
+        [OperationContract]
+        DataSet GetDataSelectedHourList(DataContractFlex obj);
+
+        [OperationContract]
+        DataSet DsDatabaseDiscrepencyReport(DataContractFlex obj);
+
+        [OperationContract]
+        DataSet DtsDrillDownListForDetailed(DataContractFlex obj);
+
+        [OperationContract]
+        DateTime sbrGetOldestDate();
+
+        [OperationContract]
+        DateTime sbrGetNewestDate();
+
+        [OperationContract]
+        string testcontract();
+
+        [OperationContract]
+        DataSet DenialsCalculationForDrillDown(DataContractFlex obj);
+
+        [OperationContract]
+        DataSet DsMinMaxAvgListReport(DataContractFlex obj);
+
+        [OperationContract]
+        DataSet GetDataForDetailedListReport(string strGrpName, string strOption, string strInterval, string strDtFromTo, string strTimeFrame, string strWeekDys, bool bMultiplyByTime, bool bDuplicateUsage, DataContractFlex objcont);
+    }
+
+    [ServiceContract(Name = "IMyAutoService", Namespace = "http://tempuri.org/")]
+    public interface IAutoChartService
+    {
+        [OperationContract]
+        string TestConnection();
+    }
+}
