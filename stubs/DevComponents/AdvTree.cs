@@ -335,8 +335,8 @@ namespace DevComponents.AdvTree
         {
             if (updateLevel > 0)
                 updateLevel--;
-            if (updateLevel == 0 && dirty)
-                NodesChanged();
+            if (updateLevel == 0)
+                Fill();
         }
 
         void ISupportInitialize.BeginInit()
@@ -349,14 +349,20 @@ namespace DevComponents.AdvTree
             EndUpdate();
         }
 
-        /// <summary>Shows the nodes again in the list box, with their selection.</summary>
+        /// <summary>The nodes changed: the list box is filled again once the current work is done.</summary>
         internal void NodesChanged()
         {
-            if (updateLevel > 0)
-            {
-                dirty = true;
+            bool pending = dirty;
+            dirty = true;
+            if (updateLevel == 0 && !pending && IsHandleCreated)
+                BeginInvoke(new MethodInvoker(Fill));
+        }
+
+        /// <summary>Shows the nodes in the list box, with their selection.</summary>
+        private void Fill()
+        {
+            if (!dirty || updateLevel > 0)
                 return;
-            }
             dirty = false;
             shown.Clear();
             shownIndex.Clear();
@@ -508,6 +514,12 @@ namespace DevComponents.AdvTree
         }
 
         protected override Size DefaultSize => new Size(150, 100);
+
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            Fill();
+        }
 
         protected override void OnBackColorChanged(EventArgs e)
         {

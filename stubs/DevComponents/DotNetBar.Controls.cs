@@ -92,6 +92,7 @@ namespace DevComponents.DotNetBar
     {
         public PanelControl()
         {
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
             Style = new ElementStyle();
             StyleMouseDown = new ElementStyle();
             StyleMouseOver = new ElementStyle();
@@ -114,6 +115,7 @@ namespace DevComponents.DotNetBar
         public ButtonX()
         {
             SetStyle(ControlStyles.Selectable | ControlStyles.StandardClick, true);
+            SetStyle(ControlStyles.StandardDoubleClick, false);
         }
 
         public bool AutoExpandOnClick { get; set; }
@@ -265,6 +267,7 @@ namespace DevComponents.DotNetBar
     {
         public PanelEx()
         {
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
             Style = new ItemStyle();
         }
 
@@ -281,6 +284,11 @@ namespace DevComponents.DotNetBar
     /// <summary>A docking area; it only takes its place in the form.</summary>
     public class DockSite : Control
     {
+        public DockSite()
+        {
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
+        }
+
         public DocumentDockContainer DocumentDockContainer { get; set; }
     }
 
@@ -291,6 +299,11 @@ namespace DevComponents.DotNetBar
     /// <summary>A splitter (System.Windows.Forms.Splitter); its colours are stored only.</summary>
     public class ExpandableSplitter : Splitter
     {
+        public ExpandableSplitter()
+        {
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
+        }
+
         public Color BackColor2 { get; set; }
         public eColorSchemePart BackColor2SchemePart { get; set; }
         public eColorSchemePart BackColorSchemePart { get; set; }
@@ -396,6 +409,22 @@ namespace DevComponents.DotNetBar
         }
     }
 
+    /// <summary>Where a tooltip is placed; stored only.</summary>
+    public class TooltipPosition
+    {
+        public int OffsetY { get; set; }
+        public ePredefinedItemPosition PositionOffsetRelativeTo { get; set; }
+    }
+
+    /// <summary>Styles of the tooltip's content; stored only.</summary>
+    public class TooltipItemStyles
+    {
+        public ElementStyle BackgroundStyle { get; private set; } = new ElementStyle();
+        public ElementStyle MouseOverBackgroundStyle { get; private set; } = new ElementStyle();
+        public ElementStyle MouseOverTitleStyle { get; private set; } = new ElementStyle();
+        public ElementStyle TitleStyle { get; private set; } = new ElementStyle();
+    }
+
     /// <summary>Tooltips: a control shows its tooltip through a System.Windows.Forms.ToolTip; an item stores it.</summary>
     public class SuperTooltip : Component
     {
@@ -416,6 +445,9 @@ namespace DevComponents.DotNetBar
         public Font DefaultFont { get; set; }
         public SuperTooltipInfo DefaultTooltipSettings { get; set; }
         public string LicenseKey { get; set; }
+        public ContentAlignment FooterImageAlignment { get; set; }
+        public TooltipPosition BackstageTooltipPosition { get; private set; } = new TooltipPosition();
+        public TooltipItemStyles ItemContainer { get; private set; } = new TooltipItemStyles();
 
         public void SetSuperTooltip(IComponent component, SuperTooltipInfo info)
         {

@@ -15,6 +15,7 @@ namespace DevComponents.DotNetBar.Controls
         public CheckBoxX()
         {
             SetStyle(ControlStyles.Selectable | ControlStyles.StandardClick, true);
+            SetStyle(ControlStyles.StandardDoubleClick, false);
             TabStop = true;
         }
 

@@ -19,6 +19,7 @@ namespace DevComponents.DotNetBar
 
         public RibbonControl()
         {
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
             Items = new SubItemsCollection(this);
             QuickToolbarItems = new SubItemsCollection(this);
             TabGroups = new RibbonTabItemGroupCollection();
@@ -27,8 +28,8 @@ namespace DevComponents.DotNetBar
             header.GripStyle = ToolStripGripStyle.Hidden;
             header.Dock = DockStyle.None;
             header.AutoSize = false;
-            header.Stretch = true;
-            titleLabel.Alignment = ToolStripItemAlignment.Right;
+            header.LayoutStyle = ToolStripLayoutStyle.Flow;
+            header.CanOverflow = false;
             Controls.Add(header);
         }
 
@@ -62,9 +63,10 @@ namespace DevComponents.DotNetBar
             get { return Items.OfType<RibbonTabItem>().FirstOrDefault(t => t.Checked); }
         }
 
+        /// <summary>Height of the strip; its items wrap onto more rows when the ribbon is narrow.</summary>
         private int HeaderHeight
         {
-            get { return header.GetPreferredSize(Size.Empty).Height; }
+            get { return header.GetPreferredSize(new Size(Math.Max(1, Width), 0)).Height; }
         }
 
         public override Rectangle DisplayRectangle
@@ -141,6 +143,7 @@ namespace DevComponents.DotNetBar
             }
             header.Items.Add(titleLabel);
             header.ResumeLayout();
+            header.Font = Font;
         }
 
         private void AddToHeader(BaseItem item)
@@ -150,6 +153,7 @@ namespace DevComponents.DotNetBar
             if (start != null)
             {
                 ToolStripDropDownButton file = new ToolStripDropDownButton(string.IsNullOrEmpty(start.DisplayText) ? "File" : start.DisplayText);
+                file.DisplayStyle = ToolStripItemDisplayStyle.Text;
                 file.ShowDropDownArrow = start.ShowSubItems;
                 BaseItem.FillMenu(file.DropDownItems, start.SubItems);
                 file.DropDownOpening += (s, e) =>

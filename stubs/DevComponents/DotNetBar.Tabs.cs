@@ -84,6 +84,7 @@ namespace DevComponents.DotNetBar
     {
         public TabControlPanel()
         {
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
             Style = new ItemStyle();
         }
 
@@ -145,7 +146,7 @@ namespace DevComponents.DotNetBar
         public TabControl()
         {
             Tabs = new TabsCollection(this);
-            SetStyle(ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer | ControlStyles.AllPaintingInWmPaint | ControlStyles.UserPaint, true);
+            SetStyle(ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer | ControlStyles.AllPaintingInWmPaint | ControlStyles.UserPaint | ControlStyles.SupportsTransparentBackColor, true);
         }
 
         public event TabStrip.SelectedTabChangedEventHandler SelectedTabChanged;

@@ -375,19 +375,33 @@ namespace Xceed.Chart
         public System.Drawing.Printing.PaperSize EnumeratePaperSizes(int printer, ArrayList names)
         {
             names.Clear();
-            PrinterSettings settings = SettingsFor(printer);
-            foreach (System.Drawing.Printing.PaperSize size in settings.PaperSizes)
-                names.Add(size.PaperName);
-            return settings.DefaultPageSettings.PaperSize;
+            try
+            {
+                PrinterSettings settings = SettingsFor(printer);
+                foreach (System.Drawing.Printing.PaperSize size in settings.PaperSizes)
+                    names.Add(size.PaperName);
+                return settings.DefaultPageSettings.PaperSize;
+            }
+            catch (InvalidPrinterException)
+            {
+                return new System.Drawing.Printing.PaperSize(); // no printer: no paper sizes
+            }
         }
 
         public System.Drawing.Printing.PaperSource EnumeratePaperSources(int printer, ArrayList names)
         {
             names.Clear();
-            PrinterSettings settings = SettingsFor(printer);
-            foreach (System.Drawing.Printing.PaperSource source in settings.PaperSources)
-                names.Add(source.SourceName);
-            return settings.DefaultPageSettings.PaperSource;
+            try
+            {
+                PrinterSettings settings = SettingsFor(printer);
+                foreach (System.Drawing.Printing.PaperSource source in settings.PaperSources)
+                    names.Add(source.SourceName);
+                return settings.DefaultPageSettings.PaperSource;
+            }
+            catch (InvalidPrinterException)
+            {
+                return new System.Drawing.Printing.PaperSource(); // no printer: no paper sources
+            }
         }
 
         private static PrinterSettings SettingsFor(int printer)

@@ -522,6 +522,9 @@ namespace Xceed.Chart.Core
         }
 
         public LegendData Data { get; }
+        // Top-left corner in percent of the control; by default just right of the plot area.
+        public float HorizontalMargin { get; set; } = 79;
+        public float VerticalMargin { get; set; } = 10;
     }
 
     public class LegendCollection : CollectionBase

@@ -50,7 +50,7 @@ namespace Xceed.Chart
             for (int c = 0; c < control.Charts.Count; c++)
                 DrawChart(g, control.Charts[c], bounds);
             if (control.Charts.Count > 0 && control.Legends.Count > 0 && Plots.Count > 0)
-                DrawLegend(g, control.Legends[0], control.Charts[0], Plots[0].Plot, bounds);
+                DrawLegend(g, control.Legends[0], control.Charts[0], bounds);
             foreach (object o in control.Labels)
                 if (o is ChartLabel label)
                 {
@@ -103,7 +103,7 @@ namespace Xceed.Chart
                     g.DrawLine(Pens.Black, x, plot.Bottom, x, plot.Bottom + xAxis.OuterTickLength);
                     string text = categorical ? CategoryLabel(xAxis, (int)Math.Round(t)) : Format(xAxis, t, info.XMax - info.XMin);
                     float y = plot.Bottom + xAxis.OuterTickLength + 2 + (xAxis.StaggerTexts && k % 2 == 1 ? xAxis.Text.Font.Height : 0);
-                    xAxis.Text.Draw(g, text, x, y);
+                    xAxis.Text.Draw(g, text, x, y, true);
                 }
                 k++;
             }
@@ -124,6 +124,7 @@ namespace Xceed.Chart
             List<SeriesBase> bars = new List<SeriesBase>();
             foreach (SeriesBase s in chart.VisibleSeries())
                 if (s is BarSeries) bars.Add(s);
+            List<Action> labels = new List<Action>();
             GraphicsState state = g.Save();
             g.SetClip(RectangleF.Inflate(plot, 1, 1));
             foreach (Type kind in new[] { typeof(AreaSeries), typeof(BarSeries), typeof(LineSeries), typeof(PointSeries) })
@@ -167,9 +168,16 @@ namespace Xceed.Chart
                             DrawMarker(g, s.Markers, p);
                     for (int p = 0; p < pts.Count; p++)
                         if (s.DataLabels.Shows(idx[p]))
-                            DrawDataLabel(g, s, idx[p], pts[p], xAxis, info);
+                        {
+                            SeriesBase labelled = s;
+                            int index = idx[p];
+                            PointF at = pts[p];
+                            labels.Add(() => DrawDataLabel(g, labelled, index, at, xAxis, info));
+                        }
                 }
             g.Restore(state);
+            foreach (Action label in labels)
+                label();
         }
 
         private void DrawArea(Graphics g, Core.Chart chart, AreaSeries area, int si, List<PointF> pts, List<int> idx, double[] lo, Func<double, float> py, RectangleF plot)
@@ -244,22 +252,23 @@ namespace Xceed.Chart
             s.DataLabels.Text.Draw(g, text, p.X, p.Y - lift);
         }
 
-        private void DrawLegend(Graphics g, Legend legend, Core.Chart chart, RectangleF plot, Rectangle bounds)
+        private void DrawLegend(Graphics g, Legend legend, Core.Chart chart, Rectangle bounds)
         {
             LegendDataItemCollection items = legend.Data.Items;
             if (items.Count == 0)
                 return;
             TextProperties tp = legend.Data.TextProps;
             Font font = tp.Font ?? SystemFonts.DefaultFont;
-            float row = font.GetHeight(g) + 4, x = plot.Right + 12, y = plot.Top, colWidth = 0;
+            float top = bounds.Y + bounds.Height * legend.VerticalMargin / 100f;
+            float row = font.GetHeight(g) + 4, x = bounds.X + bounds.Width * legend.HorizontalMargin / 100f, y = top, colWidth = 0;
             for (int k = 0; k < items.Count; k++)
             {
                 LegendDataItem item = (LegendDataItem)items[k];
                 SeriesBase s = item.Source;
-                if (y + row > bounds.Bottom - 2 && y > plot.Top)
+                if (y + row > bounds.Bottom - 2 && y > top)
                 {
                     x += colWidth + 12;
-                    y = plot.Top;
+                    y = top;
                     colWidth = 0;
                 }
                 RectangleF mark = new RectangleF(x, y + (row - 10) / 2, 12, 10);

@@ -163,7 +163,10 @@ namespace Xceed.Chart.GraphicsCore
         internal float Angle => TextType == TextType.Rotated90 ? Orientation + 90 : Orientation;
 
         /// <summary>Draws text with its anchor at (x, y), aligned by HorzAlign/VertAlign and rotated by the orientation.</summary>
-        internal RectangleF Draw(Graphics g, string text, float x, float y)
+        internal RectangleF Draw(Graphics g, string text, float x, float y) => Draw(g, text, x, y, false);
+
+        /// <summary>As Draw; with endAtAnchor a rotated text ends at the anchor (axis labels hanging below a tick).</summary>
+        internal RectangleF Draw(Graphics g, string text, float x, float y, bool endAtAnchor)
         {
             if (string.IsNullOrEmpty(text))
                 return RectangleF.Empty;
@@ -171,6 +174,11 @@ namespace Xceed.Chart.GraphicsCore
             SizeF size = g.MeasureString(text, font);
             float dx = HorzAlign == HorzAlign.Left ? 0 : HorzAlign == HorzAlign.Right ? -size.Width : -size.Width / 2;
             float dy = VertAlign == VertAlign.Top ? 0 : VertAlign == VertAlign.Bottom ? -size.Height : -size.Height / 2;
+            if (endAtAnchor && Angle != 0)
+            {
+                dx = Angle > 0 ? -size.Width : 0;
+                dy = -size.Height / 2;
+            }
             GraphicsState state = g.Save();
             g.TranslateTransform(x, y);
             if (Angle != 0)

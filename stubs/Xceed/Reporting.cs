@@ -92,11 +92,35 @@ namespace Xceed.Grid.Reporting
                 doc.Print();
         }
 
+        /// <summary>Renders the report pages as letter-size images at 100 dots per inch, for the preview.</summary>
+        internal static List<Bitmap> RenderPages(GridControl grid, ReportStyleSheet style)
+        {
+            GridReport report = new GridReport(grid, style);
+            List<Bitmap> pages = new List<Bitmap>();
+            bool more = true;
+            while (more && pages.Count < 200)
+            {
+                Bitmap bitmap = new Bitmap(850, 1100);
+                using (Graphics g = Graphics.FromImage(bitmap))
+                {
+                    g.Clear(Color.White);
+                    more = report.PrintPage(g, new Rectangle(75, 75, 700, 950));
+                }
+                pages.Add(bitmap);
+            }
+            return pages;
+        }
+
         private void PrintPage(object sender, PrintPageEventArgs e)
         {
-            Graphics g = e.Graphics;
-            Rectangle m = e.MarginBounds;
+            e.HasMorePages = PrintPage(e.Graphics, e.MarginBounds);
+        }
+
+        // Paints the next page into the margins; true while rows are left.
+        private bool PrintPage(Graphics g, Rectangle m)
+        {
             page++;
+            int firstRow = nextRow;
             List<Column> columns = new List<Column>();
             int total = 0;
             foreach (Column c in grid.Columns)
@@ -145,7 +169,8 @@ namespace Xceed.Grid.Reporting
                     }
                 g.DrawString("Page " + page, font, Brushes.Gray, m.Right - 60, m.Bottom + 5);
             }
-            e.HasMorePages = nextRow < grid.DataRows.Count;
+            // A page with no room for a row ends the report rather than asking for endless pages.
+            return nextRow < grid.DataRows.Count && nextRow > firstRow;
         }
     }
 
@@ -153,10 +178,10 @@ namespace Xceed.Grid.Reporting
     public class GenerateReportForm : Form
     {
         private readonly GridControl grid;
-        private readonly PrintPreviewControl preview = new PrintPreviewControl { Dock = DockStyle.Fill, Zoom = 1.0 };
+        private readonly FlowLayoutPanel preview = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true, FlowDirection = FlowDirection.TopDown, WrapContents = false, BackColor = Color.Gray };
+        private ReportStyleSheet style;
         private readonly ComboBox styles = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Width = 200 };
         private readonly Dictionary<string, string> styleFiles = new Dictionary<string, string>();
-        private PrintDocument document;
 
         public GenerateReportForm(GridControl grid, string stylesFolder)
         {
@@ -169,9 +194,17 @@ namespace Xceed.Grid.Reporting
             Button close = new Button { Text = "Close", AutoSize = true, DialogResult = DialogResult.Cancel };
             print.Click += (s, e) =>
             {
-                using (PrintDialog dialog = new PrintDialog { Document = document, UseEXDialog = true })
-                    if (dialog.ShowDialog(this) == DialogResult.OK)
-                        document.Print();
+                try
+                {
+                    using (PrintDocument document = GridReport.CreateDocument(grid, style))
+                    using (PrintDialog dialog = new PrintDialog { Document = document, UseEXDialog = true })
+                        if (dialog.ShowDialog(this) == DialogResult.OK)
+                            document.Print();
+                }
+                catch (InvalidPrinterException ex)
+                {
+                    MessageBox.Show(this, ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                }
             };
             bar.Controls.AddRange(new Control[] { new Label { Text = "Style:", AutoSize = true, Margin = new Padding(3, 8, 3, 3) }, styles, print, close });
             Controls.Add(preview);
@@ -192,20 +225,26 @@ namespace Xceed.Grid.Reporting
 
         private void ShowStyle()
         {
-            ReportStyleSheet style = null;
+            style = null;
             if (styles.SelectedItem != null)
                 try { style = ReportStyleSheet.Load(styleFiles[(string)styles.SelectedItem]); }
                 catch (Exception) { }
-            document?.Dispose();
-            document = GridReport.CreateDocument(grid, style);
-            preview.Document = document;
-            preview.InvalidatePreview();
+            ClearPages();
+            foreach (Bitmap page in GridReport.RenderPages(grid, style))
+                preview.Controls.Add(new PictureBox { Image = page, SizeMode = PictureBoxSizeMode.AutoSize, Margin = new Padding(10) });
+        }
+
+        private void ClearPages()
+        {
+            foreach (Control c in preview.Controls)
+                (c as PictureBox)?.Image?.Dispose();
+            preview.Controls.Clear();
         }
 
         protected override void Dispose(bool disposing)
         {
             if (disposing)
-                document?.Dispose();
+                ClearPages();
             base.Dispose(disposing);
         }
     }
