@@ -11,14 +11,13 @@ using Xunit;
 namespace FlexReport.Tests
 {
     // frmClientConfigurator as its exe runs it: beside FENROTOR FlexReportClient.exe.config, with the HKLM flag.
-    [Collection("server")]
-    public class ConfiguratorTests : IDisposable
+    public abstract class ConfiguratorRun : IDisposable
     {
-        static readonly string ClientConfig = AppDomain.CurrentDomain.BaseDirectory + "FENROTOR FlexReportClient.exe.config";
-        const string FlagKey = @"SOFTWARE\FENROTOR World\FENROTOR FlexReport Client\ClientConfig";
-        frmClientConfigurator form;
+        protected static readonly string ClientConfig = AppDomain.CurrentDomain.BaseDirectory + "FENROTOR FlexReportClient.exe.config";
+        protected const string FlagKey = @"SOFTWARE\FENROTOR World\FENROTOR FlexReport Client\ClientConfig";
+        protected frmClientConfigurator form;
 
-        static void WriteClientConfig(bool withAutoService, string host = "127.0.0.1:2003", string autoHost = "127.0.0.1:2004")
+        protected static void WriteClientConfig(bool withAutoService, string host = "127.0.0.1:2003", string autoHost = "127.0.0.1:2004")
         {
             string auto = withAutoService ? "<endpoint address=\"http://" + autoHost + "/AutoChartService\" binding=\"basicHttpBinding\" bindingConfiguration=\"BasicHttpBinding_IMyAutoService\" contract=\"AutochartService.IMyAutoService\" name=\"BasicHttpBinding_IMyAutoService\" />" : "";
             string autoBinding = withAutoService ? "<binding name=\"BasicHttpBinding_IMyAutoService\" />" : "";
@@ -28,28 +27,28 @@ namespace FlexReport.Tests
                 + auto + "</client></system.serviceModel></configuration>");
         }
 
-        static void SetConfigured(bool value)
+        protected static void SetConfigured(bool value)
         {
             using (var key = Registry.LocalMachine.CreateSubKey(FlagKey))
                 key.SetValue("bConfigure", value);
         }
 
-        static string Address(string endpointName)
+        protected static string Address(string endpointName)
         {
             var doc = new XmlDocument();
             doc.Load(ClientConfig);
             return doc.SelectSingleNode("//client/endpoint[@name='" + endpointName + "']")?.Attributes["address"].Value;
         }
 
-        System.Collections.Generic.List<string> Open()
+        protected System.Collections.Generic.List<string> Open()
         {
             form = new frmClientConfigurator();
             return Dialogs.Answer(DialogResult.OK, () => form.Show());
         }
 
-        T Get<T>(string name) => Dialogs.Field<T>(form, name);
+        protected T Get<T>(string name) => Dialogs.Field<T>(form, name);
 
-        System.Collections.Generic.List<string> Click(string button, DialogResult answer = DialogResult.OK) =>
+        protected System.Collections.Generic.List<string> Click(string button, DialogResult answer = DialogResult.OK) =>
             Dialogs.Answer(answer, () => Get<ButtonX>(button).PerformClick());
 
         public void Dispose()
@@ -62,6 +61,11 @@ namespace FlexReport.Tests
             File.Delete(ClientConfig);
         }
 
+    }
+
+    [Collection("server")]
+    public class ConfiguratorTests : ConfiguratorRun
+    {
         [Fact]
         public void LoadTakesServerAndPortsFromTheClientConfigWhenConfigured()
         {
@@ -149,6 +153,26 @@ namespace FlexReport.Tests
         }
 
         [Fact]
+        public void ExitWithoutConfigureAsksAndNoKeepsTheWindow()
+        {
+            SetConfigured(true);
+            WriteClientConfig(true);
+            Open();
+            Assert.Equal(new[] { "Do you want to Exit without Configure?" }, Click("btnExit", DialogResult.No));
+            Assert.False(form.IsDisposed);
+            Assert.Equal(new[] { "Do you want to Exit without Configure?" }, Dialogs.Answer(DialogResult.No, () => form.Close()));
+            Assert.True(form.Visible);
+            Click("btnExit", DialogResult.Yes);
+            Assert.True(form.IsDisposed);
+        }
+    }
+
+    // Mono's System.Web.Services, once used, turns the process's configuration over to System.Web, which the
+    // client's WCF endpoints then no longer find: so this runs in a collection of its own, ordered last.
+    [Collection("soap")]
+    public class ConfiguratorServiceTests : ConfiguratorRun
+    {
+        [Fact]
         public void TestServiceEnginesReportsEachServiceAtTheConfiguredAddresses()
         {
             SetConfigured(true);
@@ -161,20 +185,6 @@ namespace FlexReport.Tests
             string[] lines = Click("btnTestConnection")[0].Split(new[] { Environment.NewLine }, StringSplitOptions.None);
             Assert.StartsWith("FENROTOR FlexReport Report Service connection failed. Please contact your administrator.", lines[0]);
             Assert.StartsWith("FENROTOR FlexReport Auto Service connection failed. Please contact your administrator.", lines[1]);
-        }
-
-        [Fact]
-        public void ExitWithoutConfigureAsksAndNoKeepsTheWindow()
-        {
-            SetConfigured(true);
-            WriteClientConfig(true);
-            Open();
-            Assert.Equal(new[] { "Do you want to Exit without Configure?" }, Click("btnExit", DialogResult.No));
-            Assert.False(form.IsDisposed);
-            Assert.Equal(new[] { "Do you want to Exit without Configure?" }, Dialogs.Answer(DialogResult.No, () => form.Close()));
-            Assert.True(form.Visible);
-            Click("btnExit", DialogResult.Yes);
-            Assert.True(form.IsDisposed);
         }
     }
 }

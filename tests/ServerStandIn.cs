@@ -1,9 +1,14 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Diagnostics;
 using System.IO;
 using System.Net.Sockets;
 using System.Threading;
 using Xunit;
+using Xunit.Abstractions;
+
+[assembly: TestCollectionOrderer("FlexReport.Tests.SoapLastOrderer", "FlexReport.Tests")]
 
 namespace FlexReport.Tests
 {
@@ -32,10 +37,23 @@ namespace FlexReport.Tests
         public void Dispose()
         {
             if (process != null && !process.HasExited)
+            {
                 process.Kill();
+                process.WaitForExit();
+            }
         }
     }
 
     [CollectionDefinition("server")]
     public class ServerCollection : ICollectionFixture<ServerStandIn> { }
+
+    [CollectionDefinition("soap")]
+    public class SoapCollection : ICollectionFixture<ServerStandIn> { }
+
+    /// <summary>Runs the collection "soap" last (see ConfiguratorServiceTests).</summary>
+    public class SoapLastOrderer : ITestCollectionOrderer
+    {
+        public IEnumerable<ITestCollection> OrderTestCollections(IEnumerable<ITestCollection> collections) =>
+            collections.OrderBy(c => c.DisplayName.EndsWith("soap") ? 1 : 0);
+    }
 }
