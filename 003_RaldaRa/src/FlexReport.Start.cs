@@ -26,8 +26,8 @@ namespace RaldaRa
         private static readonly string[] strItemKinds3 = { "Features", "Servers", "Users" };
         private static readonly string[] strGroupKinds3 = { "Feature Groups", "Server Groups", "User Groups" };
 
-        /// <summary>Kinds of the four List Report trees, in the order of their ribbon bars.</summary>
-        private static readonly string[] strItemKindsLR = { "Features", "Servers", "Hosts", "Users" };
+        /// <summary>Kinds of the four List Report trees, in the order of their ribbon bars; the list report code reads the item kinds in the singular.</summary>
+        private static readonly string[] strItemKindsLR = { "Feature", "Server", "Host", "User" };
         private static readonly string[] strGroupKindsLR = { "Feature Groups", "Server Groups", "Host Groups", "User Groups" };
 
         /// <summary>Pairs offered on the Feature Server tab; the first part fills the first tree.</summary>
