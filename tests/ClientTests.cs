@@ -16,6 +16,7 @@ namespace FlexReport.Tests
 
         static RaldaRa.FlexReport Start()
         {
+            WindowsFormsSynchronizationContext.AutoInstall = false;   // as Program.Main
             var form = new RaldaRa.FlexReport();
             Assert.Empty(Dialogs.Answer(DialogResult.OK, () => form.Show()));
             return form;

@@ -15,6 +15,10 @@ namespace RaldaRa
 		[System.STAThread]
 		static void Main()
 		{
+			// The form calls its report service synchronously on this thread. Mono's WCF client now and then posts
+			// its own continuations to the thread's synchronization context, which is then blocked: no Windows Forms
+			// context here, so that those continuations run on the thread pool and the call returns.
+			WindowsFormsSynchronizationContext.AutoInstall = false;
 			Application.EnableVisualStyles();
 			Application.SetCompatibleTextRenderingDefault(false);
 			Application.Run(new FlexReport());
