@@ -183,23 +183,32 @@ namespace RaldaRa
                 lstSelected.Clear();
                 tree.Nodes.Clear();
                 DataTable dtItems = getItems(strKind, out sMatchFieldName, out sChildField);
-                HashSet<string> set = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
-                for (int i = 0; i < dtItems.Rows.Count; i++)
-                {
-                    string value = dtItems.Rows[i][sChildField].ToString();
-                    if (set.Add(value))
-                    {
-                        Node node = new Node(dtItems.Rows[i][sMatchFieldName].ToString());
-                        node.Name = value;
-                        node.Tooltip = value;
-                        tree.Nodes.Add(node);
-                    }
-                }
+                AddItemNodes(tree, dtItems, sMatchFieldName, sChildField);
             }
             finally
             {
                 tree.EndUpdate();
                 bDeselect = bDeselectOld;
+            }
+        }
+
+        /// <summary>
+        /// Adds one node per key (sChildField, compared without regard to case; the first row of a
+        /// key wins) with the sMatchFieldName text, the key as Name and Tooltip.
+        /// </summary>
+        private static void AddItemNodes(AdvTree tree, DataTable dtItems, string sMatchFieldName, string sChildField)
+        {
+            HashSet<string> set = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+            for (int i = 0; i < dtItems.Rows.Count; i++)
+            {
+                string value = dtItems.Rows[i][sChildField].ToString();
+                if (set.Add(value))
+                {
+                    Node node = new Node(dtItems.Rows[i][sMatchFieldName].ToString());
+                    node.Name = value;
+                    node.Tooltip = value;
+                    tree.Nodes.Add(node);
+                }
             }
         }
 

@@ -90,18 +90,7 @@ namespace RaldaRa
                 DataTable dtItems = getItems(tree.Text.Trim(), out sFld, out sSearchText);
                 if (!string.IsNullOrEmpty(strSearch))
                     dtItems = SearchFilter(dtItems, sFld, strSearch);
-                HashSet<string> set = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
-                for (int i = 0; i < dtItems.Rows.Count; i++)
-                {
-                    string value = dtItems.Rows[i][sSearchText].ToString();
-                    if (set.Add(value))
-                    {
-                        Node node = new Node(dtItems.Rows[i][sFld].ToString());
-                        node.Name = value;
-                        node.Tooltip = value;
-                        tree.Nodes.Add(node);
-                    }
-                }
+                AddItemNodes(tree, dtItems, sFld, sSearchText);
                 UpdateSelected(tree, lstSelected);
             }
             catch (Exception ex)

@@ -64,7 +64,7 @@ namespace ReportService
         {
             DataSet ds = ReportData.NewAnswer("Table", "Host", "User", "CheckedOutDate", "FirstOnline", "LastOnline");
             DateTime openEnd = DateTime.Now < to ? DateTime.Now : to;
-            var hosts = ReportData.Checkouts.Where(r => r.Start <= to && (!r.End.HasValue || r.End.Value >= from) && filter.Checkout(r) && filter.Windows(r.Start, r.End ?? openEnd).Any())
+            var hosts = filter.Checkouts(from, to).Where(r => filter.Windows(r.Start, r.End ?? openEnd).Any())
                 .GroupBy(r => r.Host, StringComparer.OrdinalIgnoreCase).OrderBy(g => g.Key, StringComparer.OrdinalIgnoreCase);
             foreach (var host in hosts)
             {

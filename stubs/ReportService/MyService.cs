@@ -143,7 +143,7 @@ namespace ReportService
                 }
             }
             DateTime openEnd = DateTime.Now < to ? DateTime.Now : to;
-            foreach (CheckoutRecord r in ReportData.Checkouts.Where(r => r.Start <= to && (!r.End.HasValue || r.End.Value >= from) && filter.Checkout(r)))
+            foreach (CheckoutRecord r in filter.Checkouts(from, to))
             {
                 LogRecord sample = ReportData.Log.LastOrDefault(l => l.Server == r.Server && l.App == r.App && l.Time <= r.Start && l.MaxLic.HasValue);
                 ds.Tables[1].Rows.Add(r.Server, r.App, r.User, r.Host, r.Start, r.End ?? openEnd, r.Licenses, ReportData.Db(r.LingerDate), sample == null ? (object)DBNull.Value : sample.MaxLic.Value);
@@ -158,7 +158,7 @@ namespace ReportService
             ReportData.Range(obj, out from, out to);
             RequestFilter filter = new RequestFilter(obj, false);
             DataSet ds = ReportData.NewAnswer("Table", "ServerName", "UserName", "UserHost", "AppName", "StartTime:date", "EndTime:date", "LingerDate:date", "Borrowed", "Licenses:int");
-            foreach (CheckoutRecord r in ReportData.Checkouts.Where(r => r.Start <= to && (!r.End.HasValue || r.End.Value >= from) && filter.Checkout(r)))
+            foreach (CheckoutRecord r in filter.Checkouts(from, to))
             {
                 ds.Tables[0].Rows.Add(r.Server, r.User, r.Host, r.App, r.Start, ReportData.Db(r.End), ReportData.Db(r.LingerDate), r.LingerDate.HasValue ? "Yes" : "No", r.Licenses);
             }

@@ -271,6 +271,12 @@ namespace ReportService
 
         public bool Sample(LogRecord r) { return App(r.App) && Server(r.Server) && At(r.Time); }
         public bool Checkout(CheckoutRecord r) { return App(r.App) && Server(r.Server) && User(r.User) && Host(r.Host); }
+
+        /// <summary>The filter's check-outs that overlap [from, to]; a still-open one runs on.</summary>
+        public IEnumerable<CheckoutRecord> Checkouts(DateTime from, DateTime to)
+        {
+            return ReportData.Checkouts.Where(r => r.Start <= to && (!r.End.HasValue || r.End.Value >= from) && Checkout(r));
+        }
         public bool Denial(DenialRecord r) { return App(r.App) && Server(r.Server) && User(r.User) && Host(r.Host) && At(r.Time); }
 
         /// <summary>True when the moment lies on an allowed week day and inside the time frame (ends included).</summary>
