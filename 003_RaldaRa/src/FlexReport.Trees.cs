@@ -130,7 +130,7 @@ namespace RaldaRa
             {
                 lstSelectedFS1.Clear();
                 lstSelectedFS2.Clear();
-                BindselectgroupItems(cmbFeatureServer.SelectedItem.ToString());
+                LoadFeatureServerTabtree();
                 ribbonBarAppName.Text = adTreeFSOption1.Text;
                 ribbonBarServerName.Text = adTreeFSOption2.Text;
             }
