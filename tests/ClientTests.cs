@@ -14,7 +14,7 @@ namespace FlexReport.Tests
         static string[] Texts(RaldaRa.FlexReport form, string tree) =>
             Dialogs.Field<AdvTree>(form, tree).Nodes.Cast<Node>().Select(n => n.Text).ToArray();
 
-        static RaldaRa.FlexReport Start()
+        internal static RaldaRa.FlexReport Start()
         {
             WindowsFormsSynchronizationContext.AutoInstall = false;   // as Program.Main
             var form = new RaldaRa.FlexReport();

@@ -1,6 +1,8 @@
 /*
- * Handlers that the designer wires for the Report Settings tab: generating a report, its settings, its date range and the favorites. Later work writes their jobs;
- * until then each one does nothing.
+ * Handlers that the designer wires for the Report Settings tab: generating a report, its settings,
+ * its date range and the favorites. Each setting goes into DataObject, is kept through its
+ * SaveFilePath setter (RestoreReportSettings reads it back at the start) and is applied to the
+ * chart in the selected tab. Handlers that still do nothing belong to later work.
  */
 using System;
 using System.Windows.Forms;
@@ -12,58 +14,105 @@ namespace RaldaRa
     {
         private void BtnChart_Click(object sender, EventArgs e)
         {
+            GenerateReport(sender);
         }
 
         private void cmbChartType_SelectedIndexChanged(object sender, EventArgs e)
         {
+            cmbChartTypeSelection = DataObject.IChaartTypeSelected = cmbChartType.SelectedIndex;
+            ShowChartTypeInputs();
+            if (bOnLoadComplete)
+                SaveFilePath.SetChartType(cmbChartType.SelectedIndex.ToString());
         }
 
         private void cmbInterval_SelectedIndexChanged(object sender, EventArgs e)
         {
+            DataObject.StrInterval = cmbInterval.Text;
+            if (bOnLoadComplete)
+                SaveFilePath.SetInterval(cmbInterval.Text);
         }
 
         private void cmbMultipleInOne_SelectedIndexChanged(object sender, EventArgs e)
         {
+            DataObject.MultipleInOne = DataObject.StrCmbMultipleInOneText = cmbMultipleInOne.Text;
+            SaveChartSettings();
         }
 
         private void ChkColorOnOff_CheckedChanged(object sender, EventArgs e)
         {
+            DataObject.BColorOn = DataObject.BColorOnTools = ChkColorOnOff.Checked;
+            SaveChartSettings();
+            if (ChartInSelectedTab())
+                new clsColorOnOff { tabControl = m_tabControl }.ColorOnOff(DataObject);
         }
 
         private void ChkFillEffect_CheckedChanged(object sender, EventArgs e)
         {
+            DataObject.BFillEffectChecked = DataObject.BFillEffectCheckedTools = ChkFillEffect.Checked;
+            if (bOnLoadComplete)
+                SaveFilePath.SetFillEffect(ChkFillEffect.Checked);
+            if (ChartInSelectedTab())
+                new clsAddFillEffectToLines { tabControlFEffect = m_tabControl }.AddRemoveFillEffect(DataObject);
         }
 
         private void chkBorrowed_CheckedChanged(object sender, EventArgs e)
         {
+            DataObject.BorrowedUsed = DataObject.BorrowedUsedTools = chkBorrowed.Checked;
+            SaveChartSettings();
+            if (ChartInSelectedTab())
+                new clsShowHideBorrowedLine { tabControl = m_tabControl }.ShowhideBorrowedLine(DataObject);
         }
 
         private void chkDenails_CheckedChanged(object sender, EventArgs e)
         {
+            DataObject.BDenailsChecked = DataObject.BDenailsCheckedTools = chkDenails.Checked;
+            SaveChartSettings();
+            if (ChartInSelectedTab())
+                new clsShowHideDenialPoint { tabControl = m_tabControl }.ShowHideDenialPoint(DataObject);
         }
 
         private void chkMultipleCharts_CheckedChanged(object sender, EventArgs e)
         {
+            DataObject.BMultipleChart = chkMultipleCharts.Checked;
+            SaveChartSettings();
         }
 
         private void chkNewChartInNewTab_CheckedChanged(object sender, EventArgs e)
         {
+            DataObject.BNewChartinNewtabChecked = Newtabchecked = chkNewChartInNewTab.Checked;
+            SaveChartSettings();
         }
 
         private void chkHideMaxLic_CheckedChanged(object sender, EventArgs e)
         {
+            DataObject.BHideMaxLicChecked = chkHideMaxLic.Checked;
+            DataObject.BHideMaxLicCheckedTools = !chkHideMaxLic.Checked;
+            SaveChartSettings();
+            if (ChartInSelectedTab())
+                new clsHideShowMaxLic { tabControl = m_tabControl }.HideShowMaxLicLine(DataObject);
         }
 
         private void chkHighlighttoday_CheckedChanged(object sender, EventArgs e)
         {
+            DataObject.BHighlightTodayChecked = DataObject.BHighlightTodayCheckedTools = chkHighlighttoday.Checked;
+            SaveChartSettings();
+            if (ChartInSelectedTab())
+                new clsHighlightOnOff { tabControl = m_tabControl }.HighlightOnOff(DataObject);
         }
 
         private void chkChartDatetime_CheckedChanged(object sender, EventArgs e)
         {
+            DataObject.BShowDateTime = DataObject.BShowDateTimeTools = chkChartDatetime.Checked;
+            SaveChartSettings();
+            if (ChartInSelectedTab())
+                new clsShowHideDateTime { tabControl = m_tabControl }.ShowHideDateTimeLabel(DataObject);
         }
 
         private void chkConcurrentUsage_CheckedChanged(object sender, EventArgs e)
         {
+            DataObject.BConcurrentUsage = chkConcurrentUsage.Checked;
+            if (bOnLoadComplete)
+                SaveFilePath.GetChkConcurrentusage(chkConcurrentUsage.Checked);
         }
 
         private void chkDifferences_CheckedChanged(object sender, EventArgs e)
@@ -84,22 +133,32 @@ namespace RaldaRa
 
         private void rbtnMonth_CheckedChanged(object sender, EventArgs e)
         {
+            ShowDateRangeInputs();
         }
 
         private void rbtnWeek_CheckedChanged(object sender, EventArgs e)
         {
+            ShowDateRangeInputs();
         }
 
         private void rbtnPreSetValues_CheckedChanged(object sender, EventArgs e)
         {
+            ShowDateRangeInputs();
         }
 
         private void rbtFrom_CheckedChanged(object sender, EventArgs e)
         {
+            ShowDateRangeInputs();
         }
 
         private void chkEnableEditTimeFrame_CheckedChanged(object sender, EventArgs e)
         {
+            DataObject.BEnableTimeFrameChecked = chkEnableEditTimeFrame.Checked;
+            foreach (Control control in new Control[] { lblTmeFrameFrom, dtTimeFrameFrom, lblTimeFrameTo, dtTimeFrameTo })
+                control.Visible = chkEnableEditTimeFrame.Checked;
+            cmbTimeFrame.Enabled = !chkEnableEditTimeFrame.Checked;
+            if (bOnLoadComplete)
+                SaveFilePath.SetTimeFrame(chkEnableEditTimeFrame.Checked ? dtTimeFrameFrom.Value.ToString("HH:mm") + "-" + dtTimeFrameTo.Value.ToString("HH:mm") : string.Empty);
         }
 
         private void btnShowFavorite_Click(object sender, EventArgs e)

@@ -90,6 +90,7 @@ namespace RaldaRa
                 controlContainerItem85.Visible = true;
 
                 ShowOldestAndNewestDate();
+                RestoreReportSettings();
 
                 // Selection trees of the Feature Server, Detailed, Hours Chart and List Report tabs.
                 cmbFeatureServer.Items.Clear();

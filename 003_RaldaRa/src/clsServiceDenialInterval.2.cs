@@ -591,7 +591,9 @@ namespace RaldaRa
                 }
             }
 
-            while (dtf <= dtt && dtLicence.Rows.Count > 0)
+            // dtt is reused below as the end of each bucket, so the last bucket start is kept apart.
+            DateTime dtLast = dtt;
+            while (dtf <= dtLast && dtLicence.Rows.Count > 0)
             {
 
                 intCurrIntCapacity = intCapacity;
@@ -1056,7 +1058,9 @@ namespace RaldaRa
                 }
             }
 
-            while (dtf <= dtt && dtLicence.Rows.Count > 0)
+            // dtt is reused below as the end of each bucket, so the last bucket start is kept apart.
+            DateTime dtLast = dtt;
+            while (dtf <= dtLast && dtLicence.Rows.Count > 0)
             {
                 intCurrIntCapacity = intCapacity;
                 intCurrIntCount = 0;
@@ -1416,7 +1420,9 @@ namespace RaldaRa
                 }
             }
 
-            while (dtf <= dtt && dtLicence.Rows.Count > 0)
+            // dtt is reused below as the end of each bucket, so the last bucket start is kept apart.
+            DateTime dtLast = dtt;
+            while (dtf <= dtLast && dtLicence.Rows.Count > 0)
             {
                 intCurrIntCapacity = intCapacity;
                 intCurrIntCount = 0;

@@ -58,6 +58,18 @@ namespace ReportService
 
         [OperationContract]
         DataSet GetDataForDetailedListReport(string strGrpName, string strOption, string strInterval, string strDtFromTo, string strTimeFrame, string strWeekDys, bool bMultiplyByTime, bool bDuplicateUsage, DataContractFlex objcont);
+
+        [OperationContract]
+        DataSet GetDataForContinuousChart(DataContractFlex obj);
+
+        [OperationContract]
+        long GetMaxLicForDetailedTable(string strAppName, bool bCheck);
+
+        [OperationContract]
+        long GetAppGroupMaxLic(string strAppName);
+
+        [OperationContract]
+        long GetServGroupMaxLic(string strServName);
     }
 
     [ServiceContract(Name = "IMyAutoService", Namespace = "http://tempuri.org/")]

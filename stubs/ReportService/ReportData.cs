@@ -269,6 +269,9 @@ namespace ReportService
         public bool User(string name) { return Match(users, name, null); }
         public bool Host(string name) { return Match(hosts, name, null); }
 
+        /// <summary>True when users or hosts are filtered (usage then comes from their check-outs).</summary>
+        public bool ByUser { get { return users != null || hosts != null; } }
+
         public bool Sample(LogRecord r) { return App(r.App) && Server(r.Server) && At(r.Time); }
         public bool Checkout(CheckoutRecord r) { return App(r.App) && Server(r.Server) && User(r.User) && Host(r.Host); }
 

@@ -20,7 +20,7 @@ namespace Xceed.Chart.Core
     public enum DataLabelsMode { None, Every, SeriesPointIndex }
     public enum SeriesTooltipMode { None, DataPoint, Custom }
     public enum AppearanceFillMode { Default, DataPoint }
-    public enum MultiLineMode { Normal, Side, DeepFreeStanding, DeepStackedFullFreeStanding }
+    public enum MultiLineMode { Normal, Side, Stacked, DeepFreeStanding, DeepStackedFullFreeStanding }
     public enum MultiAreaMode { Normal, Stacked, StackedFull }
     public enum MajorTickModeNumeric { Auto, CustomStep }
     public enum MajorTickModeDateTime { Auto, CustomStep, Custom }
@@ -365,7 +365,7 @@ namespace Xceed.Chart.Core
         {
             full = (s is AreaSeries a && a.MultiAreaMode == MultiAreaMode.StackedFull)
                 || (s is LineSeries l && l.MultiLineMode == MultiLineMode.DeepStackedFullFreeStanding);
-            return full || (s is AreaSeries a2 && a2.MultiAreaMode == MultiAreaMode.Stacked);
+            return full || (s is AreaSeries a2 && a2.MultiAreaMode == MultiAreaMode.Stacked) || (s is LineSeries l2 && l2.MultiLineMode == MultiLineMode.Stacked);
         }
 
         /// <summary>Bottom and top Y of every visible series after stacking (a stack starts at a non-stacked line or area).</summary>

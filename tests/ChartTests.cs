@@ -1,0 +1,134 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using DevComponents.AdvTree;
+using DevComponents.DotNetBar;
+using DevComponents.DotNetBar.Controls;
+using DevComponents.Editors;
+using DevComponents.Editors.DateTimeAdv;
+using Xceed.Chart.Core;
+using Xunit;
+
+namespace FlexReport.Tests
+{
+    // "Generate Report" on the Report Settings tab, with the picks of the Feature Server tab, against the
+    // server stand-in; the expected values are the data file's samples (ReportData.xml): per day, the
+    // highest used count of each server, summed.
+    [Collection("server")]
+    public class ChartTests
+    {
+        static readonly string[] Week = { "CAD Base Modeller", "PCB Editor" };
+
+        static RaldaRa.FlexReport Report(int chartType, string interval, Action<RaldaRa.FlexReport> range, params string[] features)
+        {
+            var form = ClientTests.Start();
+            Dialogs.Field<ComboBoxEx>(form, "cmbChartType").SelectedIndex = chartType;
+            var cmbInterval = Dialogs.Field<ComboBoxEx>(form, "cmbInterval");
+            cmbInterval.SelectedItem = cmbInterval.Items.Cast<ComboItem>().Single(i => i.Text == interval);
+            Dialogs.Field<ComboBoxEx>(form, "cmbMultipleInOne").SelectedIndex = 0;
+            foreach (var name in new[] { "chkNewChartInNewTab", "chkMultipleCharts", "chkSummation", "chkConcurrentUsage", "chkEnableEditTimeFrame", "ChkFillEffect", "chkHideMaxLic", "chkBorrowed" })
+                Dialogs.Field<CheckBoxX>(form, name).Checked = false;
+            range(form);
+            var tree = Dialogs.Field<AdvTree>(form, "adTreeFSOption1");
+            foreach (var feature in features)
+                tree.SelectedNodes.Add(tree.Nodes.Cast<Node>().Single(n => n.Text == feature));
+            Assert.Empty(Dialogs.Answer(DialogResult.OK, () => Dialogs.Field<ButtonX>(form, "BtnChart").PerformClick()));
+            return form;
+        }
+
+        static void WeekOfDecember9(RaldaRa.FlexReport form)
+        {
+            Dialogs.Field<CheckBoxX>(form, "rbtnWeek").Checked = true;
+            Dialogs.Field<DateTimeInput>(form, "dateTimeInputSelectDate").Value = new DateTime(2026, 12, 9);
+        }
+
+        static Chart ChartOf(RaldaRa.FlexReport form) =>
+            RaldaRa.FlexReport.m_ChartContol1[Dialogs.Field<DevComponents.DotNetBar.TabControl>(form, "m_tabControl").SelectedTabIndex].Charts[0];
+
+        static SeriesBase Series(Chart chart, string name) => chart.Series.Cast<SeriesBase>().Single(s => s.Name == name);
+
+        static double[] Values(SeriesBase series) => series.Values.Cast<object>().Select(Convert.ToDouble).ToArray();
+
+        [Fact]
+        public void ContinuousLineHasOneLinePerFeatureByDay()
+        {
+            using (var form = Report(1, "1 day", WeekOfDecember9, Week))
+            {
+                var chart = ChartOf(form);
+                Assert.Equal(new double[] { 1, 2, 3, 5, 2, 2, 1 }, Values(Series(chart, "CAD Base Modeller")));
+                Assert.Equal(new double[] { 2, 2, 2, 1, 2, 0, 1 }, Values(Series(chart, "PCB Editor")));
+                Assert.Equal(new DateTime(2026, 12, 7), DateTime.FromOADate(Convert.ToDouble(((LineSeries)Series(chart, "PCB Editor")).XValues[0])));
+                // Issued: CAD_BASE 3 + 2 on the two servers, PCB_EDIT 2.
+                Assert.All(Values(Series(chart, "Issued Licenses")), v => Assert.Equal(7, v));
+                Assert.Equal(1, Values(Series(chart, "Denials PCB Editor"))[1]);
+            }
+        }
+
+        [Fact]
+        public void PerDayHasOneLinePerDayByHourInsideTheTimeFrame()
+        {
+            using (var form = Report(0, "60", f =>
+            {
+                Dialogs.Field<CheckBoxX>(f, "rbtFrom").Checked = true;
+                Dialogs.Field<DateTimeInput>(f, "dateTimeInputFrom").Value = new DateTime(2026, 12, 8);
+                Dialogs.Field<DateTimeInput>(f, "dateTimeInputTo").Value = new DateTime(2026, 12, 10);
+                Dialogs.Field<ComboBoxEx>(f, "cmbTimeFrame").SelectedIndex = 3;   // 00:00-23:59
+            }, "CAD Base Modeller"))
+            {
+                var chart = ChartOf(form);
+                var days = new[] { new DateTime(2026, 12, 8), new DateTime(2026, 12, 9), new DateTime(2026, 12, 10) };
+                Assert.Equal(days.Select(d => d.ToShortDateString()), chart.Series.Cast<SeriesBase>().OfType<LineSeries>().Select(s => s.Name).Where(n => !n.Contains(" ")));
+                Assert.Equal(new double[] { 0, 0, 0, 0, 0, 0, 0, 0, 0, 3, 3, 3, 3, 4, 0, 1, 1, 2, 2, 2, 1, 1, 0, 0 }, Values(Series(chart, days[2].ToShortDateString())));
+                Assert.Equal(new double[] { 1, 1, 1, 1, 0, 2, 2, 1 }, Values(Series(chart, days[0].ToShortDateString())).Skip(11).Take(8));
+            }
+        }
+
+        [Theory]
+        [InlineData(2, MultiLineMode.Stacked, "Total Issued Licenses")]
+        [InlineData(3, MultiLineMode.DeepStackedFullFreeStanding, null)]
+        public void StackedChartsStackTheFeatureLines(int chartType, MultiLineMode mode, string issued)
+        {
+            using (var form = Report(chartType, "1 day", WeekOfDecember9, Week))
+            {
+                var chart = ChartOf(form);
+                var second = (LineSeries)Series(chart, "PCB Editor");
+                Assert.Equal(mode, second.MultiLineMode);
+                Assert.Equal(new double[] { 2, 2, 2, 1, 2, 0, 1 }, Values(second));
+                Assert.Equal(issued != null, chart.Series.Cast<SeriesBase>().Any(s => s.Name == issued));
+            }
+        }
+
+        [Fact]
+        public void NoPicksShowTheAlertAndItsTab()
+        {
+            using (var form = ClientTests.Start())
+            {
+                var chartBefore = RaldaRa.FlexReport.m_ChartContol1[0];
+                var timer = new System.Windows.Forms.Timer { Interval = 50 };
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var alert in Application.OpenForms.OfType<RaldaRa.frmShowAlertDialog>().Where(a => a.Visible).ToList())
+                        Dialogs.Field<ButtonX>(alert, "btnGroup").PerformClick();
+                };
+                timer.Start();
+                Dialogs.Field<ButtonX>(form, "BtnChart").PerformClick();
+                timer.Dispose();
+                Assert.True(Dialogs.Field<RibbonTabItem>(form, "rbnTabGroup").Checked);
+                Assert.Same(chartBefore, RaldaRa.FlexReport.m_ChartContol1[0]);
+            }
+        }
+
+        [Fact]
+        public void BorrowedBoxShowsTheBorrowedLinesOfTheChart()
+        {
+            using (var form = Report(1, "1 day", WeekOfDecember9, Week))
+            {
+                var borrowed = Series(ChartOf(form), "Borrowed CAD Base Modeller");
+                Assert.False(borrowed.Visible);
+                Dialogs.Field<CheckBoxX>(form, "chkBorrowed").Checked = true;
+                Assert.True(borrowed.Visible);
+            }
+        }
+    }
+}
