@@ -20,20 +20,35 @@ namespace FlexReport.Tests
     {
         static readonly string[] Week = { "CAD Base Modeller", "PCB Editor" };
 
-        static RaldaRa.FlexReport Report(int chartType, string interval, Action<RaldaRa.FlexReport> range, params string[] features)
+        static RaldaRa.FlexReport Settings(int chartType, string interval, Action<RaldaRa.FlexReport> range)
         {
             var form = ClientTests.Start();
             Dialogs.Field<ComboBoxEx>(form, "cmbChartType").SelectedIndex = chartType;
             var cmbInterval = Dialogs.Field<ComboBoxEx>(form, "cmbInterval");
             cmbInterval.SelectedItem = cmbInterval.Items.Cast<ComboItem>().Single(i => i.Text == interval);
             Dialogs.Field<ComboBoxEx>(form, "cmbMultipleInOne").SelectedIndex = 0;
-            foreach (var name in new[] { "chkNewChartInNewTab", "chkMultipleCharts", "chkSummation", "chkConcurrentUsage", "chkEnableEditTimeFrame", "ChkFillEffect", "chkHideMaxLic", "chkBorrowed" })
+            foreach (var name in new[] { "chkNewChartInNewTab", "chkMultipleCharts", "chkSummation", "chkConcurrentUsage", "chkEnableEditTimeFrame", "ChkFillEffect", "chkHideMaxLic", "chkBorrowed", "chkDuplicateUsage" })
                 Dialogs.Field<CheckBoxX>(form, name).Checked = false;
+            Dialogs.Field<ComboBoxEx>(form, "cmbTimeFrame").SelectedIndex = 3;   // 00:00-23:59
             range(form);
-            var tree = Dialogs.Field<AdvTree>(form, "adTreeFSOption1");
-            foreach (var feature in features)
-                tree.SelectedNodes.Add(tree.Nodes.Cast<Node>().Single(n => n.Text == feature));
-            Assert.Empty(Dialogs.Answer(DialogResult.OK, () => Dialogs.Field<ButtonX>(form, "BtnChart").PerformClick()));
+            return form;
+        }
+
+        static void Pick(RaldaRa.FlexReport form, string treeName, params string[] texts)
+        {
+            var tree = Dialogs.Field<AdvTree>(form, treeName);
+            foreach (var text in texts)
+                tree.SelectedNodes.Add(tree.Nodes.Cast<Node>().Single(n => n.Text == text));
+        }
+
+        static void Click(RaldaRa.FlexReport form, string button) =>
+            Assert.Empty(Dialogs.Answer(DialogResult.OK, () => Dialogs.Field<ButtonX>(form, button).PerformClick()));
+
+        static RaldaRa.FlexReport Report(int chartType, string interval, Action<RaldaRa.FlexReport> range, params string[] features)
+        {
+            var form = Settings(chartType, interval, range);
+            Pick(form, "adTreeFSOption1", features);
+            Click(form, "BtnChart");
             return form;
         }
 
@@ -73,7 +88,6 @@ namespace FlexReport.Tests
                 Dialogs.Field<CheckBoxX>(f, "rbtFrom").Checked = true;
                 Dialogs.Field<DateTimeInput>(f, "dateTimeInputFrom").Value = new DateTime(2026, 12, 8);
                 Dialogs.Field<DateTimeInput>(f, "dateTimeInputTo").Value = new DateTime(2026, 12, 10);
-                Dialogs.Field<ComboBoxEx>(f, "cmbTimeFrame").SelectedIndex = 3;   // 00:00-23:59
             }, "CAD Base Modeller"))
             {
                 var chart = ChartOf(form);
@@ -128,6 +142,91 @@ namespace FlexReport.Tests
                 Assert.False(borrowed.Visible);
                 Dialogs.Field<CheckBoxX>(form, "chkBorrowed").Checked = true;
                 Assert.True(borrowed.Visible);
+            }
+        }
+   
+        static void December12(RaldaRa.FlexReport form)
+        {
+            Dialogs.Field<CheckBoxX>(form, "rbtFrom").Checked = true;
+            Dialogs.Field<DateTimeInput>(form, "dateTimeInputFrom").Value = Dialogs.Field<DateTimeInput>(form, "dateTimeInputTo").Value = new DateTime(2026, 12, 12);
+        }
+
+        [Fact]
+        public void MinMaxAvgFollowsItsLineBoxes()
+        {
+            using (var form = Settings(4, "1 day", WeekOfDecember9))
+            {
+                Dialogs.Field<CheckBoxX>(form, "chkMinLine").Checked = false;
+                Dialogs.Field<CheckBoxX>(form, "chkStandardDeviationLine").Checked = false;
+                Pick(form, "adTreeFSOption1", "CAD Base Modeller");
+                Click(form, "BtnChart");
+                var chart = ChartOf(form);
+                Assert.Equal(new double[] { 1, 2, 3, 4, 2, 2, 1 }, Values(Series(chart, "Max")));
+                // Averages 0.21 0.42 0.5 1.08 0.67 1.12 1, each rounded by GetMinMaxAvgDenialInterval.
+                Assert.Equal(new double[] { 0, 0, 0, 1, 1, 1, 1 }, Values(Series(chart, "Avg")));
+                Assert.All(Values(Series(chart, "Issued Licenses")), v => Assert.Equal(5, v));
+                Assert.False(Series(chart, "Min").Visible);
+                Assert.False(Series(chart, "Standard Deviation").Visible);
+                Dialogs.Field<CheckBoxX>(form, "chkMinLine").Checked = true;
+                Assert.True(Series(chart, "Min").Visible);
+            }
+        }
+
+        [Fact]
+        public void HistogramCountsTheSamplesOfEachUsage()
+        {
+            using (var form = Report(5, "1 day", WeekOfDecember9, "CAD Base Modeller"))
+                Assert.Equal(new double[] { 73, 77, 12, 5, 1 }, Values(Series(ChartOf(form), "Histogram Report")));
+        }
+
+        [Fact]
+        public void UniqueUsersCountsTheUsersOfEachDay()
+        {
+            using (var form = Report(6, "1 day", WeekOfDecember9, "CAD Base Modeller"))
+                Assert.Equal(new double[] { 1, 2, 3, 3, 2, 3, 1 }, Values(Series(ChartOf(form), "CAD Base Modeller")));
+        }
+
+        [Fact]
+        public void HoursChartKeepsTheUsersWithAtLeastTwoHours()
+        {
+            using (var form = Settings(1, "1 day", December12))
+            {
+                Dialogs.Field<ComboBoxEx>(form, "cmbHrsReportGroup").SelectedIndex = 2;   // Users
+                Dialogs.Field<ComboBoxEx>(form, "cmbHoursUsed").SelectedIndex = 1;        // Greater than / Equal to
+                Dialogs.Field<IntegerInput>(form, "intInputFrom").Value = 2;
+                Pick(form, "adTreeHChart3", "<All>");
+                Click(form, "BtnChartHours");
+                var chart = ChartOf(form);
+                // anna 23.98, eva 3.33; dave 1.25 and bjorn 0.77 are left out.
+                Assert.Equal(new double[] { 23.98, 3.33 }, Values(Series(chart, "Hours Used")));
+                Assert.Equal(new object[] { "anna", "eva" }, chart.Axis(StandardAxis.PrimaryX).Labels.Cast<object>());
+            }
+        }
+
+        [Fact]
+        public void FeatureServerReportHasALinePerServerOfTheCombination()
+        {
+            using (var form = Settings(1, "1 day", WeekOfDecember9))
+            {
+                Dialogs.Field<ComboBoxEx>(form, "cmbFeatureServer").SelectedIndex = 1;   // Servers - Features
+                Pick(form, "adTreeFSOption1", "Main licence server");
+                Pick(form, "adTreeFSOption2", "CAD Base Modeller");
+                Click(form, "BtnChartFeatureServer");
+                Assert.Equal(new double[] { 1, 2, 3, 3, 2, 2, 1 }, Values(Series(ChartOf(form), "Main licence server")));
+            }
+        }
+
+        [Fact]
+        public void DetailedReportForAUserGroupCountsItsUsersCheckouts()
+        {
+            using (var form = Settings(1, "1 day", WeekOfDecember9))
+            {
+                Dialogs.Field<CheckBoxX>(form, "ChkShowGroupsInDetailed").Checked = true;
+                Dialogs.Field<ComboBoxEx>(form, "cmbGroup").SelectedIndex = 2;   // User Groups
+                Pick(form, "adTreeDTGroup3", "Engineering");
+                Click(form, "BtnChartGroup");
+                // Per day and server/feature the most licences that anna, bjorn and chen had out at a sample, summed.
+                Assert.Equal(new double[] { 5, 6, 5, 4, 7, 1, 1 }, Values(Series(ChartOf(form), "Engineering")));
             }
         }
     }

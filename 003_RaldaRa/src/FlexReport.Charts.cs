@@ -43,7 +43,8 @@ namespace RaldaRa
         /// <summary>
         /// Generates the report that cmbChartType names from the settings and the picks of the tab
         /// whose "Generate Report" was clicked (the Report Settings button reads the Detailed tab
-        /// after that tab was opened, else the Feature Server tab).
+        /// after that tab was opened, else the Feature Server tab; an Hours Chart reads the Hours
+        /// Chart tab).
         /// </summary>
         private void GenerateReport(object sender)
         {
@@ -51,7 +52,9 @@ namespace RaldaRa
             {
                 Cursor.Current = Cursors.WaitCursor;
                 ReadReportSettings();
-                List<ItemPicks> picks = ReadPicks(sender == BtnChartGroup || (sender == BtnChart && bTabGroupSelected));
+                if (sender == BtnChartHours)
+                    cmbChartTypeSelection = DataObject.IChaartTypeSelected = 8;
+                List<ItemPicks> picks = ReadPicks(sender);
                 if (picks == null)
                 {
                     ShowSelectionAlert();
@@ -64,7 +67,17 @@ namespace RaldaRa
                     case 1:
                     case 2:
                     case 3:
+                    case 6:
                         GenerateUsageCharts(picks);
+                        break;
+                    case 4:
+                        GenerateMinMaxAvgChart(picks);
+                        break;
+                    case 5:
+                        GenerateHistogramChart(picks);
+                        break;
+                    case 8:
+                        GenerateHoursChart(picks);
                         break;
                 }
             }
@@ -175,47 +188,71 @@ namespace RaldaRa
         }
 
         /// <summary>
-        /// The picks of the Detailed tab's trees (through getSelectedDetailedTreeItemsList) or of
-        /// the Feature Server tab's trees, in tree order; null when they allow no report.
+        /// The picks of the selection tab, in tree order; null when they allow no report. The
+        /// Detailed and Hours Chart tabs read the trees of the kinds that their "Select
+        /// Combinations" choice names (the Detailed tab through getSelectedDetailedTreeItemsList);
+        /// the Feature Server tab reads both trees when checkConditionForFSTab allows it.
         /// </summary>
-        private List<ItemPicks> ReadPicks(bool bDetailedTab)
+        private List<ItemPicks> ReadPicks(object sender)
         {
             List<ItemPicks> picks = new List<ItemPicks>();
-            if (bDetailedTab)
+            if (DataObject.IChaartTypeSelected == 8)
             {
-                foreach (AdvTree tree in new[] { adTreeDTGroup1, adTreeDTGroup2, adTreeDTGroup3 })
+                foreach (string strKind in CombinationKinds(cmbHrsReportGroup))
                 {
+                    AdvTree tree = new[] { adTreeHChart1, adTreeHChart2, adTreeHChart3 }.FirstOrDefault(t => NormalizeKind(t.Text) == strKind);
+                    if (tree != null && tree.SelectedNodes.Count > 0)
+                        picks.Add(TreePicks(tree));
+                }
+            }
+            else if (sender == BtnChartGroup || (sender == BtnChart && bTabGroupSelected))
+            {
+                foreach (string strKind in CombinationKinds(cmbGroup))
+                {
+                    AdvTree tree = new[] { adTreeDTGroup1, adTreeDTGroup2, adTreeDTGroup3 }.FirstOrDefault(t => NormalizeKind(t.Text) == strKind);
+                    if (tree == null)
+                        continue;
                     ArrayList alNames, alTexts;
                     getSelectedDetailedTreeItemsList(tree.Text, out alNames, out alTexts);
                     if (alNames.Count > 0)
-                        picks.Add(new ItemPicks { Kind = NormalizeKind(tree.Text), Names = alNames, Texts = alTexts });
+                        picks.Add(new ItemPicks { Kind = strKind, Names = alNames, Texts = alTexts });
                 }
             }
             else if (checkConditionForFSTab(adTreeFSOption1.Text, 1) || checkConditionForFSTab(adTreeFSOption2.Text, 1))
             {
                 foreach (AdvTree tree in new[] { adTreeFSOption1, adTreeFSOption2 })
                 {
-                    if (tree.SelectedNodes.Count == 0)
-                        continue;
-                    ItemPicks pick = new ItemPicks { Kind = NormalizeKind(tree.Text), Names = new ArrayList(), Texts = new ArrayList() };
-                    foreach (Node node in tree.SelectedNodes)
-                    {
-                        if (node.Name == "<All>" || node.Name == "<Unassigned>")
-                        {
-                            Tuple<string, string, ArrayList, ArrayList> alData = GetAllItems(tree);
-                            if (alData.Item1.Length == 0 || alData.Item1 == "'<Unassigned>'")
-                                alData = GetAllItems("All " + pick.Kind);
-                            pick.Names = alData.Item3;
-                            pick.Texts = alData.Item4;
-                            break;
-                        }
-                        pick.Names.Add(node.Name);
-                        pick.Texts.Add(node.Text);
-                    }
-                    picks.Add(pick);
+                    if (tree.SelectedNodes.Count > 0)
+                        picks.Add(TreePicks(tree));
                 }
             }
             return picks.Count > 0 ? picks : null;
+        }
+
+        private static IEnumerable<string> CombinationKinds(DevComponents.DotNetBar.Controls.ComboBoxEx cmbCombinations)
+        {
+            return cmbCombinations.Text.Split('-').Select(strKind => NormalizeKind(strKind.Trim()));
+        }
+
+        /// <summary>The picked nodes of a tree; "<All>" or "<Unassigned>" stand for every item of it.</summary>
+        private ItemPicks TreePicks(AdvTree tree)
+        {
+            ItemPicks pick = new ItemPicks { Kind = NormalizeKind(tree.Text), Names = new ArrayList(), Texts = new ArrayList() };
+            foreach (Node node in tree.SelectedNodes)
+            {
+                if (node.Name == "<All>" || node.Name == "<Unassigned>")
+                {
+                    Tuple<string, string, ArrayList, ArrayList> alData = GetAllItems(tree);
+                    if (alData.Item1.Length == 0 || alData.Item1 == "'<Unassigned>'")
+                        alData = GetAllItems("All " + pick.Kind);
+                    pick.Names = alData.Item3;
+                    pick.Texts = alData.Item4;
+                    break;
+                }
+                pick.Names.Add(node.Name);
+                pick.Texts.Add(node.Text);
+            }
+            return pick;
         }
 
         /// <summary>
@@ -258,7 +295,7 @@ namespace RaldaRa
             };
             // "Time Frame settings are used for PerDay and Hour report".
             string[] strFrame = DataObject.TimeFrame.Split('-');
-            if (DataObject.IChaartTypeSelected == 0 && strFrame.Length == 2)
+            if ((DataObject.IChaartTypeSelected == 0 || DataObject.IChaartTypeSelected == 8) && strFrame.Length == 2)
             {
                 objRequest.StartTimeFrame = strFrame[0].Trim();
                 objRequest.EndTimeFrame = strFrame[1].Trim();
@@ -351,6 +388,10 @@ namespace RaldaRa
                     DataObject.ToDate = dtTo;
                 }
             }
+            else if (iType == 6 && chkSummation.Checked && !bMultipleInOne)
+            {
+                lstLines.Add(new KeyValuePair<string, DataTable>(string.Join(", ", lines.Texts.Cast<object>()), UniqueUsers(objRequest)));
+            }
             else if (chkSummation.Checked && !bMultipleInOne)
             {
                 DataTable dtUsage, dtDenials;
@@ -364,12 +405,14 @@ namespace RaldaRa
                 {
                     SetPicks(objRequest, lines.Kind, new[] { lines.Names[i] });
                     DataTable dtUsage, dtDenials;
-                    if (GetUsage(objRequest, out dtUsage, out dtDenials, false))
+                    if (iType == 6)
+                        lstLines.Add(new KeyValuePair<string, DataTable>(lines.Texts[i].ToString(), UniqueUsers(objRequest)));
+                    else if (GetUsage(objRequest, out dtUsage, out dtDenials, false))
                         lstLines.Add(new KeyValuePair<string, DataTable>(lines.Texts[i].ToString(), Intervals(dtUsage, dtDenials)));
                 }
                 SetPicks(objRequest, lines.Kind, lines.Names);
             }
-            if (lstLines.Count == 0)
+            if (lstLines.Count == 0 || (iType == 6 && lstLines.All(line => line.Value.Rows.Cast<DataRow>().All(row => Convert.ToInt32(row["UsedLic"]) == 0))))
             {
                 NoDataMessage();
                 return false;
@@ -380,6 +423,18 @@ namespace RaldaRa
             BuildUsageChart(m_ChartContol1[iTab], iType, lstLines, strTitle);
             ApplyChartOptions(iTab);
             return true;
+        }
+
+        /// <summary>The unique users per interval, in the columns of a usage line.</summary>
+        private DataTable UniqueUsers(DataContractFlex objRequest)
+        {
+            DataTable dtRows = objServiceClient.GetDataForUniqueUserChart(objRequest).Tables[0];
+            dtRows.Columns["UniqueUsers"].ColumnName = "UsedLic";
+            dtRows.Columns.Add("Linger", typeof(int)).DefaultValue = 0;
+            dtRows.Columns.Add("Denials", typeof(int));
+            foreach (DataRow row in dtRows.Rows)
+                row["Linger"] = row["Denials"] = 0;
+            return dtRows;
         }
 
         /// <summary>The usage and denial rows of a request; false (and the message, when asked) without usage rows.</summary>
@@ -522,7 +577,7 @@ namespace RaldaRa
                     iMaxDenial = Math.Max(iMaxDenial, Convert.ToInt32(row["Denials"]));
                 }
             }
-            if (iType != 3)
+            if (iType != 3 && iType != 6)
             {
                 for (int i = 0; i < lstLines.Count; i++)
                 {
@@ -560,7 +615,158 @@ namespace RaldaRa
 
             chartControl.Labels.Add(NewLabel(strTitle, 50f, 1f, 12f, HorzAlign.Center));
             chartControl.Labels.Add(NewLabel(iType == 0 ? "Time of day" : "Date Time", 45f, 93f, 9f, HorzAlign.Center));
-            chartControl.Labels.Add(NewLabel(iType == 3 ? "Licenses %" : "No of Licenses", 1f, 45f, 9f, HorzAlign.Left));
+            chartControl.Labels.Add(NewLabel(iType == 3 ? "Licenses %" : iType == 6 ? "Unique Users" : "No of Licenses", 1f, 45f, 9f, HorzAlign.Left));
+            chartControl.Refresh();
+        }
+
+        /// <summary>
+        /// MinMaxAvg: the issued, highest, lowest, average and standard deviation lines of the picks
+        /// per interval (clsServiceDenialInterval.GetMinMaxAvgDenialInterval), the average taken over
+        /// groups of "Avg Grouping" intervals, and the denial points.
+        /// </summary>
+        private void GenerateMinMaxAvgChart(List<ItemPicks> picks)
+        {
+            DataContractFlex objRequest = NewRequest(picks);
+            DataSet dsLines = objServiceClient.GetDataForMinMaxAvgChart(objRequest);
+            if (dsLines.Tables[0].Rows.Count == 0)
+            {
+                NoDataMessage();
+                return;
+            }
+            DataObject.AvgGrouping = intAvgGrouping.Value;
+            DataTable dtRows = new clsServiceDenialInterval().GetMinMaxAvgDenialInterval(dsLines.Tables[0], dsLines.Tables[1], DataObject).Tables[0];
+            for (int iFirst = 0; DataObject.AvgGrouping > 1 && iFirst < dtRows.Rows.Count; iFirst += DataObject.AvgGrouping)
+            {
+                DataRow[] drGroup = dtRows.Rows.Cast<DataRow>().Skip(iFirst).Take(DataObject.AvgGrouping).ToArray();
+                double dAvg = drGroup.Average(row => Convert.ToDouble(row["AvgLine"]));
+                foreach (DataRow row in drGroup)
+                    row["AvgLine"] = dAvg;
+            }
+
+            int iTab = PlaceChart(DataObject.ChartType + " " + iTabDMYCount++, objRequest);
+            ChartControl chartControl = m_ChartContol1[iTab];
+            Chart chart = chartControl.Charts[0];
+            string[] strColumns = { "MaxAvailableLine", "MaxLine", "MinLine", "AvgLine", "StDevLine", "Denials" };
+            string[] strNames = { "Issued Licenses", "Max", "Min", "Avg", "Standard Deviation", "Denials" };
+            Color[] clrSeries = { Color.Red, Color.Blue, Color.Green, Color.DarkOrange, Color.Purple, Color.Black };
+            for (int i = 0; i < strColumns.Length; i++)
+            {
+                XYScatterSeries series = (XYScatterSeries)chart.Series.Add(i == 5 ? SeriesType.Point : SeriesType.Line);
+                series.Name = strNames[i];
+                if (series is LineSeries)
+                    ((LineSeries)series).LineBorder.Color = clrSeries[i];
+                AddPoints(series, dtRows, strColumns[i], false);
+            }
+            DataObject.IMaxLic = (int)dtRows.Rows.Cast<DataRow>().Max(row => Convert.ToDouble(row["MaxAvailableLine"]));
+            DataObject.IMaxDenial = dtRows.Rows.Cast<DataRow>().Max(row => Convert.ToInt32(row["Denials"]));
+            ShowMinMaxAvgLines(chart);
+            chart.Axis(StandardAxis.PrimaryX).ValueFormatting.CustomFormat = DataObject.StrInterval.Contains(" ") ? "yyyy-MM-dd" : "yyyy-MM-dd HH:mm";
+            chartControl.Labels.Add(NewLabel(DataObject.ChartType + " - " + string.Join(", ", picks[0].Texts.Cast<object>()), 50f, 1f, 12f, HorzAlign.Center));
+            chartControl.Labels.Add(NewLabel("Date Time", 45f, 93f, 9f, HorzAlign.Center));
+            chartControl.Labels.Add(NewLabel("No of Licenses", 1f, 45f, 9f, HorzAlign.Left));
+            ApplyChartOptions(iTab);
+        }
+
+        /// <summary>The Min, Max, Avg and Standard Deviation lines as their check boxes say.</summary>
+        private void ShowMinMaxAvgLines(Chart chart)
+        {
+            DataObject.MinLine = chkMinLine.Checked;
+            DataObject.MaxLine = chkMaxLine.Checked;
+            DataObject.AvgLine = chkAvgLine.Checked;
+            DataObject.SDeviationLine = chkStandardDeviationLine.Checked;
+            foreach (SeriesBase series in chart.Series)
+            {
+                if (series.Name == "Min" || series.Name == "Max" || series.Name == "Avg" || series.Name == "Standard Deviation")
+                    series.Visible = ((XYScatterSeries)series).UseXValues = series.Name == "Min" ? DataObject.MinLine : series.Name == "Max" ? DataObject.MaxLine : series.Name == "Avg" ? DataObject.AvgLine : DataObject.SDeviationLine;
+            }
+            m_ChartContol1[m_tabControl.SelectedTabIndex].Refresh();
+        }
+
+        /// <summary>Histogram: a bar per number of licences in use, as high as the number of samples that had it.</summary>
+        private void GenerateHistogramChart(List<ItemPicks> picks)
+        {
+            DataContractFlex objRequest = NewRequest(picks);
+            DataTable dtRows = objServiceClient.GetDataForHistogramChart(objRequest).Tables[0];
+            if (dtRows.Rows.Count == 0)
+            {
+                NoDataMessage();
+                return;
+            }
+            int iTab = PlaceChart("Histogram Report", objRequest);
+            BarChart(m_ChartContol1[iTab], "Histogram Report", dtRows, "UsedLic", "Count", DataObject.ChartType + " - " + string.Join(", ", picks[0].Texts.Cast<object>()), "Licenses in use", "Samples");
+            ApplyChartOptions(iTab);
+        }
+
+        /// <summary>
+        /// Hours Chart: a bar of hours used per item of the first kind that the "Select
+        /// Combinations" choice names, filtered by "Hours Used"; duplicate usage is left out
+        /// (GetDataForHoursChart_AvoidConcurrentUsage) unless "Duplicate Usage" is checked.
+        /// </summary>
+        private void GenerateHoursChart(List<ItemPicks> picks)
+        {
+            DataContractFlex objRequest = NewRequest(picks);
+            string strBars = CombinationKinds(cmbHrsReportGroup).First();
+            objRequest.HourSelectedList = DataObject.HourSelectedList = strBars;
+            foreach (ItemPicks pick in picks)
+            {
+                switch (pick.Kind)
+                {
+                    case "Features": objRequest.HourListAppName = DataObject.StrHourFeatures = objRequest.AppName; break;
+                    case "Servers": objRequest.HourListServerName = DataObject.StrHourServers = objRequest.ServerName; break;
+                    case "Users": objRequest.HourListUserName = DataObject.StrHourUserName = objRequest.UserName; break;
+                    case "Feature Groups": objRequest.HourListFeatureGroup = DataObject.StrHourFeatureGroup = objRequest.AppGroup; break;
+                    case "Server Groups": objRequest.HourListServerGroup = DataObject.StrHourServerGroup = objRequest.ServerGroup; break;
+                    case "User Groups": objRequest.HourListUserGroup = DataObject.StrHourUserGroup = objRequest.UserGroup; break;
+                }
+            }
+            DataTable dtRows = (chkDuplicateUsage.Checked ? objServiceClient.GetDataForHoursChart(objRequest) : objServiceClient.GetDataForHoursChart_AvoidConcurrentUsage(objRequest)).Tables[0];
+
+            DataObject.HoursUsedCmbSelectedString = cmbHoursUsed.Text;
+            DataObject.HoursUsedFrom = intInputFrom.Value;
+            DataObject.HoursUsedTo = intInputTo.Value;
+            DataRow[] drBars = dtRows.Rows.Cast<DataRow>().Where(row => HoursAllowed(Convert.ToDouble(row["Hours"]))).ToArray();
+            if (cmbHoursUsed.SelectedIndex == 5)
+                drBars = drBars.Take(DataObject.HoursUsedFrom).ToArray();
+            if (drBars.Length == 0)
+            {
+                NoDataMessage();
+                return;
+            }
+            DataTable dtBars = dtRows.Clone();
+            foreach (DataRow row in drBars)
+                dtBars.ImportRow(row);
+            DataObject.StrHoursChartTitle = "Hours used per " + strBars + " - " + string.Join(", ", picks[0].Texts.Cast<object>());
+            int iTab = PlaceChart("Hours Chart " + iTabDMYCount++, objRequest);
+            BarChart(m_ChartContol1[iTab], "Hours Used", dtBars, "Name", "Hours", DataObject.StrHoursChartTitle, strBars, "Hours");
+            ApplyChartOptions(iTab);
+        }
+
+        /// <summary>"Hours Used": All, Greater than / Equal to, Less than / Equal to, Equal to, Between and Top (the highest From bars).</summary>
+        private bool HoursAllowed(double dHours)
+        {
+            switch (cmbHoursUsed.SelectedIndex)
+            {
+                case 1: return dHours >= DataObject.HoursUsedFrom;
+                case 2: return dHours <= DataObject.HoursUsedFrom;
+                case 3: return Math.Round(dHours) == DataObject.HoursUsedFrom;
+                case 4: return dHours >= DataObject.HoursUsedFrom && dHours <= DataObject.HoursUsedTo;
+                default: return true;
+            }
+        }
+
+        private static void BarChart(ChartControl chartControl, string strName, DataTable dtRows, string strLabelColumn, string strValueColumn, string strTitle, string strXTitle, string strYTitle)
+        {
+            Chart chart = chartControl.Charts[0];
+            BarSeries bar = (BarSeries)chart.Series.Add(SeriesType.Bar);
+            bar.Name = strName;
+            foreach (DataRow row in dtRows.Rows)
+            {
+                bar.Values.Add(Convert.ToDouble(row[strValueColumn]));
+                chart.Axis(StandardAxis.PrimaryX).Labels.Add(row[strLabelColumn].ToString());
+            }
+            chartControl.Labels.Add(NewLabel(strTitle, 50f, 1f, 12f, HorzAlign.Center));
+            chartControl.Labels.Add(NewLabel(strXTitle, 45f, 93f, 9f, HorzAlign.Center));
+            chartControl.Labels.Add(NewLabel(strYTitle, 1f, 45f, 9f, HorzAlign.Left));
             chartControl.Refresh();
         }
 

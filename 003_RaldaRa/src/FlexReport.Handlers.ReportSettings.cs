@@ -121,6 +121,8 @@ namespace RaldaRa
 
         private void chkShowOrHide_CheckedChanged(object sender, EventArgs e)
         {
+            if (ChartInSelectedTab() && m_tabControl.SelectedTabIndex < DataObject.ICurrentChartType.Count && Convert.ToInt32(DataObject.ICurrentChartType[m_tabControl.SelectedTabIndex]) == 4)
+                ShowMinMaxAvgLines(m_ChartContol1[m_tabControl.SelectedTabIndex].Charts[0]);
         }
 
         private void chkDatalabel_CheckedChanged(object sender, EventArgs e)

@@ -1,8 +1,9 @@
 /*
- * Handlers that the designer wires for the selection tabs (Detailed, Hours Chart, List Report and List Reports) beyond their trees. Later work writes their jobs;
- * until then each one does nothing.
+ * Handlers that the designer wires for the selection tabs (Detailed, Hours Chart, List Report and
+ * List Reports) beyond their trees. Handlers that still do nothing belong to later work.
  */
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 
@@ -12,22 +13,29 @@ namespace RaldaRa
     {
         private void cmbGroup_SelectedIndexChanged(object sender, EventArgs e)
         {
+            DataObject.ReportGroupType = cmbGroup.Text;
         }
 
         private void cmbHrsReportGroup_SelectedIndexChanged(object sender, EventArgs e)
         {
+            DataObject.HourSelectedList = CombinationKinds(cmbHrsReportGroup).First();
         }
 
         private void cmbHoursUsed_SelectedIndexChanged(object sender, EventArgs e)
         {
+            DataObject.HoursUsedCmbSelectedString = cmbHoursUsed.Text;
+            intInputFrom.Visible = cmbHoursUsed.SelectedIndex > 0;
+            lblHoursTo.Visible = intInputTo.Visible = cmbHoursUsed.SelectedIndex == 4;
         }
 
         private void intInputFrom_ValueChanged(object sender, EventArgs e)
         {
+            DataObject.HoursUsedFrom = intInputFrom.Value;
         }
 
         private void intInputTo_ValueChanged(object sender, EventArgs e)
         {
+            DataObject.HoursUsedTo = intInputTo.Value;
         }
 
         private void lstRep_cmbChartType_SelectedIndexChanged(object sender, EventArgs e)

@@ -63,6 +63,21 @@ namespace ReportService
         DataSet GetDataForContinuousChart(DataContractFlex obj);
 
         [OperationContract]
+        DataSet GetDataForMinMaxAvgChart(DataContractFlex obj);
+
+        [OperationContract]
+        DataSet GetDataForHistogramChart(DataContractFlex obj);
+
+        [OperationContract]
+        DataSet GetDataForUniqueUserChart(DataContractFlex obj);
+
+        [OperationContract]
+        DataSet GetDataForHoursChart(DataContractFlex obj);
+
+        [OperationContract]
+        DataSet GetDataForHoursChart_AvoidConcurrentUsage(DataContractFlex obj);
+
+        [OperationContract]
         long GetMaxLicForDetailedTable(string strAppName, bool bCheck);
 
         [OperationContract]
