@@ -1168,8 +1168,9 @@ namespace RaldaRa
 
         private void gridControl1_KeyDown(object sender, KeyEventArgs e)
         {
-            // Key code 67 is C. Modifiers must be exactly Control, so Ctrl+Shift+C does not copy.
-            if (e.KeyValue == 67 && e.Modifiers == Keys.Control)
+            // Modifiers must be exactly Control, so Ctrl+Shift+C does not copy. KeyCode, not
+            // KeyValue: Mono's KeyValue carries the modifier bits too.
+            if (e.KeyCode == Keys.C && e.Modifiers == Keys.Control)
             {
                 CopySelectedRowsToClipboard();
             }

@@ -54,7 +54,9 @@ namespace RaldaRa
                 ReadReportSettings();
                 if (sender == BtnChartHours)
                     cmbChartTypeSelection = DataObject.IChaartTypeSelected = 8;
-                List<ItemPicks> picks = ReadPicks(sender);
+                if (sender == buttonX1)
+                    cmbChartTypeSelection = DataObject.IChaartTypeSelected = 9;
+                List<ItemPicks> picks = DataObject.IChaartTypeSelected == 9 ? new List<ItemPicks>() : ReadPicks(sender);
                 if (picks == null)
                 {
                     ShowSelectionAlert();
@@ -76,8 +78,17 @@ namespace RaldaRa
                     case 5:
                         GenerateHistogramChart(picks);
                         break;
+                    case 7:
+                        NewRequest(picks);
+                        PlaceTab("Database discrepancy report");
+                        objDiscrepancyReport = new clsDatabaseDiscrepancyReport();
+                        objDiscrepancyReport.ShowDiscrepancyReport(DataObject);
+                        break;
                     case 8:
                         GenerateHoursChart(picks);
+                        break;
+                    case 9:
+                        GenerateListReport();
                         break;
                 }
             }
@@ -497,31 +508,15 @@ namespace RaldaRa
         }
 
         /// <summary>
-        /// The tab that the new chart goes to, with a fresh ChartControl in its slot (through
-        /// CommonMethosService.RemoveTabItem): a new tab with "New Tab" checked, unless the only
-        /// tab is still empty; else the first tab. Keeps the tab's request, chart type and
+        /// The tab that the new chart goes to (PlaceTab), with a fresh ChartControl in its slot
+        /// (through CommonMethosService.RemoveTabItem). Keeps the tab's request, chart type and
         /// created-date label in DataObject at the tab's index.
         /// </summary>
         private int PlaceChart(string strTabText, DataContractFlex objRequest)
         {
-            bool bEmptyFirstTab = m_tabControl.Tabs.Count == 1 && m_ChartContol1[0] == null && m_tabControl.Tabs[0].AttachedControl.Controls.Count == 0;
-            if (m_tabControl.Tabs.Count == 0 || (DataObject.BNewChartinNewtabChecked && !bEmptyFirstTab))
-            {
-                TabItem tab = new TabItem();
-                TabControlPanel panel = new TabControlPanel { Dock = DockStyle.Fill, TabItem = tab };
-                tab.AttachedControl = panel;
-                m_tabControl.Controls.Add(panel);
-                m_tabControl.Tabs.Add(tab);
-            }
-            int iTab = DataObject.BNewChartinNewtabChecked ? m_tabControl.Tabs.Count - 1 : 0;
-            DataObject.ITab = iTab + 1;
+            int iTab = PlaceTab(strTabText);
             m_ChartContol1 = CommonMethosService.RemoveTabItem(m_ChartContol1, DataObject);
-            TabItem tabItem = m_tabControl.Tabs[iTab];
-            tabItem.AttachedControl.Controls.Clear();
-            tabItem.AttachedControl.Controls.Add(m_ChartContol1[iTab]);
-            tabItem.Text = strTabText;
-            m_tabControl.SelectedTabIndex = iTab;
-            DataObject.tabPage = tabItem;
+            m_tabControl.Tabs[iTab].AttachedControl.Controls.Add(m_ChartContol1[iTab]);
 
             ChartLabel lblCreated = new ChartLabel();
             lblCreated.Text = "Created On: " + DateTime.Now;
@@ -538,6 +533,36 @@ namespace RaldaRa
                 DataObject.DrillDownInfoList.Add(null);
             DataObject.DrillDownInfoList[iTab] = objRequest;
             DataObject.ITabCount = iTab;
+            return iTab;
+        }
+
+        /// <summary>
+        /// The tab a new report goes to, emptied and selected: a new tab with "New Tab" checked,
+        /// unless the only tab is still empty; else the first tab. DataObject.ITab is its number
+        /// (1-based), as the report classes read it; its chart slot is left empty.
+        /// </summary>
+        private int PlaceTab(string strTabText)
+        {
+            bool bEmptyFirstTab = m_tabControl.Tabs.Count == 1 && m_ChartContol1[0] == null && m_tabControl.Tabs[0].AttachedControl.Controls.Count == 0;
+            if (m_tabControl.Tabs.Count == 0 || (DataObject.BNewChartinNewtabChecked && !bEmptyFirstTab))
+            {
+                TabItem tab = new TabItem();
+                TabControlPanel panel = new TabControlPanel { Dock = DockStyle.Fill, TabItem = tab };
+                tab.AttachedControl = panel;
+                m_tabControl.Controls.Add(panel);
+                m_tabControl.Tabs.Add(tab);
+            }
+            int iTab = DataObject.BNewChartinNewtabChecked ? m_tabControl.Tabs.Count - 1 : 0;
+            DataObject.ITab = iTab + 1;
+            DataObject.tabControl = m_tabControl;
+            m_ChartContol1[iTab] = null;
+            TabItem tabItem = m_tabControl.Tabs[iTab];
+            tabItem.AttachedControl.Controls.Clear();
+            tabItem.Text = strTabText;
+            m_tabControl.SelectedTabIndex = iTab;
+            DataObject.tabPage = tabItem;
+            while (DataObject.DrillDownInfoList.Count < iTab)
+                DataObject.DrillDownInfoList.Add(null);
             return iTab;
         }
 

@@ -117,6 +117,7 @@ namespace RaldaRa
 
         private void chkDifferences_CheckedChanged(object sender, EventArgs e)
         {
+            ShowDiscrepancyDifferences(chkDifferences.Checked);
         }
 
         private void chkShowOrHide_CheckedChanged(object sender, EventArgs e)

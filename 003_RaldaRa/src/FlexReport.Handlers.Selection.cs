@@ -40,30 +40,42 @@ namespace RaldaRa
 
         private void lstRep_cmbChartType_SelectedIndexChanged(object sender, EventArgs e)
         {
+            ShowListReportInputs();
         }
 
         private void cmbSelection_SelectedIndexChanged(object sender, EventArgs e)
         {
+            DataObject.ReportOption = lstRep_cmbSelection.Text;
+            ChkShowGroups.Checked = lstRep_cmbSelection.Text.EndsWith("Groups");
         }
 
         private void cmbMatchType_SelectedIndexChanged(object sender, EventArgs e)
         {
+            obj.FilterMatchType1(cmbMatchType.Text);
+            if (bOnLoadComplete)
+                SaveFilePath.SetListReportSettings(chkEnableDataGrouping.Checked, cmbMatchType.Text, lstRep_cmbChartType.Text, lstRep_cmbInterval.SelectedIndex);
         }
 
         private void chkEnableDataGrouping_CheckedChanged(object sender, EventArgs e)
         {
+            obj.EnableDataGrouping(chkEnableDataGrouping.Checked);
+            if (bOnLoadComplete)
+                SaveFilePath.SetListReportSettings(chkEnableDataGrouping.Checked, cmbMatchType.Text, lstRep_cmbChartType.Text, lstRep_cmbInterval.SelectedIndex);
         }
 
         private void btnFeatureListReport_Click(object sender, EventArgs e)
         {
+            ShowFeatureListReport();
         }
 
         private void btnShowPreview_Click(object sender, EventArgs e)
         {
+            PrintReportGrid();
         }
 
         private void btnCreateGridReport_Click(object sender, EventArgs e)
         {
+            PrintReportGrid();
         }
     }
 }

@@ -56,6 +56,7 @@ namespace RaldaRa
 
         private void chkDifferencesTools_CheckedChanged(object sender, EventArgs e)
         {
+            ShowDiscrepancyDifferences(chkDifferencesTools.Checked);
         }
 
         private void chkDenialsTools_CheckedChanged(object sender, EventArgs e)

@@ -443,7 +443,7 @@ public partial class FlexReport : Office2007RibbonForm
 		((Control)btnSaveGridReport).TabIndex = 6;
 		((Control)btnSaveGridReport).Text = "Export to Excel....";
 		((Control)btnSaveGridReport).Visible = false;
-		((Control)btnSaveGridReport).Click += new EventHandler(btnCreateGridReport_Click);
+		((Control)btnSaveGridReport).Click += new EventHandler(btnExport_Click);
 		itemContainer60.BackgroundStyle.CornerType = eCornerType.Square;
 		itemContainer60.LayoutOrientation = eOrientation.Vertical;
 		((BaseItem)itemContainer60).Name = "itemContainer60";

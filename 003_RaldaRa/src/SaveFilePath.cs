@@ -950,15 +950,18 @@ namespace RaldaRa
         /// <summary>
         /// The grouping flag is stored as "True" or "False". The match type is stored exactly as
         /// given, and a null match type leaves it unchanged after the grouping flag has already
-        /// been written.
+        /// been written. The report type and the aggregate interval's index go under the names
+        /// that clsDetailedListReport.ReportColumnWidth reads.
         /// </summary>
-        public static bool SetListReportSettings(bool bEnableGrouping, string FilterMatchType)
+        public static bool SetListReportSettings(bool bEnableGrouping, string FilterMatchType, string cmbcharttype, int cmbInterval)
         {
             try
             {
                 RegistryKey rk = Registry.CurrentUser.CreateSubKey("SOFTWARE\\FENROTOR World\\FENROTOR FlexReport Client\\ListReportSettings");
                 rk.SetValue("bEnableGrouping", bEnableGrouping.ToString());
                 rk.SetValue("FilterMatchType", FilterMatchType);
+                rk.SetValue("cmbcharttype", cmbcharttype);
+                rk.SetValue("cmbInterval", cmbInterval.ToString());
             }
             catch (Exception ex)
             {

@@ -63,6 +63,9 @@ namespace ReportService
         DataSet GetDataForContinuousChart(DataContractFlex obj);
 
         [OperationContract]
+        DataSet GetDataFeatureListReport();
+
+        [OperationContract]
         DataSet GetDataForMinMaxAvgChart(DataContractFlex obj);
 
         [OperationContract]

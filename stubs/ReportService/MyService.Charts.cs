@@ -51,6 +51,26 @@ namespace ReportService
             return ds;
         }
 
+        /// <summary>
+        /// Table "Features": one row per feature of the data: its description, servers, issued licences
+        /// (GetMaxLicForDetailedTable), the most used at one sample (summed over its servers), its users
+        /// and its denials.
+        /// </summary>
+        public DataSet GetDataFeatureListReport()
+        {
+            DataSet ds = ReportData.NewAnswer("Features", "Feature", "Description", "Servers", "Issued:int", "Highest Used:int", "Users:int", "Denials:int");
+            foreach (DataRow feature in GetDataAppNameDesc().Tables[0].Rows)
+            {
+                string app = (string)feature["AppName"];
+                Func<string, bool> same = name => string.Equals(name, app, StringComparison.OrdinalIgnoreCase);
+                List<LogRecord> samples = ReportData.Log.Where(r => same(r.App)).ToList();
+                ds.Tables[0].Rows.Add(app, feature["AppNameDesc"], string.Join(", ", samples.Select(r => r.Server).Concat(ReportData.Checkouts.Where(r => same(r.App)).Select(r => r.Server)).Distinct().OrderBy(n => n)),
+                    (int)GetMaxLicForDetailedTable(app, true), samples.GroupBy(r => r.Time).Select(g => g.Sum(r => r.UsedLic)).DefaultIfEmpty(0).Max(),
+                    ReportData.Checkouts.Where(r => same(r.App)).Select(r => r.User).Distinct(StringComparer.OrdinalIgnoreCase).Count(), ReportData.Denials.Count(r => same(r.App)));
+            }
+            return ds;
+        }
+
         /// <summary>Issued licences of a feature (bCheck true) or of a server (bCheck false): the last issued count of each of its server/feature pairs, summed.</summary>
         public long GetMaxLicForDetailedTable(string strAppName, bool bCheck)
         {

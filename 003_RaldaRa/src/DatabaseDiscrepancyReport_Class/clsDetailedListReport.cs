@@ -400,6 +400,7 @@ namespace RaldaRa.DatabaseDiscrepancyReport_Class
                 menuItemSelectAll.Click += new EventHandler(menuSelectAllRows_Click);
                 menuStrip.Items.AddRange(new ToolStripItem[] { menuItemCopy, menuItemSelectAll });
                 superGridControl2.ContextMenuStrip = menuStrip;
+                superGridControl2.KeyDown += superGridControl2_KeyDown;
 
                 #endregion Context Menu Strip
 
@@ -687,9 +688,8 @@ namespace RaldaRa.DatabaseDiscrepancyReport_Class
 
         private void superGridControl2_KeyDown(object sender, KeyEventArgs e)
         {
-            // Ctrl+C copies the selected rows. The handler is not attached to the grid in this
-            // class.
-            if (e.KeyValue == (int)Keys.C && (e.Modifiers == Keys.Control))
+            // Ctrl+C copies the selected rows (KeyCode: Mono's KeyValue carries the modifier bits too).
+            if (e.KeyCode == Keys.C && (e.Modifiers == Keys.Control))
             {
                 this.CopySelectedRowsToClipboard();
             }

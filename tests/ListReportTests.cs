@@ -1,0 +1,125 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using DevComponents.AdvTree;
+using DevComponents.DotNetBar;
+using DevComponents.DotNetBar.Controls;
+using DevComponents.Editors;
+using DevComponents.Editors.DateTimeAdv;
+using Xunit;
+
+namespace FlexReport.Tests
+{
+    // The list reports against the server stand-in; expected rows are those of its data file (ReportData.xml).
+    [Collection("server")]
+    public class ListReportTests
+    {
+        static RaldaRa.FlexReport StartList(int listType)
+        {
+            var form = ClientTests.Start();
+            Dialogs.Field<CheckBoxX>(form, "chkNewChartInNewTab").Checked = false;
+            Dialogs.Field<ComboBoxEx>(form, "lstRep_cmbChartType").SelectedIndex = listType;
+            Dialogs.Field<DateTimeInput>(form, "lstRep_dtStart").Value = new DateTime(2026, 12, 7);
+            Dialogs.Field<DateTimeInput>(form, "lstRep_dtEnd").Value = new DateTime(2026, 12, 8);
+            Dialogs.Field<DateTimeInput>(form, "lstRep_dtTimeFrameFrom").Value = new DateTime(2026, 12, 7, 0, 0, 0);
+            Dialogs.Field<DateTimeInput>(form, "lstRep_dtTimeFrameTo").Value = new DateTime(2026, 12, 7, 23, 59, 0);
+            Click(form, "buttonX1");
+            return form;
+        }
+
+        static void Click(RaldaRa.FlexReport form, string button) =>
+            Assert.Empty(Dialogs.Answer(DialogResult.OK, () => Dialogs.Field<ButtonX>(form, button).PerformClick()));
+
+        static DataTable Report(RaldaRa.FlexReport form) =>
+            RaldaRa.Global.dtExportData[Dialogs.Field<DevComponents.DotNetBar.TabControl>(form, "m_tabControl").SelectedTabIndex];
+
+        static string[] Row(DataTable table, int index) => table.Rows[index].ItemArray.Select(v => Convert.ToString(v)).ToArray();
+
+        static RaldaRa.FlexReport Discrepancy()
+        {
+            var form = ClientTests.Start();
+            Dialogs.Field<ComboBoxEx>(form, "cmbChartType").SelectedIndex = 7;
+            var cmbInterval = Dialogs.Field<ComboBoxEx>(form, "cmbInterval");
+            cmbInterval.SelectedItem = cmbInterval.Items.Cast<ComboItem>().Single(i => i.Text == "60");
+            foreach (var name in new[] { "chkNewChartInNewTab", "chkConcurrentUsage", "chkDifferences" })
+                Dialogs.Field<CheckBoxX>(form, name).Checked = false;
+            Dialogs.Field<CheckBoxX>(form, "rbtFrom").Checked = true;
+            Dialogs.Field<DateTimeInput>(form, "dateTimeInputFrom").Value = Dialogs.Field<DateTimeInput>(form, "dateTimeInputTo").Value = new DateTime(2026, 12, 8);
+            var tree = Dialogs.Field<AdvTree>(form, "adTreeFSOption1");
+            tree.SelectedNodes.Add(tree.Nodes.Cast<Node>().Single(n => n.Text == "CAD Base Modeller"));
+            Click(form, "BtnChart");
+            return form;
+        }
+
+        [Fact]
+        public void DiscrepancyReportComparesSamplesWithCheckoutsAndShowsTheDifferences()
+        {
+            using (var form = Discrepancy())
+            {
+                var all = Report(form);
+                // Each hour of 2026-12-08 on both servers; at 16:00 lic-srv-01 sampled 2 in use and two check-outs were open.
+                Assert.Equal(48, all.Rows.Count);
+                Assert.Contains(all.Rows.Cast<DataRow>(), r => r["Server"].ToString() == "lic-srv-01" && Convert.ToDateTime(r["Date"]).Hour == 16 && r["Used1"].ToString() == "2" && r["Used2"].ToString() == "2");
+                Dialogs.Field<CheckBoxX>(form, "chkDifferences").Checked = true;
+                var differences = Report(form);
+                Assert.Equal(47, differences.Rows.Count);
+                Assert.DoesNotContain(differences.Rows.Cast<DataRow>(), r => r["Server"].ToString() == "lic-srv-01" && Convert.ToDateTime(r["Date"]).Hour == 16);
+            }
+        }
+
+        [Fact]
+        public void CtrlCCopiesTheSelectedRows()
+        {
+            using (var form = Discrepancy())
+            {
+                var grid = Dialogs.Field<Xceed.Grid.GridControl>(Dialogs.Field<object>(form, "objDiscrepancyReport"), "gridControl1");
+                var view = grid.Controls.OfType<DataGridView>().Single();
+                view.ClearSelection();
+                foreach (DataGridViewCell cell in view.Rows[11].Cells)
+                    cell.Selected = true;
+                Assert.Equal(1, grid.SelectedRows.Count);
+                typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(grid, new object[] { new KeyEventArgs(Keys.Control | Keys.C) });
+                Assert.StartsWith("lic-srv-01\t", Clipboard.GetText());
+                Assert.Contains("\tCAD_BASE\t3\t1\t", Clipboard.GetText());
+            }
+        }
+
+        [Theory]
+        [InlineData(3, 17, "12/07/2026|lic-srv-02|MESH_PRO|chen|lab-201|1|12/04/2026 17:05:00|12/07/2026 08:40:00|12/07/2026 09:00:00|8.67")]
+        [InlineData(0, 240, null)]
+        public void DetailedListReportListsTheRowsOfItsType(int listType, int rows, string firstRow)
+        {
+            using (var form = StartList(listType))
+            {
+                var report = Report(form);
+                Assert.Equal(rows, report.Rows.Count);   // type 0: the hourly samples of 5 server/feature pairs over two days
+                if (firstRow != null)
+                    Assert.Equal(firstRow.Split('|'), Row(report, 0));
+            }
+        }
+
+        [Fact]
+        public void MinMaxAvgListHasARowPerHourAndPair()
+        {
+            using (var form = StartList(5))
+            {
+                var report = Report(form);
+                Assert.Equal(240, report.Rows.Count);
+                Assert.Equal(new[] { "lic-srv-02", "MESH_PRO", "1", "1", "1", "1", "100" }, Row(report, 4).Skip(1));
+            }
+        }
+
+        [Fact]
+        public void FeaturesListReportHasARowPerFeature()
+        {
+            using (var form = ClientTests.Start())
+            {
+                Click(form, "btnFeatureListReport");
+                var report = Report(form);
+                Assert.Equal(new[] { "CAD_BASE", "CAD Base Modeller", "lic-srv-01, lic-srv-02", "5", "4", "4", "0" }, Row(report, 0));
+                Assert.Equal("8", report.Rows.Cast<DataRow>().Single(r => r["Feature"].ToString() == "MESH_PRO")["Denials"].ToString());
+            }
+        }
+    }
+}
