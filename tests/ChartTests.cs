@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using DevComponents.AdvTree;
@@ -227,6 +228,84 @@ namespace FlexReport.Tests
                 Click(form, "BtnChartGroup");
                 // Per day and server/feature the most licences that anna, bjorn and chen had out at a sample, summed.
                 Assert.Equal(new double[] { 5, 6, 5, 4, 7, 1, 1 }, Values(Series(ChartOf(form), "Engineering")));
+            }
+        }
+   
+        /// <summary>A pixel of the chart where a hit test finds the point, searched around its place on the axes.</summary>
+        static System.Drawing.Point PointOf(Xceed.Chart.ChartControl control, string series, int index)
+        {
+            var chart = control.Charts[0];
+            var s = (XYScatterSeries)Series(chart, series);
+            var plot = new System.Drawing.RectangleF(control.Width * chart.Margins.X / 100, control.Height * chart.Margins.Y / 100, control.Width * chart.Margins.Width / 100, control.Height * chart.Margins.Height / 100);
+            var x = chart.Axis(StandardAxis.PrimaryX).DateTimeScale;
+            var y = chart.Axis(StandardAxis.PrimaryY).NumericScale;
+            int px = (int)(plot.Left + plot.Width * (Convert.ToDouble(s.XValues[index]) - x.Min) / (x.Max - x.Min));
+            int py = (int)(plot.Bottom - plot.Height * (Convert.ToDouble(s.Values[index]) - y.Min) / (y.Max - y.Min));
+            for (int r = 0; r < 12; r++)
+                for (int dx = -r; dx <= r; dx++)
+                    foreach (int dy in new[] { -r, r })
+                    {
+                        var hit = control.HitTest(px + dx, py + dy);
+                        if (hit.ChartElement == Xceed.Chart.GraphicsCore.ChartElement.DataPoint && hit.Series == s && hit.DataPointIndex == index)
+                            return new System.Drawing.Point(px + dx, py + dy);
+                    }
+            throw new InvalidOperationException("no pixel hits point " + index + " of " + series);
+        }
+
+        static DataTable ClickPoint(RaldaRa.FlexReport form, string series, int index)
+        {
+            var control = RaldaRa.FlexReport.m_ChartContol1[Dialogs.Field<DevComponents.DotNetBar.TabControl>(form, "m_tabControl").SelectedTabIndex];
+            var p = PointOf(control, series, index);
+            typeof(Control).GetMethod("OnMouseClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(control, new object[] { new MouseEventArgs(MouseButtons.Left, 1, p.X, p.Y, 0) });
+            return (DataTable)Dialogs.Field<Xceed.Grid.GridControl>(form, "gridDrillDown").DataSource;
+        }
+
+        static RaldaRa.FlexReport DrillDownReport(string feature)
+        {
+            return Report(1, "1 day", f =>
+            {
+                WeekOfDecember9(f);
+                Dialogs.Field<CheckBoxX>(f, "chkDenails").Checked = true;
+                Dialogs.Field<CheckBoxX>(f, "chkShowDrillDownList").Checked = true;
+            }, feature);
+        }
+
+        [Fact]
+        public void ClickOnALinePointListsTheCheckoutsOfItsDay()
+        {
+            using (var form = DrillDownReport("CAD Base Modeller"))
+            {
+                var rows = ClickPoint(form, "CAD Base Modeller", 3);   // 2026-12-10
+                Assert.Equal(new[] { "eva", "anna", "bjorn", "eva", "eva", "bjorn" }, rows.Rows.Cast<DataRow>().Select(r => r["User"].ToString()));
+                Assert.All(rows.Rows.Cast<DataRow>(), r => Assert.Equal("CAD_BASE", r["Feature"].ToString()));
+                Assert.Contains("6", Dialogs.Field<LabelX>(form, "lblRowCount").Text);
+            }
+        }
+
+        [Fact]
+        public void ClickOnADenialPointListsItsDenials()
+        {
+            using (var form = DrillDownReport("PCB Editor"))
+            {
+                var rows = ClickPoint(form, "Denials PCB Editor", 1);   // 2026-12-08: one denial at 09:40
+                Assert.Equal(new DateTime(2026, 12, 8, 9, 40, 0), Convert.ToDateTime(rows.Rows.Cast<DataRow>().Single()["DateField"]));
+            }
+        }
+
+        [Fact]
+        public void DrillDownListIsExportedToAWorkbook()
+        {
+            using (var form = DrillDownReport("CAD Base Modeller"))
+            {
+                var rows = ClickPoint(form, "CAD Base Modeller", 3);
+                var file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "drilldown-test.xlsx");
+                Dialogs.SaveAs(file, () => Dialogs.Field<ButtonX>(form, "btnDrillDownExportToExcel").PerformClick());
+                using (var package = new OfficeOpenXml.ExcelPackage(new System.IO.FileInfo(file)))
+                {
+                    var sheet = package.Workbook.Worksheets[1];
+                    Assert.Equal(rows.Rows.Count + 1, sheet.Dimension.End.Row);
+                    Assert.Equal("anna", sheet.Cells[3, rows.Columns.IndexOf("User") + 1].Text);
+                }
             }
         }
     }

@@ -29,7 +29,33 @@ namespace FlexReport.Tests
             return texts;
         }
 
-        public static T Field<T>(object owner, string name) =>
-            (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(owner);
+        /// <summary>Answers the file dialog that an action opens with the given path, as a user would type it and click Save.</summary>
+        public static void SaveAs(string path, Action action)
+        {
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "DialogForm" && f.Visible).ToList())
+                {
+                    object dialog = Field<object>(form, "owner");
+                    if (!(dialog is FileDialog))
+                        continue;
+                    timer.Stop();
+                    Field<ComboBox>(dialog, "fileNameComboBox").Text = path;
+                    Field<Button>(dialog, "openSaveButton").PerformClick();
+                }
+            };
+            timer.Start();
+            try { action(); }
+            finally { timer.Stop(); timer.Dispose(); }
+        }
+
+        public static T Field<T>(object owner, string name)
+        {
+            FieldInfo field = null;
+            for (Type type = owner.GetType(); field == null; type = type.BaseType)
+                field = type.GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
+            return (T)field.GetValue(owner);
+        }
     }
 }

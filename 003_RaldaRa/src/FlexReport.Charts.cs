@@ -839,10 +839,19 @@ namespace RaldaRa
             new clsShowHideBorrowedLine { tabControl = m_tabControl }.ShowhideBorrowedLine(DataObject);
             new clsShowHideDenialPoint { tabControl = m_tabControl }.ShowHideDenialPoint(DataObject);
             new clsShowHideDateTime { tabControl = m_tabControl }.ShowHideDateTimeLabel(DataObject);
+            SetDrillDownMode(m_ChartContol1[iTab]);
             DataObject.BSuccess = true;
             if (DataObject.BPlaySoundChecked)
                 clsPlaySoundWhenChatReady.PlaySoundChartGenerationCompleted();
         }
+        /// <summary>"Show drill down list": a click on a point of the chart lists what lies behind it (m_chartControl_MouseDown).</summary>
+        private void SetDrillDownMode(ChartControl chartControl)
+        {
+            chartControl.MouseClick -= m_chartControl_MouseDown;
+            if (chkShowDrillDownList.Checked)
+                chartControl.MouseClick += m_chartControl_MouseDown;
+        }
+
         /// <summary>True when the selected tab holds a chart that the option classes can change.</summary>
         private bool ChartInSelectedTab()
         {
@@ -940,6 +949,7 @@ namespace RaldaRa
             ChkFillEffect.Checked = ReadSetting("FillEffect", "bFilleEffectChecked") == bool.TrueString;
             if (ReadSetting("CheckConcurrent", "bChecked") != null)
                 chkConcurrentUsage.Checked = ReadSetting("CheckConcurrent", "bChecked") == bool.TrueString;
+            chkShowDrillDownList.Checked = ReadSetting("ChkBoxShowDrillDown", "bChkDrillDownChecked") == bool.TrueString;
             ShowChartTypeInputs();
             ShowDateRangeInputs();
         }

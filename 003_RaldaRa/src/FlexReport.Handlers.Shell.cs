@@ -56,6 +56,8 @@ namespace RaldaRa
 
         private void rbnTabLicenseDetails_Click(object sender, EventArgs e)
         {
+            foreach (Control control in new Control[] { lblDrillDatetime, lblNoOfLicenses, lblRowCount, gridDrillDown })
+                control.Visible = true;
         }
 
         private void btnCopyChart_Click(object sender, EventArgs e)
