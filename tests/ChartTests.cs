@@ -119,6 +119,7 @@ namespace FlexReport.Tests
         {
             using (var form = ClientTests.Start())
             {
+                Dialogs.Field<ComboBoxEx>(form, "cmbChartType").SelectedIndex = 1;
                 var chartBefore = RaldaRa.FlexReport.m_ChartContol1[0];
                 var timer = new System.Windows.Forms.Timer { Interval = 50 };
                 timer.Tick += (s, e) =>
@@ -299,6 +300,7 @@ namespace FlexReport.Tests
             {
                 var rows = ClickPoint(form, "CAD Base Modeller", 3);
                 var file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "drilldown-test.xlsx");
+                System.IO.File.Delete(file);
                 Dialogs.SaveAs(file, () => Dialogs.Field<ButtonX>(form, "btnDrillDownExportToExcel").PerformClick());
                 using (var package = new OfficeOpenXml.ExcelPackage(new System.IO.FileInfo(file)))
                 {
