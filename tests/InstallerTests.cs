@@ -66,5 +66,39 @@ namespace FlexReport.Tests
             Assert.False(File.Exists(Path.Combine(LibDir, ClientConfig)));
             Assert.False(File.Exists(Path.Combine(LibDir, ConfiguratorConfig)));
         }
+   
+        static void RunExample(string dir, string job)
+        {
+            using (var process = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("mono", "InstallerExample.exe " + job) { WorkingDirectory = dir, UseShellExecute = false }))
+            {
+                Assert.True(process.WaitForExit(60000));
+                Assert.Equal(0, process.ExitCode);
+            }
+        }
+
+        [Fact]
+        public void ExampleCommitsAndUninstallsACopyOfBin()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            Directory.CreateDirectory(dir);
+            foreach (var name in new[] { "InstallerExample.exe", "InstallerLibrary.dll" })
+                File.Copy(Path.Combine(ServerStandIn.Bin, name), Path.Combine(dir, name));
+            File.WriteAllText(Path.Combine(dir, ClientConfig), "<?xml version=\"1.0\"?><configuration><startup><supportedRuntime version=\"v2.0\"/></startup></configuration>");
+            File.WriteAllText(Path.Combine(dir, ConfiguratorConfig), "<?xml version=\"1.0\"?><configuration></configuration>");
+            // A stand-in for the configurator: records its arguments and the folder it runs from.
+            var options = new CompilerParameters { GenerateExecutable = true, OutputAssembly = Path.Combine(dir, "FENROTOR FlexReport Client Configurator.exe") };
+            Assert.False(new CSharpCodeProvider().CompileAssemblyFromSource(options,
+                "class P { static void Main(string[] a) { System.IO.File.WriteAllText(\"args.txt\", string.Join(\" \", a) + \"|\" + System.AppDomain.CurrentDomain.BaseDirectory); } }").Errors.HasErrors);
+
+            RunExample(dir, "commit");
+            Assert.Equal("Installation|" + dir + "/", File.ReadAllText(Path.Combine(dir, "args.txt")));
+            Assert.Contains("v4.0", File.ReadAllText(Path.Combine(dir, ClientConfig)));
+            using (var key = Registry.LocalMachine.OpenSubKey("SOFTWARE\\FENROTOR World\\FENROTOR FlexReport Client"))
+                Assert.Equal(dir, key.GetValue("InstallLocation"));
+
+            RunExample(dir, "uninstall");
+            Assert.False(File.Exists(Path.Combine(dir, ClientConfig)));
+            Assert.False(File.Exists(Path.Combine(dir, ConfiguratorConfig)));
+        }
     }
 }
