@@ -441,7 +441,7 @@ namespace RaldaRa
         {
             DataTable dtRows = objServiceClient.GetDataForUniqueUserChart(objRequest).Tables[0];
             dtRows.Columns["UniqueUsers"].ColumnName = "UsedLic";
-            dtRows.Columns.Add("Linger", typeof(int)).DefaultValue = 0;
+            dtRows.Columns.Add("Linger", typeof(int));
             dtRows.Columns.Add("Denials", typeof(int));
             foreach (DataRow row in dtRows.Rows)
                 row["Linger"] = row["Denials"] = 0;
