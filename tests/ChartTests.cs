@@ -19,9 +19,9 @@ namespace FlexReport.Tests
     [Collection("server")]
     public class ChartTests
     {
-        static readonly string[] Week = { "CAD Base Modeller", "PCB Editor" };
+        internal static readonly string[] Week = { "CAD Base Modeller", "PCB Editor" };
 
-        static RaldaRa.FlexReport Settings(int chartType, string interval, Action<RaldaRa.FlexReport> range)
+        internal static RaldaRa.FlexReport Settings(int chartType, string interval, Action<RaldaRa.FlexReport> range)
         {
             var form = ClientTests.Start();
             Dialogs.Field<ComboBoxEx>(form, "cmbChartType").SelectedIndex = chartType;
@@ -35,17 +35,17 @@ namespace FlexReport.Tests
             return form;
         }
 
-        static void Pick(RaldaRa.FlexReport form, string treeName, params string[] texts)
+        internal static void Pick(RaldaRa.FlexReport form, string treeName, params string[] texts)
         {
             var tree = Dialogs.Field<AdvTree>(form, treeName);
             foreach (var text in texts)
                 tree.SelectedNodes.Add(tree.Nodes.Cast<Node>().Single(n => n.Text == text));
         }
 
-        static void Click(RaldaRa.FlexReport form, string button) =>
+        internal static void Click(RaldaRa.FlexReport form, string button) =>
             Assert.Empty(Dialogs.Answer(DialogResult.OK, () => Dialogs.Field<ButtonX>(form, button).PerformClick()));
 
-        static RaldaRa.FlexReport Report(int chartType, string interval, Action<RaldaRa.FlexReport> range, params string[] features)
+        internal static RaldaRa.FlexReport Report(int chartType, string interval, Action<RaldaRa.FlexReport> range, params string[] features)
         {
             var form = Settings(chartType, interval, range);
             Pick(form, "adTreeFSOption1", features);
@@ -53,18 +53,18 @@ namespace FlexReport.Tests
             return form;
         }
 
-        static void WeekOfDecember9(RaldaRa.FlexReport form)
+        internal static void WeekOfDecember9(RaldaRa.FlexReport form)
         {
             Dialogs.Field<CheckBoxX>(form, "rbtnWeek").Checked = true;
             Dialogs.Field<DateTimeInput>(form, "dateTimeInputSelectDate").Value = new DateTime(2026, 12, 9);
         }
 
-        static Chart ChartOf(RaldaRa.FlexReport form) =>
+        internal static Chart ChartOf(RaldaRa.FlexReport form) =>
             RaldaRa.FlexReport.m_ChartContol1[Dialogs.Field<DevComponents.DotNetBar.TabControl>(form, "m_tabControl").SelectedTabIndex].Charts[0];
 
-        static SeriesBase Series(Chart chart, string name) => chart.Series.Cast<SeriesBase>().Single(s => s.Name == name);
+        internal static SeriesBase Series(Chart chart, string name) => chart.Series.Cast<SeriesBase>().Single(s => s.Name == name);
 
-        static double[] Values(SeriesBase series) => series.Values.Cast<object>().Select(Convert.ToDouble).ToArray();
+        internal static double[] Values(SeriesBase series) => series.Values.Cast<object>().Select(Convert.ToDouble).ToArray();
 
         [Fact]
         public void ContinuousLineHasOneLinePerFeatureByDay()
@@ -147,7 +147,7 @@ namespace FlexReport.Tests
             }
         }
    
-        static void December12(RaldaRa.FlexReport form)
+        internal static void December12(RaldaRa.FlexReport form)
         {
             Dialogs.Field<CheckBoxX>(form, "rbtFrom").Checked = true;
             Dialogs.Field<DateTimeInput>(form, "dateTimeInputFrom").Value = Dialogs.Field<DateTimeInput>(form, "dateTimeInputTo").Value = new DateTime(2026, 12, 12);
@@ -233,7 +233,7 @@ namespace FlexReport.Tests
         }
    
         /// <summary>A pixel of the chart where a hit test finds the point, searched around its place on the axes.</summary>
-        static System.Drawing.Point PointOf(Xceed.Chart.ChartControl control, string series, int index)
+        internal static System.Drawing.Point PointOf(Xceed.Chart.ChartControl control, string series, int index)
         {
             var chart = control.Charts[0];
             var s = (XYScatterSeries)Series(chart, series);
@@ -253,7 +253,7 @@ namespace FlexReport.Tests
             throw new InvalidOperationException("no pixel hits point " + index + " of " + series);
         }
 
-        static DataTable ClickPoint(RaldaRa.FlexReport form, string series, int index)
+        internal static DataTable ClickPoint(RaldaRa.FlexReport form, string series, int index)
         {
             var control = RaldaRa.FlexReport.m_ChartContol1[Dialogs.Field<DevComponents.DotNetBar.TabControl>(form, "m_tabControl").SelectedTabIndex];
             var p = PointOf(control, series, index);
@@ -261,7 +261,7 @@ namespace FlexReport.Tests
             return (DataTable)Dialogs.Field<Xceed.Grid.GridControl>(form, "gridDrillDown").DataSource;
         }
 
-        static RaldaRa.FlexReport DrillDownReport(string feature)
+        internal static RaldaRa.FlexReport DrillDownReport(string feature)
         {
             return Report(1, "1 day", f =>
             {
