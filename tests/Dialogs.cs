@@ -50,6 +50,23 @@ namespace FlexReport.Tests
             finally { timer.Stop(); timer.Dispose(); }
         }
 
+        /// <summary>Does, in the first form of the given type that the action opens, what a user does there.</summary>
+        public static void Use(string formType, Action<Form> use, Action action)
+        {
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                Form form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == formType && f.Visible);
+                if (form == null)
+                    return;
+                timer.Stop();
+                use(form);
+            };
+            timer.Start();
+            try { action(); }
+            finally { timer.Stop(); timer.Dispose(); }
+        }
+
         public static T Field<T>(object owner, string name)
         {
             FieldInfo field = null;

@@ -800,6 +800,7 @@ namespace RaldaRa
             this.txtRSxOrientation.TextBoxWidth = 70;
             this.txtRSxOrientation.WatermarkColor = System.Drawing.SystemColors.GrayText;
             this.txtRSxOrientation.WatermarkText = "<default>";
+            this.txtRSxOrientation.InputTextChanged += new DevComponents.DotNetBar.TextBoxItem.TextChangedEventHandler(this.txtRSxOrientation_InputTextChanged);
             // 
             // txtRSyOrientation
             // 
@@ -810,6 +811,7 @@ namespace RaldaRa
             this.txtRSyOrientation.TextBoxWidth = 70;
             this.txtRSyOrientation.WatermarkColor = System.Drawing.SystemColors.GrayText;
             this.txtRSyOrientation.WatermarkText = "<default>";
+            this.txtRSyOrientation.InputTextChanged += new DevComponents.DotNetBar.TextBoxItem.TextChangedEventHandler(this.txtRSyOrientation_InputTextChanged);
             // 
             // txtRSxTimeSpan
             // 
@@ -820,6 +822,7 @@ namespace RaldaRa
             this.txtRSxTimeSpan.TextBoxWidth = 70;
             this.txtRSxTimeSpan.WatermarkColor = System.Drawing.SystemColors.GrayText;
             this.txtRSxTimeSpan.WatermarkText = "<default>";
+            this.txtRSxTimeSpan.InputTextChanged += new DevComponents.DotNetBar.TextBoxItem.TextChangedEventHandler(this.txtRSxTimeSpan_InputTextChanged);
             // 
             // txtRSyNumSpan
             // 
@@ -831,6 +834,7 @@ namespace RaldaRa
             this.txtRSyNumSpan.TextBoxWidth = 70;
             this.txtRSyNumSpan.WatermarkColor = System.Drawing.SystemColors.GrayText;
             this.txtRSyNumSpan.WatermarkText = "<default>";
+            this.txtRSyNumSpan.InputTextChanged += new DevComponents.DotNetBar.TextBoxItem.TextChangedEventHandler(this.txtRSyNumSpan_InputTextChanged);
             // 
             // rbGallery
             // 

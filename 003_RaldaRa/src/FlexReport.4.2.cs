@@ -202,10 +202,17 @@ namespace RaldaRa
             {
                 selectedSeries = hitTestResult.Series as Xceed.Chart.Core.LineSeries;
                 // Delays are in milliseconds: the tip appears at once, stays up to 10 s and
-                // reshows 100 ms after the pointer moves on.
+                // reshows 100 ms after the pointer moves on, unless the Tooltip Settings are
+                // enabled.
                 objTooltips.AutoPopDelay = 10000;
                 objTooltips.ReshowDelay = 100;
                 objTooltips.InitialDelay = 0;
+                if (chkEnableTooltipChange.Checked)
+                {
+                    objTooltips.AutoPopDelay = intAutoPopDelayUpDown.Value;
+                    objTooltips.ReshowDelay = intReshowDelayUpDown.Value;
+                    objTooltips.InitialDelay = intInitialDelayUpDown.Value;
+                }
                 m_ChartContol1[iActive].InteractivityOperations.Add(objTooltips);
                 if (selectedSeries != null)
                 {

@@ -1,8 +1,9 @@
 /*
- * Two chart click modes. In line-colour mode (bChartLineColor, entered by LineColors) a click on a
+ * Chart click modes. In line-colour mode (bChartLineColor, entered by LineColors) a click on a
  * series or on its legend entry opens the colour dialog and gives the series the picked colour. In
- * data-point mode a click on a data point fills the drill-down grid with the check-outs or denials
- * behind that point, through clsDrillDownList.
+ * get-value mode (boolDataPoint) a click on a data point shows its series, time and value in
+ * frmGetValueClipboard; with "Show drill down list" it fills the drill-down grid with the
+ * check-outs or denials behind that point, through clsDrillDownList.
  */
 using System;
 using System.Data;
@@ -121,6 +122,19 @@ namespace RaldaRa
 
                 HitTestResult htr = m_ChartContol1[Index].HitTest(e.X, e.Y);
                 if (htr.ChartElement != ChartElement.DataPoint || htr.Series == null || htr.DataPointIndex < 0)
+                {
+                    return;
+                }
+
+                if (boolDataPoint)
+                {
+                    frmGetValueClipboard frmGetValue = new frmGetValueClipboard();
+                    frmGetValue.m_tabcontrolGetValue = this.m_tabControl;
+                    frmGetValue.bWeekChart = Index < this.DataObject.ICurrentChartType.Count && Convert.ToInt32(this.DataObject.ICurrentChartType[Index]) == 0;
+                    frmGetValue.showMessage(htr);
+                    frmGetValue.ShowDialog(this);
+                }
+                if (!chkShowDrillDownList.Checked)
                 {
                     return;
                 }

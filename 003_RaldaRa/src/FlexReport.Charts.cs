@@ -831,6 +831,7 @@ namespace RaldaRa
         {
             m_tabControl.SelectedTabIndex = iTab;
             new clsSetColorsFromRegistry { tabControl = m_tabControl }.SetColorsForLineAreaBar(DataObject);
+            ApplyStandardColors(m_ChartContol1[iTab]);
             new clsColorOnOff { tabControl = m_tabControl }.ColorOnOff(DataObject);
             if (DataObject.BFillEffectChecked)
                 new clsAddFillEffectToLines { tabControlFEffect = m_tabControl }.AddRemoveFillEffect(DataObject);
@@ -840,6 +841,7 @@ namespace RaldaRa
             new clsShowHideDenialPoint { tabControl = m_tabControl }.ShowHideDenialPoint(DataObject);
             new clsShowHideDateTime { tabControl = m_tabControl }.ShowHideDateTimeLabel(DataObject);
             SetDrillDownMode(m_ChartContol1[iTab]);
+            m_ChartContol1[iTab].Tag = new ChartDefaults(m_ChartContol1[iTab]);
             DataObject.BSuccess = true;
             if (DataObject.BPlaySoundChecked)
                 clsPlaySoundWhenChatReady.PlaySoundChartGenerationCompleted();
@@ -900,7 +902,7 @@ namespace RaldaRa
         private static string ReadSetting(string strSubKey, string strName)
         {
             using (Microsoft.Win32.RegistryKey rk = Microsoft.Win32.Registry.CurrentUser.OpenSubKey("SOFTWARE\\FENROTOR World\\FENROTOR FlexReport Client\\" + strSubKey))
-                return rk == null ? null : rk.GetValue(strName) as string;
+                return rk == null ? null : rk.GetValue(strName)?.ToString();
         }
 
         /// <summary>The report settings kept by the Report Settings handlers, back into their controls.</summary>
@@ -950,6 +952,13 @@ namespace RaldaRa
             if (ReadSetting("CheckConcurrent", "bChecked") != null)
                 chkConcurrentUsage.Checked = ReadSetting("CheckConcurrent", "bChecked") == bool.TrueString;
             chkShowDrillDownList.Checked = ReadSetting("ChkBoxShowDrillDown", "bChkDrillDownChecked") == bool.TrueString;
+            if (ReadSetting("ToolTipDelay", "bEnableToolTip") != null)
+            {
+                intAutoPopDelayUpDown.Value = Convert.ToInt32(ReadSetting("ToolTipDelay", "iAutoPopup"));
+                intInitialDelayUpDown.Value = Convert.ToInt32(ReadSetting("ToolTipDelay", "iInitial"));
+                intReshowDelayUpDown.Value = Convert.ToInt32(ReadSetting("ToolTipDelay", "iReshow"));
+                chkEnableTooltipChange.Checked = ReadSetting("ToolTipDelay", "bEnableToolTip") == bool.TrueString;
+            }
             ShowChartTypeInputs();
             ShowDateRangeInputs();
         }

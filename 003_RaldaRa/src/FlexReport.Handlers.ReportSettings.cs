@@ -128,10 +128,12 @@ namespace RaldaRa
 
         private void chkDatalabel_CheckedChanged(object sender, EventArgs e)
         {
+            ShowDataLabels(chkDatalabel.Checked);
         }
 
         private void chkMaxusage_CheckedChanged(object sender, EventArgs e)
         {
+            ShowMaxUsage(chkMaxusage.Checked);
         }
 
         private void rbtnMonth_CheckedChanged(object sender, EventArgs e)

@@ -1,10 +1,14 @@
 /*
- * Handlers that the designer wires for the Tools tab. Later work writes their jobs;
- * until then each one does nothing.
+ * Handlers that the designer wires for the Tools tab: the click modes (get value, show value,
+ * highlight), max usage, data labels, markers, the title popup, the axis alignment, the tooltip
+ * settings and the Reset menu, each acting on the chart of the selected tab (FlexReport.ChartTools.cs).
  */
 using System;
+using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
+using Xceed.Chart.Core;
+using Xceed.Chart.GraphicsCore;
 
 namespace RaldaRa
 {
@@ -12,18 +16,24 @@ namespace RaldaRa
     {
         private void chkEnableTooltipChange_CheckedChanged(object sender, EventArgs e)
         {
+            intAutoPopDelayUpDown.Visible = intInitialDelayUpDown.Visible = intReshowDelayUpDown.Visible = chkEnableTooltipChange.Checked;
+            lblAutopopDelay.Visible = lblInitialDelay.Visible = lblReshowdelay.Visible = chkEnableTooltipChange.Checked;
+            SaveToolTipSettings();
         }
 
         private void intAutoPopDelayUpDown_ValueChanged(object sender, EventArgs e)
         {
+            SaveToolTipSettings();
         }
 
         private void intInitialDelayUpDown_ValueChanged(object sender, EventArgs e)
         {
+            SaveToolTipSettings();
         }
 
         private void intReshowDelayUpDown_ValueChanged(object sender, EventArgs e)
         {
+            SaveToolTipSettings();
         }
 
         private void chkColorTools_CheckedChanged(object sender, EventArgs e)
@@ -40,6 +50,7 @@ namespace RaldaRa
 
         private void chkShowDataLabels_CheckedChanged(object sender, EventArgs e)
         {
+            ShowDataLabels(chkShowDataLabels.Checked);
         }
 
         private void chkHideMaxLicTools_CheckedChanged(object sender, EventArgs e)
@@ -48,6 +59,13 @@ namespace RaldaRa
 
         private void chkShowMarkers_CheckedChanged(object sender, EventArgs e)
         {
+            if (!ChartInSelectedTab())
+            {
+                ShowMsg();
+                return;
+            }
+            DataObject.BShowMarkers = chkShowMarkers.Checked;
+            new clsShowMarkers { tabControl = m_tabControl }.ShowMarkers(DataObject);
         }
 
         private void chkBorrowedTools_CheckedChanged(object sender, EventArgs e)
@@ -69,18 +87,22 @@ namespace RaldaRa
 
         private void btnTGetValue_Click(object sender, EventArgs e)
         {
+            ToggleClickMode(boolDataPoint, () => boolDataPoint = true, m_chartControl_MouseDown);
         }
 
         private void btnShowValue_Click(object sender, EventArgs e)
         {
+            ToggleClickMode(bDataPointShow, () => bDataPointShow = true, m_chartControl_MouseDownShowValue, m_chartControl_MouseClickShowValue);
         }
 
         private void btnShowMaxUsage_Click(object sender, EventArgs e)
         {
+            ShowMaxUsage(true);
         }
 
         private void btnTHighlight_Click(object sender, EventArgs e)
         {
+            ToggleClickMode(boolHighLightLine, () => boolHighLightLine = true, chartControlFlex_HighLight);
         }
 
         private void btnChangeLineColors_Click(object sender, EventArgs e)
@@ -89,78 +111,210 @@ namespace RaldaRa
 
         private void btnChangeText_PopupShowing(object sender, EventArgs e)
         {
+            if (!ChartInSelectedTab())
+            {
+                ShowMsg();
+                return;
+            }
+            txtBoxTitleChange.Text = m_ChartContol1[m_tabControl.SelectedTabIndex].Labels[0].Text;
         }
 
         private void cmbXAxisHorizAlign_SelectedIndexChanged(object sender, EventArgs e)
         {
+            if (!ChartInSelectedTab())
+            {
+                ShowMsg();
+                return;
+            }
+            if (cmbXAxisHorizAlign.SelectedItem != null)
+            {
+                m_ChartContol1[m_tabControl.SelectedTabIndex].Charts[0].Axis(StandardAxis.Horizontal).Text.HorzAlign = (HorzAlign)Enum.Parse(typeof(HorzAlign), cmbXAxisHorizAlign.SelectedItem.ToString());
+                m_ChartContol1[m_tabControl.SelectedTabIndex].Refresh();
+            }
         }
 
         private void cmbXAxisVertAlign_SelectedIndexChanged(object sender, EventArgs e)
         {
+            if (!ChartInSelectedTab())
+            {
+                ShowMsg();
+                return;
+            }
+            if (cmbXAxisVertAlign.SelectedItem != null)
+            {
+                m_ChartContol1[m_tabControl.SelectedTabIndex].Charts[0].Axis(StandardAxis.Horizontal).Text.VertAlign = (VertAlign)Enum.Parse(typeof(VertAlign), cmbXAxisVertAlign.SelectedItem.ToString());
+                m_ChartContol1[m_tabControl.SelectedTabIndex].Refresh();
+            }
         }
 
         private void cmbYAxisHorizAlign_SelectedIndexChanged(object sender, EventArgs e)
         {
+            if (!ChartInSelectedTab())
+            {
+                ShowMsg();
+                return;
+            }
+            if (cmbYAxisHorizAlign.SelectedItem != null)
+            {
+                m_ChartContol1[m_tabControl.SelectedTabIndex].Charts[0].Axis(StandardAxis.Vertical).Text.HorzAlign = (HorzAlign)Enum.Parse(typeof(HorzAlign), cmbYAxisHorizAlign.SelectedItem.ToString());
+                m_ChartContol1[m_tabControl.SelectedTabIndex].Refresh();
+            }
         }
 
         private void cmbYAxisVertAlign_SelectedIndexChanged(object sender, EventArgs e)
         {
+            if (!ChartInSelectedTab())
+            {
+                ShowMsg();
+                return;
+            }
+            if (cmbYAxisVertAlign.SelectedItem != null)
+            {
+                m_ChartContol1[m_tabControl.SelectedTabIndex].Charts[0].Axis(StandardAxis.Vertical).Text.VertAlign = (VertAlign)Enum.Parse(typeof(VertAlign), cmbYAxisVertAlign.SelectedItem.ToString());
+                m_ChartContol1[m_tabControl.SelectedTabIndex].Refresh();
+            }
         }
 
         private void btnTReset_Click(object sender, EventArgs e)
         {
+            btnResetAll_Click(sender, e);
         }
 
         private void btnResetAll_Click(object sender, EventArgs e)
         {
+            if (!ChartInSelectedTab())
+            {
+                ShowMsg();
+                return;
+            }
+            btnResetShowValue_Click(sender, e);
+            btnResetMove_Click(sender, e);
+            btnResetZoom_Click(sender, e);
+            btnResetLineColors_Click(sender, e);
+            btnResetAxisTextColor_Click(sender, e);
+            btnResetTitleColor_Click(sender, e);
+            btnSaveDefaulsBG_Click(sender, e);
+            btnResetTitle_Click(sender, e);
+            btnResetHighlight_Click(sender, e);
+            btnResetIsolate_Click(sender, e);
+            btnResetHideLine_Click(sender, e);
+            btnResetAxisTextProperties_Click(sender, e);
+            btnResetGridLines_Click(sender, e);
         }
 
         private void btnResetShowValue_Click(object sender, EventArgs e)
         {
+            ResetChart((chartControl, defaults) =>
+            {
+                LeaveClickModes(chartControl);
+                foreach (SeriesBase series in chartControl.Charts[0].Series)
+                {
+                    series.DataLabels.Subset.Clear();
+                    series.DataLabels.Mode = DataLabelsMode.None;
+                    series.Interactivity.Tooltips.Clear();
+                }
+                chkShowDataLabels.Checked = chkDatalabel.Checked = chkMaxusage.Checked = false;
+            });
         }
 
         private void btnResetMove_Click(object sender, EventArgs e)
         {
+            ResetChart((chartControl, defaults) =>
+            {
+                LeaveClickModes(chartControl);
+                defaults.RestoreLayout(chartControl);
+            });
         }
 
         private void btnResetZoom_Click(object sender, EventArgs e)
         {
+            ResetChart((chartControl, defaults) =>
+            {
+                LeaveClickModes(chartControl);
+                defaults.RestoreRanges(chartControl);
+            });
         }
 
         private void btnResetLineColors_Click(object sender, EventArgs e)
         {
+            ResetChart((chartControl, defaults) =>
+            {
+                LeaveClickModes(chartControl);
+                for (int i = 0; i < chartControl.Charts[0].Series.Count; i++)
+                    RestoreLineColor(chartControl.Charts[0].Series[i], clrLineResetLine[i], clrLineResetBar[i]);
+            });
         }
 
         private void btnResetAxisTextColor_Click(object sender, EventArgs e)
         {
+            ResetChart((chartControl, defaults) => defaults.RestoreAxisTextColors(chartControl));
         }
 
         private void btnResetTitleColor_Click(object sender, EventArgs e)
         {
+            ResetChart((chartControl, defaults) => chartControl.Labels[0].TextProps.FillEffect.Color = defaults.clrTitle);
         }
 
         private void btnSaveDefaulsBG_Click(object sender, EventArgs e)
         {
+            ResetChart((chartControl, defaults) => defaults.RestoreBackground(chartControl));
         }
 
         private void btnResetTitle_Click(object sender, EventArgs e)
         {
+            ResetChart((chartControl, defaults) => chartControl.Labels[0].Text = defaults.strTitle);
         }
 
         private void btnResetHighlight_Click(object sender, EventArgs e)
         {
+            ResetChart((chartControl, defaults) =>
+            {
+                if (boolHighLightLine)
+                    LeaveClickModes(chartControl);
+                if (oldLineSerie != null)
+                {
+                    oldLineSerie.LineBorder.Color = oldColor;
+                    oldLineSerie.LineBorder.Width = 1;
+                }
+                if (oldAreaSeries != null)
+                {
+                    oldAreaSeries.AreaBorder.Color = Color.Black;
+                    oldAreaSeries.AreaBorder.Width = 1;
+                }
+                if (oldBarSeries != null)
+                    oldBarSeries.BarFillEffect.SetSolidColor(oldColor);
+                if (oldPointSeries != null)
+                    oldPointSeries.PointFillEffect.SetSolidColor(oldColor);
+                oldLineSerie = null;
+                oldAreaSeries = null;
+                oldBarSeries = null;
+                oldPointSeries = null;
+            });
         }
 
         private void btnResetIsolate_Click(object sender, EventArgs e)
         {
+            ResetChart((chartControl, defaults) =>
+            {
+                if (boolIsolateLines)
+                    LeaveClickModes(chartControl);
+                ShowAllSeries(chartControl);
+            });
         }
 
         private void btnResetHideLine_Click(object sender, EventArgs e)
         {
+            ResetChart((chartControl, defaults) =>
+            {
+                if (boolHideLines)
+                    LeaveClickModes(chartControl);
+                ShowAllSeries(chartControl);
+            });
         }
 
         private void btnResetAxisTextProperties_Click(object sender, EventArgs e)
         {
+            ResetChart((chartControl, defaults) => defaults.RestoreAxisText(chartControl));
         }
 
         private void btnResetGridLines_Click(object sender, EventArgs e)

@@ -322,7 +322,7 @@ namespace RaldaRa
 
         private void btnTLineColor_Click(object sender, EventArgs e)
         {
-
+            LineColors();
         }
 
         /// <summary>

@@ -376,6 +376,7 @@ namespace RaldaRa
 			this.SizeGripStyle = System.Windows.Forms.SizeGripStyle.Hide;
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			this.Text = "FENROTOR FlexReport";
+			this.Load += new System.EventHandler(this.frmGetValueClipboard_Load);
 			this.ResumeLayout(false);
 			this.PerformLayout();
 

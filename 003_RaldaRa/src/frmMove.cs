@@ -1,22 +1,25 @@
 using System;
+using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using Xceed.Chart;
 using Xceed.Chart.Core;
+using Xceed.Chart.Standard;
 
 namespace RaldaRa
 {
     /// <summary>
-    /// Moves the legend of one chart (FlexReport.m_ChartContol1[iIndex]) in steps with four
-    /// arrow buttons; Reset puts it back where it was when the dialog opened. The legend position
-    /// is given in percent of the chart control, like the chart labels.
+    /// Moves the legend, the title or the created-date label of one chart
+    /// (FlexReport.m_ChartContol1[iIndex]), picked in the list, in steps with four arrow buttons;
+    /// Reset puts the picked item back where it was when the dialog opened. Positions are given in
+    /// percent of the chart control.
     /// </summary>
     public class frmMove : DevComponents.DotNetBar.Office2007Form
     {
         /// <summary>
-        /// Set by the caller: the form's tab control, the index of the chart's tab, and the
-        /// chart's "created date/time" label text, shown in the dialog to tell which chart is
-        /// moved.
+        /// Set by the caller: the form's tab control, the index of the chart's tab, and the text
+        /// of the chart's "created date/time" label, which is the label moved as "Created Date"
+        /// and is shown in the dialog to tell which chart is moved.
         /// </summary>
         public DevComponents.DotNetBar.TabControl tabControl = new DevComponents.DotNetBar.TabControl();
         public int iIndex;
@@ -24,9 +27,9 @@ namespace RaldaRa
 
         /// <summary>Percent of the control moved by one click.</summary>
         private const float fStep = 2f;
-        private float fStartHorizontal;
-        private float fStartVertical;
+        private readonly PointF[] ptStart = new PointF[3];
 
+        private System.Windows.Forms.ComboBox cmbItem;
         private DevComponents.DotNetBar.ButtonX btnUp;
         private DevComponents.DotNetBar.ButtonX btnDown;
         private DevComponents.DotNetBar.ButtonX btnLeft;
@@ -40,66 +43,102 @@ namespace RaldaRa
             InitializeComponent();
         }
 
-        private Legend SelectedLegend()
+        /// <summary>The legend (0), the title (1) or the created-date label (2); null when the chart has none.</summary>
+        private object ChartItem(int iItem)
         {
             ChartControl chartControl = FlexReport.m_ChartContol1[iIndex];
-            if (chartControl == null || chartControl.Legends.Count == 0)
+            if (chartControl == null)
             {
                 return null;
             }
-            return chartControl.Legends[0];
+            if (iItem == 0)
+            {
+                return chartControl.Legends.Count > 0 ? chartControl.Legends[0] : null;
+            }
+            for (int i = 0; i < chartControl.Labels.Count; i++)
+            {
+                if (iItem == 1 ? i == 0 : chartControl.Labels[i].Text == strCreatedDateMoveAvail)
+                {
+                    return chartControl.Labels[i];
+                }
+            }
+            return null;
+        }
+
+        private static PointF Position(object item)
+        {
+            Legend legend = item as Legend;
+            ChartLabel label = item as ChartLabel;
+            return legend != null ? new PointF(legend.HorizontalMargin, legend.VerticalMargin) : new PointF(label.HorizontalMargin, label.VerticalMargin);
+        }
+
+        private static void SetPosition(object item, PointF pt)
+        {
+            Legend legend = item as Legend;
+            ChartLabel label = item as ChartLabel;
+            if (legend != null)
+            {
+                legend.HorizontalMargin = pt.X;
+                legend.VerticalMargin = pt.Y;
+            }
+            else
+            {
+                label.HorizontalMargin = pt.X;
+                label.VerticalMargin = pt.Y;
+            }
         }
 
         private void frmMove_Load(object sender, EventArgs e)
         {
             lblChart.Text = string.IsNullOrEmpty(strCreatedDateMoveAvail) ? string.Empty : strCreatedDateMoveAvail;
-            Legend legend = SelectedLegend();
-            if (legend == null)
+            for (int i = 0; i < ptStart.Length; i++)
             {
-                btnUp.Enabled = btnDown.Enabled = btnLeft.Enabled = btnRight.Enabled = btnReset.Enabled = false;
-                return;
+                if (ChartItem(i) != null)
+                {
+                    ptStart[i] = Position(ChartItem(i));
+                }
             }
-            fStartHorizontal = legend.HorizontalMargin;
-            fStartVertical = legend.VerticalMargin;
+            cmbItem.SelectedIndex = 0;
         }
 
         /// <summary>
-        /// Moves the legend by the given steps, keeping it inside the control.
+        /// Moves the picked item by the given steps, keeping it inside the control.
         /// </summary>
-        private void MoveLegend(float fHorizontal, float fVertical)
+        private void MoveItem(float fHorizontal, float fVertical)
         {
             try
             {
-                Legend legend = SelectedLegend();
-                if (legend == null)
+                object item = ChartItem(cmbItem.SelectedIndex);
+                if (item == null)
                 {
                     return;
                 }
-                legend.HorizontalMargin = Math.Max(0f, Math.Min(95f, legend.HorizontalMargin + fHorizontal));
-                legend.VerticalMargin = Math.Max(0f, Math.Min(95f, legend.VerticalMargin + fVertical));
+                PointF pt = Position(item);
+                SetPosition(item, new PointF(Math.Max(0f, Math.Min(95f, pt.X + fHorizontal)), Math.Max(0f, Math.Min(99f, pt.Y + fVertical))));
                 FlexReport.m_ChartContol1[iIndex].Refresh();
             }
             catch (Exception ex)
             {
-                clsErrorLog.TrackClientSideErrors("frmMove->MoveLegend()", ex.Message + "-->" + ex.Source + Environment.NewLine + ex.StackTrace);
-                MessageBoxEx.Show("frmMove->MoveLegend():" + ex.ToString());
+                clsErrorLog.TrackClientSideErrors("frmMove->MoveItem()", ex.Message + "-->" + ex.Source + Environment.NewLine + ex.StackTrace);
+                MessageBoxEx.Show("frmMove->MoveItem():" + ex.ToString());
             }
         }
 
-        private void btnUp_Click(object sender, EventArgs e) { MoveLegend(0f, -fStep); }
+        private void btnUp_Click(object sender, EventArgs e) { MoveItem(0f, -fStep); }
 
-        private void btnDown_Click(object sender, EventArgs e) { MoveLegend(0f, fStep); }
+        private void btnDown_Click(object sender, EventArgs e) { MoveItem(0f, fStep); }
 
-        private void btnLeft_Click(object sender, EventArgs e) { MoveLegend(-fStep, 0f); }
+        private void btnLeft_Click(object sender, EventArgs e) { MoveItem(-fStep, 0f); }
 
-        private void btnRight_Click(object sender, EventArgs e) { MoveLegend(fStep, 0f); }
+        private void btnRight_Click(object sender, EventArgs e) { MoveItem(fStep, 0f); }
 
         private void btnReset_Click(object sender, EventArgs e)
         {
-            Legend legend = SelectedLegend();
-            if (legend != null)
+            object item = ChartItem(cmbItem.SelectedIndex);
+            if (item != null)
             {
-                MoveLegend(fStartHorizontal - legend.HorizontalMargin, fStartVertical - legend.VerticalMargin);
+                PointF pt = Position(item);
+                MoveItem(ptStart[cmbItem.SelectedIndex].X - pt.X, ptStart[cmbItem.SelectedIndex].Y - pt.Y);
             }
         }
 
@@ -110,6 +149,7 @@ namespace RaldaRa
 
         private void InitializeComponent()
         {
+            this.cmbItem = new System.Windows.Forms.ComboBox();
             this.btnUp = new DevComponents.DotNetBar.ButtonX();
             this.btnDown = new DevComponents.DotNetBar.ButtonX();
             this.btnLeft = new DevComponents.DotNetBar.ButtonX();
@@ -125,6 +165,15 @@ namespace RaldaRa
             this.lblChart.Name = "lblChart";
             this.lblChart.Size = new System.Drawing.Size(200, 18);
             this.lblChart.TabIndex = 0;
+            // 
+            // cmbItem
+            // 
+            this.cmbItem.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbItem.Items.AddRange(new object[] { "Legend", "Title", "Created Date" });
+            this.cmbItem.Location = new System.Drawing.Point(8, 126);
+            this.cmbItem.Name = "cmbItem";
+            this.cmbItem.Size = new System.Drawing.Size(130, 21);
+            this.cmbItem.TabIndex = 7;
             // 
             // btnUp
             // 
@@ -184,6 +233,7 @@ namespace RaldaRa
             // 
             this.ClientSize = new System.Drawing.Size(216, 158);
             this.Controls.Add(this.lblChart);
+            this.Controls.Add(this.cmbItem);
             this.Controls.Add(this.btnUp);
             this.Controls.Add(this.btnLeft);
             this.Controls.Add(this.btnReset);
@@ -195,7 +245,7 @@ namespace RaldaRa
             this.MinimizeBox = false;
             this.Name = "frmMove";
             this.ShowInTaskbar = false;
-            this.Text = "Move Legend";
+            this.Text = "Move other items";
             this.Load += new System.EventHandler(this.frmMove_Load);
             this.ResumeLayout(false);
         }
