@@ -21,7 +21,9 @@ namespace RaldaRa
         /// Each instance creates its own tab control and tab item. SetDataValue does not copy
         /// either of them into the request, so they stay on the client side.
         /// </summary>
+        [System.Xml.Serialization.XmlIgnore]
         public DevComponents.DotNetBar.TabControl tabControl = new DevComponents.DotNetBar.TabControl();
+        [System.Xml.Serialization.XmlIgnore]
         public DevComponents.DotNetBar.TabItem tabPage = new DevComponents.DotNetBar.TabItem();
         /// <summary>
         /// Public fields rather than properties. SetDataValue reads these three fields directly.
@@ -551,6 +553,7 @@ namespace RaldaRa
             set { arlHosts = value; }
         }
 
+        [System.Xml.Serialization.XmlIgnore]
         public Hashtable HshTable
         {
             get { return hshTable; }

@@ -231,6 +231,8 @@ namespace RaldaRa
             }
             else if (checkConditionForFSTab(adTreeFSOption1.Text, 1) || checkConditionForFSTab(adTreeFSOption2.Text, 1))
             {
+                DataObject.FSFeatureGroupList = adTreeFSOption1.Text;
+                DataObject.FSServerGroupList = adTreeFSOption2.Text;
                 foreach (AdvTree tree in new[] { adTreeFSOption1, adTreeFSOption2 })
                 {
                     if (tree.SelectedNodes.Count > 0)

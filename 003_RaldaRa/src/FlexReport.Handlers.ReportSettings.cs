@@ -164,16 +164,74 @@ namespace RaldaRa
                 SaveFilePath.SetTimeFrame(chkEnableEditTimeFrame.Checked ? dtTimeFrameFrom.Value.ToString("HH:mm") + "-" + dtTimeFrameTo.Value.ToString("HH:mm") : string.Empty);
         }
 
+        /// <summary>A favourite of the bar (a sub-item of Favorites) generates its report again; Favorites itself lists them anew.</summary>
         private void btnShowFavorite_Click(object sender, EventArgs e)
         {
+            try
+            {
+                ButtonItem item = sender as ButtonItem;
+                if (item == null || item == btnShowFavorites)
+                {
+                    LoadFavorites();
+                    return;
+                }
+                RestoreFavorite(new clsGallerymethod().GetGalleryDeserialiazedData(item.Name));
+                BtnChart_Click(BtnChart, e);
+            }
+            catch (Exception ex)
+            {
+                clsErrorLog.TrackClientSideErrors("FlexReport->btnShowFavorite_Click()", ex.Message + "-->" + ex.Source + Environment.NewLine + ex.StackTrace);
+                MessageBoxEx.Show(this, ex.Message, "FENROTOR FlexReport", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
+            }
         }
 
         private void btnAddFavorite_Click(object sender, EventArgs e)
         {
+            try
+            {
+                int i = m_tabControl.SelectedTabIndex;
+                if (!ChartInSelectedTab())
+                {
+                    ShowMsg();
+                    return;
+                }
+                frmGallery.IsGalleryNew = true;
+                frmGallery.strGalleryTempFileName = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid() + ".png");
+                m_ChartContol1[i].ImageExport.SaveToImageFile(frmGallery.strGalleryTempFileName, new System.Drawing.Size(1475, 725), System.Drawing.Imaging.PixelFormat.Format32bppArgb, System.Drawing.Imaging.ImageFormat.Png, 100, false);
+                using (frmGallery objGallery = new frmGallery())
+                {
+                    objGallery.objDataCollection = DataObject.SetDataValue(new AutochartService.AutoFlexData());
+                    // SetDataValue dates a request for the auto chart service now; a favourite keeps the range of its report.
+                    objGallery.objDataCollection.DataObjectValue.FromDate = DataObject.FromDate;
+                    objGallery.objDataCollection.DataObjectValue.ToDate = DataObject.ToDate;
+                    objGallery.objDataCollection.DataObjectValue.BMultipleChart = DataObject.BMultipleChart;
+                    objGallery.CallGalleryRefresh += (s, ev) => LoadFavorites();
+                    objGallery.ShowDialog(this);
+                }
+            }
+            catch (Exception ex)
+            {
+                clsErrorLog.TrackClientSideErrors("FlexReport->btnAddFavorite_Click()", ex.Message + "-->" + ex.Source + Environment.NewLine + ex.StackTrace);
+                MessageBoxEx.Show(this, ex.Message, "FENROTOR FlexReport", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
+            }
         }
 
         private void btnManageFavorite_Click(object sender, EventArgs e)
         {
+            try
+            {
+                frmGallery.IsGalleryNew = false;
+                using (frmGallery objGallery = new frmGallery())
+                {
+                    objGallery.CallGalleryRefresh += (s, ev) => LoadFavorites();
+                    objGallery.ShowDialog(this);
+                }
+            }
+            catch (Exception ex)
+            {
+                clsErrorLog.TrackClientSideErrors("FlexReport->btnManageFavorite_Click()", ex.Message + "-->" + ex.Source + Environment.NewLine + ex.StackTrace);
+                MessageBoxEx.Show(this, ex.Message, "FENROTOR FlexReport", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
+            }
         }
     }
 }

@@ -101,6 +101,7 @@ namespace RaldaRa
                 BindDetailedTrees();
                 BindHoursTrees();
                 BindListReportTrees();
+                LoadFavorites();
                 bDeselect = true;
                 bOnLoadComplete = true;
             }

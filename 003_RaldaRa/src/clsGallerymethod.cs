@@ -59,7 +59,7 @@ namespace RaldaRa
                         // The last path segment is the folder name, which serves as the item's
                         // ImgGuid. GetGalleryDeserialiazedData looks the item up again by this
                         // name.
-                        string[] strvalues = folder.Split(char.Parse(@"\"));
+                        string[] strvalues = folder.Split('\\', Path.DirectorySeparatorChar);
                         string imgguid = strvalues[strvalues.Length - 1];
                         // Only titled items are listed. ImgPath may still be empty when the folder
                         // has no preview image.

@@ -30,7 +30,7 @@ namespace RaldaRa
         /// <summary>
         /// Every gallery item is a subfolder of this folder, named by its GUID.
         /// </summary>
-        private string strFilePath = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) + @"\JTB World\FENROTOR FlexReport Client\Gallery";
+        private string strFilePath = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) + @"\FENROTOR World\FENROTOR FlexReport Client\Gallery";
 
         private clsGallerymethod clsGallerymethod = new clsGallerymethod();
 
@@ -123,7 +123,8 @@ namespace RaldaRa
 
                     // FromFile holds the image file open, which is why deleting an item first has
                     // to get the picture released.
-                    this.pbGallery.Image = Image.FromFile(strImageFilePath);
+                    // GDI+ under Mono opens the file itself, past MONO_IOMAP, so the path gets the platform's separators.
+                    this.pbGallery.Image = Image.FromFile(strImageFilePath.Replace('\\', Path.DirectorySeparatorChar));
                 }
 
             }
