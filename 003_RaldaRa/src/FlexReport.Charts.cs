@@ -824,8 +824,8 @@ namespace RaldaRa
         }
 
         /// <summary>
-        /// The colour profile and what the option check boxes ask for, on the chart of the tab;
-        /// then the sound when "Play sound when ready" is on.
+        /// The colour profile, what the option check boxes ask for and the standard gridlines, on
+        /// the chart of the tab; then the sound when "Play sound when ready" is on.
         /// </summary>
         private void ApplyChartOptions(int iTab)
         {
@@ -839,6 +839,7 @@ namespace RaldaRa
             new clsShowHideBorrowedLine { tabControl = m_tabControl }.ShowhideBorrowedLine(DataObject);
             new clsShowHideDenialPoint { tabControl = m_tabControl }.ShowHideDenialPoint(DataObject);
             new clsShowHideDateTime { tabControl = m_tabControl }.ShowHideDateTimeLabel(DataObject);
+            SetStandardGridLines(m_ChartContol1[iTab].Charts[0]);
             SetDrillDownMode(m_ChartContol1[iTab]);
             DataObject.BSuccess = true;
             if (DataObject.BPlaySoundChecked)

@@ -2,7 +2,8 @@
  * Handlers that the designer wires for the Report Settings tab: generating a report, its settings,
  * its date range and the favorites. Each setting goes into DataObject, is kept through its
  * SaveFilePath setter (RestoreReportSettings reads it back at the start) and is applied to the
- * chart in the selected tab. Handlers that still do nothing belong to later work.
+ * chart in the selected tab; an option box with a twin on the Tools tab sets it (SetToolsTwins).
+ * Handlers that still do nothing belong to later work.
  */
 using System;
 using System.Windows.Forms;
@@ -44,6 +45,7 @@ namespace RaldaRa
             SaveChartSettings();
             if (ChartInSelectedTab())
                 new clsColorOnOff { tabControl = m_tabControl }.ColorOnOff(DataObject);
+            SetToolsTwins();
         }
 
         private void ChkFillEffect_CheckedChanged(object sender, EventArgs e)
@@ -53,6 +55,7 @@ namespace RaldaRa
                 SaveFilePath.SetFillEffect(ChkFillEffect.Checked);
             if (ChartInSelectedTab())
                 new clsAddFillEffectToLines { tabControlFEffect = m_tabControl }.AddRemoveFillEffect(DataObject);
+            SetToolsTwins();
         }
 
         private void chkBorrowed_CheckedChanged(object sender, EventArgs e)
@@ -61,6 +64,7 @@ namespace RaldaRa
             SaveChartSettings();
             if (ChartInSelectedTab())
                 new clsShowHideBorrowedLine { tabControl = m_tabControl }.ShowhideBorrowedLine(DataObject);
+            SetToolsTwins();
         }
 
         private void chkDenails_CheckedChanged(object sender, EventArgs e)
@@ -69,6 +73,7 @@ namespace RaldaRa
             SaveChartSettings();
             if (ChartInSelectedTab())
                 new clsShowHideDenialPoint { tabControl = m_tabControl }.ShowHideDenialPoint(DataObject);
+            SetToolsTwins();
         }
 
         private void chkMultipleCharts_CheckedChanged(object sender, EventArgs e)
@@ -90,6 +95,7 @@ namespace RaldaRa
             SaveChartSettings();
             if (ChartInSelectedTab())
                 new clsHideShowMaxLic { tabControl = m_tabControl }.HideShowMaxLicLine(DataObject);
+            SetToolsTwins();
         }
 
         private void chkHighlighttoday_CheckedChanged(object sender, EventArgs e)
@@ -98,6 +104,7 @@ namespace RaldaRa
             SaveChartSettings();
             if (ChartInSelectedTab())
                 new clsHighlightOnOff { tabControl = m_tabControl }.HighlightOnOff(DataObject);
+            SetToolsTwins();
         }
 
         private void chkChartDatetime_CheckedChanged(object sender, EventArgs e)
@@ -106,6 +113,7 @@ namespace RaldaRa
             SaveChartSettings();
             if (ChartInSelectedTab())
                 new clsShowHideDateTime { tabControl = m_tabControl }.ShowHideDateTimeLabel(DataObject);
+            SetToolsTwins();
         }
 
         private void chkConcurrentUsage_CheckedChanged(object sender, EventArgs e)

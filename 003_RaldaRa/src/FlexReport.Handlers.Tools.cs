@@ -28,14 +28,17 @@ namespace RaldaRa
 
         private void chkColorTools_CheckedChanged(object sender, EventArgs e)
         {
+            ChkColorOnOff.Checked = chkColorTools.Checked;
         }
 
         private void chkCreatedDateTimeTools_CheckedChanged(object sender, EventArgs e)
         {
+            chkChartDatetime.Checked = chkChartDatetimeTools.Checked;
         }
 
         private void chkFilleffectTools_CheckedChanged(object sender, EventArgs e)
         {
+            ChkFillEffect.Checked = chkFilleffectTools.Checked;
         }
 
         private void chkShowDataLabels_CheckedChanged(object sender, EventArgs e)
@@ -44,6 +47,7 @@ namespace RaldaRa
 
         private void chkHideMaxLicTools_CheckedChanged(object sender, EventArgs e)
         {
+            chkHideMaxLic.Checked = !chkHideMaxLicTools.Checked;
         }
 
         private void chkShowMarkers_CheckedChanged(object sender, EventArgs e)
@@ -52,6 +56,7 @@ namespace RaldaRa
 
         private void chkBorrowedTools_CheckedChanged(object sender, EventArgs e)
         {
+            chkBorrowed.Checked = chkBorrowedTools.Checked;
         }
 
         private void chkDifferencesTools_CheckedChanged(object sender, EventArgs e)
@@ -61,10 +66,12 @@ namespace RaldaRa
 
         private void chkDenialsTools_CheckedChanged(object sender, EventArgs e)
         {
+            chkDenails.Checked = chkDenialsTools.Checked;
         }
 
         private void chkHighlighttodayTools_CheckedChanged(object sender, EventArgs e)
         {
+            chkHighlighttoday.Checked = chkHighlighttodayTools.Checked;
         }
 
         private void btnTGetValue_Click(object sender, EventArgs e)
@@ -85,6 +92,7 @@ namespace RaldaRa
 
         private void btnChangeLineColors_Click(object sender, EventArgs e)
         {
+            ShowLineManagement();
         }
 
         private void btnChangeText_PopupShowing(object sender, EventArgs e)
@@ -165,54 +173,67 @@ namespace RaldaRa
 
         private void btnResetGridLines_Click(object sender, EventArgs e)
         {
+            ChangeToolChart("btnResetGridLines_Click", chartControl => SetStandardGridLines(chartControl.Charts[0]));
         }
 
         private void cmbStyle_SelectedIndexChanged(object sender, EventArgs e)
         {
+            ChangeGridLines("cmbStyle_SelectedIndexChanged", 0, axis => axis.MajorGridLine.Pattern = GridPatterns[cmbStyle.SelectedIndex]);
         }
 
         private void ClrPickerLeftGridLines_SelectedColorChanged(object sender, EventArgs e)
         {
+            ChangeGridLines("ClrPickerLeftGridLines_SelectedColorChanged", 0, axis => axis.MajorGridLine.Color = ClrPickerLeftGridLines.SelectedColor);
         }
 
         private void chkShowAtLeftWall_CheckedChanged(object sender, CheckBoxChangeEventArgs e)
         {
+            ShowGridLinesAtWall("chkShowAtLeftWall_CheckedChanged", 0, 0, chkShowAtLeftWall.Checked);
         }
 
         private void chkShowAtBackWall_CheckedChanged(object sender, CheckBoxChangeEventArgs e)
         {
+            ShowGridLinesAtWall("chkShowAtBackWall_CheckedChanged", 0, 1, chkShowAtBackWall.Checked);
         }
 
         private void cmbBottomAxisStyle_SelectedIndexChanged(object sender, EventArgs e)
         {
+            ChangeGridLines("cmbBottomAxisStyle_SelectedIndexChanged", 1, axis => axis.MajorGridLine.Pattern = GridPatterns[cmbBottomAxisStyle.SelectedIndex]);
         }
 
         private void ClrPickerForBottomGridLines_SelectedColorChanged(object sender, EventArgs e)
         {
+            ChangeGridLines("ClrPickerForBottomGridLines_SelectedColorChanged", 1, axis => axis.MajorGridLine.Color = ClrPickerForBottomGridLines.SelectedColor);
         }
 
         private void chkShowAtFloor_CheckedChanged(object sender, CheckBoxChangeEventArgs e)
         {
+            ShowGridLinesAtWall("chkShowAtFloor_CheckedChanged", 1, 0, chkShowAtFloor.Checked);
         }
 
         private void chkBottomShowAtBackWall_CheckedChanged(object sender, CheckBoxChangeEventArgs e)
         {
+            ShowGridLinesAtWall("chkBottomShowAtBackWall_CheckedChanged", 1, 1, chkBottomShowAtBackWall.Checked);
         }
 
         private void btnSaveGridLineAsNormal_Click(object sender, EventArgs e)
         {
+            ChangeToolChart("btnSaveGridLineAsNormal_Click", chartControl => SaveStandardGridLines(chartControl.Charts[0]));
         }
 
         private void btnConvertTo3D_Click(object sender, EventArgs e)
         {
+            SetProjection("btnConvertTo3D_Click", true);
         }
 
         private void btnConvertToNormal_Click(object sender, EventArgs e)
         {
+            SetProjection("btnConvertToNormal_Click", false);
         }
 
         private void btnTrackBallOperation_Click(object sender, EventArgs e)
         {
+            ChangeToolChart("btnTrackBallOperation_Click", ToggleTrackball);
         }
     }
 }

@@ -91,6 +91,7 @@ namespace RaldaRa
 
                 ShowOldestAndNewestDate();
                 RestoreReportSettings();
+                SetToolsTwins();
                 FillListReportInputs();
 
                 // Selection trees of the Feature Server, Detailed, Hours Chart and List Report tabs.

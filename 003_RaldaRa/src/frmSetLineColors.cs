@@ -2170,7 +2170,7 @@ namespace RaldaRa
                 // list.
                 if (this.cmbProfile.SelectedItem != null)
                 {
-                    RegistryKey theKey = Registry.CurrentUser.OpenSubKey(@"SOFTWARE\\FENROTOR World\\FENROTOR FlexReport Client\\ColorProfiles\\", true);
+                    RegistryKey theKey = Registry.CurrentUser.OpenSubKey(@"SOFTWARE\FENROTOR World\FENROTOR FlexReport Client\ColorProfiles", true);
                     if (theKey != null)
                     {
                         // The combo item is written as the value. The items are the subkey name

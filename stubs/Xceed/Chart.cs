@@ -1,4 +1,4 @@
-// Stand-in for the Xceed Chart library (chart control, mouse tools, image export, printing), written from this project's calls.
+// Stand-in for the Xceed Chart library (chart control, mouse tools including the 3-D trackball, image export, printing), written from this project's calls.
 using System;
 using System.Collections;
 using System.Drawing;
@@ -286,6 +286,30 @@ namespace Xceed.Chart
             m.X += (e.X - Start.X) * 100f / control.Width;
             m.Y += (e.Y - Start.Y) * 100f / control.Height;
             chart.Margins = m;
+            control.Invalidate();
+        }
+    }
+
+    /// <summary>Drag to turn a chart seen in depth: sideways changes its rotation, up and down its elevation.</summary>
+    public class TrackballDragOperation : InteractivityOperation
+    {
+        private Core.Chart chart;
+        private float rotation, elevation;
+
+        internal override bool MouseDown(ChartControl control, MouseEventArgs e)
+        {
+            if (!base.MouseDown(control, e) || control.Charts.Count == 0)
+                return false;
+            chart = control.Charts[0];
+            rotation = chart.View.Rotation;
+            elevation = chart.View.Elevation;
+            return true;
+        }
+
+        internal override void MouseMove(ChartControl control, MouseEventArgs e)
+        {
+            chart.View.Rotation = Math.Max(-89, Math.Min(89, rotation + (e.X - Start.X) / 2f));
+            chart.View.Elevation = Math.Max(-89, Math.Min(89, elevation - (e.Y - Start.Y) / 2f));
             control.Invalidate();
         }
     }

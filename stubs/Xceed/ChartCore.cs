@@ -285,9 +285,15 @@ namespace Xceed.Chart.Core
         public int MinorTickLength { get; set; } = 2;
         public bool StaggerTexts { get; set; }
         public AxisScaleMode ScaleMode { get; set; }
-        internal bool ShowGrid = true;
+        // The walls on which the major gridlines are drawn; a flat drawing shows only the back wall.
+        private readonly HashSet<ChartWallType> gridWalls = new HashSet<ChartWallType> { ChartWallType.Back };
 
-        public void SetMajorShowAtWall(ChartWallType wall, bool show) { ShowGrid = show; }
+        public void SetMajorShowAtWall(ChartWallType wall, bool show)
+        {
+            if (show) gridWalls.Add(wall); else gridWalls.Remove(wall);
+        }
+
+        public bool GetMajorShowAtWall(ChartWallType wall) => gridWalls.Contains(wall);
 
         internal (double Min, double Max) Range() => Owner.AxisRange(this);
     }
@@ -296,6 +302,27 @@ namespace Xceed.Chart.Core
     {
         internal ChartWall(Color color) { FillEffect = new FillEffect(color); }
         public FillEffect FillEffect { get; }
+    }
+
+    public enum PredefinedProjection { Orthogonal, Perspective }
+
+    /// <summary>How a chart is seen: flat (Orthogonal), or in depth, turned by Rotation and Elevation in degrees.</summary>
+    public class ChartView
+    {
+        public PredefinedProjection Projection { get; private set; }
+        public float Rotation { get; set; } = 45;
+        public float Elevation { get; set; } = 30;
+
+        public void SetPredefinedProjection(PredefinedProjection projection) { Projection = projection; }
+
+        /// <summary>Where the back wall lies from the front plane of a plot of that size, in pixels (none when flat).</summary>
+        internal SizeF DepthOffset(SizeF plot)
+        {
+            if (Projection == PredefinedProjection.Orthogonal)
+                return SizeF.Empty;
+            double depth = Math.Min(plot.Width, plot.Height) * 0.2;
+            return new SizeF((float)(depth * Math.Sin(Rotation * Math.PI / 180)), (float)(-depth * Math.Sin(Elevation * Math.PI / 180)));
+        }
     }
 
     public class Background
@@ -323,6 +350,7 @@ namespace Xceed.Chart.Core
         public SeriesCollection Series { get; } = new SeriesCollection();
         public RectangleF Margins { get; set; } = new RectangleF(9, 10, 68, 70);
         public MarginMode MarginMode { get; set; }
+        public ChartView View { get; } = new ChartView();
 
         public Axis Axis(StandardAxis id) => axes[(int)id];
 

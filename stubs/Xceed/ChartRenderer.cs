@@ -1,4 +1,4 @@
-// Stand-in for the Xceed Chart library (plain 2-D drawing of a chart and hit testing on the same geometry), written from this project's calls.
+// Stand-in for the Xceed Chart library (2-D drawing of a chart, with walls in depth for the 3-D view, and hit testing on the same geometry), written from this project's calls.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -65,6 +65,12 @@ namespace Xceed.Chart
             RectangleF m = chart.Margins;
             RectangleF plot = new RectangleF(bounds.X + bounds.Width * m.X / 100f, bounds.Y + bounds.Height * m.Y / 100f,
                 Math.Max(10, bounds.Width * m.Width / 100f), Math.Max(10, bounds.Height * m.Height / 100f));
+            // In depth the series stand on the front plane and the back wall lies behind it by (dx, dy).
+            SizeF depth = chart.View.DepthOffset(plot.Size);
+            float dx = depth.Width, dy = depth.Height;
+            plot = new RectangleF(plot.X + Math.Max(0, -dx), plot.Y + Math.Max(0, -dy), plot.Width - Math.Abs(dx), plot.Height - Math.Abs(dy));
+            RectangleF back = new RectangleF(plot.X + dx, plot.Y + dy, plot.Width, plot.Height);
+            bool inDepth = !depth.IsEmpty;
             Axis xAxis = chart.Axis(StandardAxis.PrimaryX), yAxis = chart.Axis(StandardAxis.PrimaryY);
             var xr = xAxis.Range();
             var yr = yAxis.Range();
@@ -74,16 +80,29 @@ namespace Xceed.Chart
             Func<double, float> px = x => (float)(plot.Left + (x - info.XMin) / (info.XMax - info.XMin) * plot.Width);
             Func<double, float> py = y => (float)(plot.Bottom - (y - info.YMin) / (info.YMax - info.YMin) * plot.Height);
 
-            using (Brush wall = chart.Wall(ChartWallType.Back).FillEffect.CreateBrush(plot))
-                g.FillRectangle(wall, plot);
+            using (Brush wall = chart.Wall(ChartWallType.Back).FillEffect.CreateBrush(back))
+                g.FillRectangle(wall, back);
+            if (inDepth)
+            {
+                PointF[] left = { new PointF(plot.Left, plot.Top), new PointF(back.Left, back.Top), new PointF(back.Left, back.Bottom), new PointF(plot.Left, plot.Bottom) };
+                PointF[] floor = { new PointF(plot.Left, plot.Bottom), new PointF(plot.Right, plot.Bottom), new PointF(back.Right, back.Bottom), new PointF(back.Left, back.Bottom) };
+                using (Brush wall = chart.Wall(ChartWallType.Left).FillEffect.CreateBrush(back)) g.FillPolygon(wall, left);
+                using (Brush wall = chart.Wall(ChartWallType.Floor).FillEffect.CreateBrush(back)) g.FillPolygon(wall, floor);
+                g.DrawPolygon(Pens.Gray, left);
+                g.DrawPolygon(Pens.Gray, floor);
+            }
 
             // Y axis: grid, ticks and labels.
             List<double> yTicks = NumericTicks(yAxis, info.YMin, info.YMax, Math.Max(2, (int)(plot.Height / 25)));
             foreach (double t in yTicks)
             {
                 float y = py(t);
-                if (yAxis.ShowGrid && yAxis.MajorGridLine.Width > 0)
-                    using (Pen pen = yAxis.MajorGridLine.CreatePen()) g.DrawLine(pen, plot.Left, y, plot.Right, y);
+                if (yAxis.MajorGridLine.Width > 0)
+                    using (Pen pen = yAxis.MajorGridLine.CreatePen())
+                    {
+                        if (yAxis.GetMajorShowAtWall(ChartWallType.Back)) g.DrawLine(pen, back.Left, y + dy, back.Right, y + dy);
+                        if (inDepth && yAxis.GetMajorShowAtWall(ChartWallType.Left)) g.DrawLine(pen, plot.Left, y, back.Left, y + dy);
+                    }
                 if (yAxis.Visible)
                 {
                     g.DrawLine(Pens.Black, plot.Left - yAxis.OuterTickLength, y, plot.Left, y);
@@ -96,8 +115,12 @@ namespace Xceed.Chart
             foreach (double t in xTicks)
             {
                 float x = px(t);
-                if (xAxis.ShowGrid && xAxis.MajorGridLine.Width > 0 && !categorical)
-                    using (Pen pen = xAxis.MajorGridLine.CreatePen()) g.DrawLine(pen, x, plot.Top, x, plot.Bottom);
+                if (xAxis.MajorGridLine.Width > 0 && !categorical)
+                    using (Pen pen = xAxis.MajorGridLine.CreatePen())
+                    {
+                        if (xAxis.GetMajorShowAtWall(ChartWallType.Back)) g.DrawLine(pen, x + dx, back.Top, x + dx, back.Bottom);
+                        if (inDepth && xAxis.GetMajorShowAtWall(ChartWallType.Floor)) g.DrawLine(pen, x, plot.Bottom, x + dx, plot.Bottom + dy);
+                    }
                 if (xAxis.Visible)
                 {
                     g.DrawLine(Pens.Black, x, plot.Bottom, x, plot.Bottom + xAxis.OuterTickLength);
@@ -117,7 +140,7 @@ namespace Xceed.Chart
                 g.DrawLine(Pens.Black, plot.Left, plot.Bottom, plot.Right, plot.Bottom);
                 hits.Add(new Hit { Element = ChartElement.Axis, Chart = chart, Box = RectangleF.FromLTRB(plot.Left, plot.Bottom, plot.Right, plot.Bottom + 30) });
             }
-            g.DrawRectangle(Pens.Gray, plot.X, plot.Y, plot.Width, plot.Height);
+            g.DrawRectangle(Pens.Gray, back.X, back.Y, back.Width, back.Height);
 
             // Series, areas under bars under lines under points; each list keeps the series order.
             Dictionary<SeriesBase, double[][]> stacked = chart.StackedValues();
