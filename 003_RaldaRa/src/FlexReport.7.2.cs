@@ -712,7 +712,6 @@ namespace RaldaRa
             this.ribbonControlReport.TitleText = " FENROTOR FlexReport";
             this.ribbonControlReport.UseExternalCustomization = true;
             this.ribbonControlReport.SizeChanged += new System.EventHandler(this.ribbonControlReport_SizeChanged);
-            this.ribbonControlReport.Click += new System.EventHandler(this.btnTabClose_Click);
             // ribbonPanelDetailedListReport1
             this.ribbonPanelDetailedListReport1.ColorSchemeStyle = DevComponents.DotNetBar.eDotNetBarStyle.Office2010;
             this.ribbonPanelDetailedListReport1.Controls.Add(this.ribbonBarUsers);

@@ -103,6 +103,7 @@ namespace RaldaRa
                 BindHoursTrees();
                 BindListReportTrees();
                 LoadFavorites();
+                RestoreWindowSettings();
                 bDeselect = true;
                 bOnLoadComplete = true;
             }
@@ -131,6 +132,7 @@ namespace RaldaRa
             try
             {
                 bExit = true;
+                SaveWindowSettings();
                 if (objServiceClient.State == CommunicationState.Opened)
                     objServiceClient.Close();
                 else

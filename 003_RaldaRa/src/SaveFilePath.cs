@@ -246,6 +246,20 @@ namespace RaldaRa
             }
             return true;
         }
+        /// <summary>"Play sound when ready" of the File menu.</summary>
+        public static bool SetPlaySound(bool bPlaySound)
+        {
+            try
+            {
+                RegistryKey rk = Registry.CurrentUser.CreateSubKey("SOFTWARE\\FENROTOR World\\FENROTOR FlexReport Client\\PlaySound");
+                rk.SetValue("bPlaySound", bPlaySound.ToString());
+            }
+            catch (Exception ex)
+            {
+                clsErrorLog.ErrorLog(ex.Message);
+            }
+            return true;
+        }
         /// <summary>
         /// Integers are stored as REG_DWORD. Height is written first and width second; the order
         /// only matters if the second write fails.

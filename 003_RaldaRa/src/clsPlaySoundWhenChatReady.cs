@@ -29,6 +29,12 @@ namespace RaldaRa
 
         public void PlaySoundChartGenerationCompleted()
         {
+            // winmm.dll is Windows' own; elsewhere (Mono) the sound goes through SoundPlayer.
+            if (Environment.OSVersion.Platform != PlatformID.Win32NT)
+            {
+                new System.Media.SoundPlayer(AppDomain.CurrentDomain.BaseDirectory + @"Windows XP Startup.wav").Play();
+                return;
+            }
             // The file path is built from the application base directory, so the wav file must sit
             // beside the executable. The flag passed is the one named SND_FILENAME.
             PlaySound(AppDomain.CurrentDomain.BaseDirectory + @"Windows XP Startup.wav", IntPtr.Zero, SoundFlags.SND_FILENAME);

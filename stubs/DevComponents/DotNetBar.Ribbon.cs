@@ -46,6 +46,31 @@ namespace DevComponents.DotNetBar
         public bool TabGroupsVisible { get; set; }
         public bool UseExternalCustomization { get; set; }
 
+        /// <summary>False folds the ribbon to its tab strip (the panels hidden); true shows it at its height again.</summary>
+        public bool Expanded
+        {
+            get { return expanded; }
+            set
+            {
+                if (expanded == value)
+                {
+                    return;
+                }
+                expanded = value;
+                if (!value)
+                {
+                    expandedHeight = Height;
+                }
+                Height = value ? expandedHeight : HeaderHeight;
+                foreach (RibbonTabItem tab in Items.OfType<RibbonTabItem>().Where(t => t.Panel != null))
+                {
+                    tab.Panel.Visible = value && tab.Checked;
+                }
+            }
+        }
+        private bool expanded = true;
+        private int expandedHeight;
+
         /// <summary>Title shown at the right of the tab strip.</summary>
         public string TitleText
         {
@@ -99,7 +124,7 @@ namespace DevComponents.DotNetBar
             {
                 foreach (RibbonTabItem tab in tabs.Where(t => t.Panel != null))
                 {
-                    tab.Panel.Visible = tab == selected;
+                    tab.Panel.Visible = tab == selected && expanded;
                 }
                 if (selected.Panel != null)
                 {

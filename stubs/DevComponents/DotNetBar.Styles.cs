@@ -45,7 +45,7 @@ namespace DevComponents.DotNetBar
 
     public enum eSplitterStyle { Default, Office2007 }
 
-    public enum eStyle { Office2007, Metro }
+    public enum eStyle { Office2007, Metro, Office2007Blue, Office2007Silver, Office2007Black, Office2016 }
 
     public enum eStyleBorderType { None, Solid }
 
