@@ -68,6 +68,26 @@ namespace RaldaRa
             }
         }
 
+        /// <summary>The horizontal or vertical alignment of an axis's texts, as its combo names it.</summary>
+        private void AlignAxisText(ComboBoxItem cmbAlign, StandardAxis axis, bool bHorizontal)
+        {
+            if (!ChartInSelectedTab())
+            {
+                ShowMsg();
+                return;
+            }
+            if (cmbAlign.SelectedItem == null)
+            {
+                return;
+            }
+            TextProperties text = m_ChartContol1[m_tabControl.SelectedTabIndex].Charts[0].Axis(axis).Text;
+            if (bHorizontal)
+                text.HorzAlign = (HorzAlign)Enum.Parse(typeof(HorzAlign), cmbAlign.SelectedItem.ToString());
+            else
+                text.VertAlign = (VertAlign)Enum.Parse(typeof(VertAlign), cmbAlign.SelectedItem.ToString());
+            m_ChartContol1[m_tabControl.SelectedTabIndex].Refresh();
+        }
+
         /// <summary>Runs one reset on the selected chart with the chart as it was generated.</summary>
         private void ResetChart(Action<ChartControl, ChartDefaults> reset)
         {

@@ -129,58 +129,22 @@ namespace RaldaRa
 
         private void cmbXAxisHorizAlign_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (!ChartInSelectedTab())
-            {
-                ShowMsg();
-                return;
-            }
-            if (cmbXAxisHorizAlign.SelectedItem != null)
-            {
-                m_ChartContol1[m_tabControl.SelectedTabIndex].Charts[0].Axis(StandardAxis.Horizontal).Text.HorzAlign = (HorzAlign)Enum.Parse(typeof(HorzAlign), cmbXAxisHorizAlign.SelectedItem.ToString());
-                m_ChartContol1[m_tabControl.SelectedTabIndex].Refresh();
-            }
+            AlignAxisText(cmbXAxisHorizAlign, StandardAxis.Horizontal, true);
         }
 
         private void cmbXAxisVertAlign_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (!ChartInSelectedTab())
-            {
-                ShowMsg();
-                return;
-            }
-            if (cmbXAxisVertAlign.SelectedItem != null)
-            {
-                m_ChartContol1[m_tabControl.SelectedTabIndex].Charts[0].Axis(StandardAxis.Horizontal).Text.VertAlign = (VertAlign)Enum.Parse(typeof(VertAlign), cmbXAxisVertAlign.SelectedItem.ToString());
-                m_ChartContol1[m_tabControl.SelectedTabIndex].Refresh();
-            }
+            AlignAxisText(cmbXAxisVertAlign, StandardAxis.Horizontal, false);
         }
 
         private void cmbYAxisHorizAlign_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (!ChartInSelectedTab())
-            {
-                ShowMsg();
-                return;
-            }
-            if (cmbYAxisHorizAlign.SelectedItem != null)
-            {
-                m_ChartContol1[m_tabControl.SelectedTabIndex].Charts[0].Axis(StandardAxis.Vertical).Text.HorzAlign = (HorzAlign)Enum.Parse(typeof(HorzAlign), cmbYAxisHorizAlign.SelectedItem.ToString());
-                m_ChartContol1[m_tabControl.SelectedTabIndex].Refresh();
-            }
+            AlignAxisText(cmbYAxisHorizAlign, StandardAxis.Vertical, true);
         }
 
         private void cmbYAxisVertAlign_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (!ChartInSelectedTab())
-            {
-                ShowMsg();
-                return;
-            }
-            if (cmbYAxisVertAlign.SelectedItem != null)
-            {
-                m_ChartContol1[m_tabControl.SelectedTabIndex].Charts[0].Axis(StandardAxis.Vertical).Text.VertAlign = (VertAlign)Enum.Parse(typeof(VertAlign), cmbYAxisVertAlign.SelectedItem.ToString());
-                m_ChartContol1[m_tabControl.SelectedTabIndex].Refresh();
-            }
+            AlignAxisText(cmbYAxisVertAlign, StandardAxis.Vertical, false);
         }
 
         private void btnTReset_Click(object sender, EventArgs e)

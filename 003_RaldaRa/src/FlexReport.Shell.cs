@@ -41,8 +41,8 @@ namespace RaldaRa
         }
 
         /// <summary>
-        /// The report in the selected tab decides the chart type that the option classes read and
-        /// the Tools check boxes that apply to it; no click mode carries over to it.
+        /// The report in the selected tab decides the Tools check boxes that apply to it; no click
+        /// mode carries over to it.
         /// </summary>
         private void FollowSelectedReport()
         {
@@ -54,9 +54,9 @@ namespace RaldaRa
             }
             if (iTab >= 0 && iTab < DataObject.ICurrentChartType.Count && DataObject.ICurrentChartType[iTab] != null)
             {
-                DataObject.IChaartTypeSelected = Convert.ToInt32(DataObject.ICurrentChartType[iTab]);
-                chkHighlighttodayTools.Enabled = DataObject.IChaartTypeSelected == 0;
-                chkDifferencesTools.Enabled = DataObject.IChaartTypeSelected == 7;
+                int iType = Convert.ToInt32(DataObject.ICurrentChartType[iTab]);
+                chkHighlighttodayTools.Enabled = iType == 0;
+                chkDifferencesTools.Enabled = iType == 7;
             }
         }
 
