@@ -50,6 +50,23 @@ namespace FlexReport.Tests
             finally { timer.Stop(); timer.Dispose(); }
         }
 
+        /// <summary>Fills the email settings dialog that an action opens and clicks the button that fill names.</summary>
+        public static void Email(Action action, Func<RaldaRa.frmEmailSetting, string> fill)
+        {
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (RaldaRa.frmEmailSetting form in Application.OpenForms.OfType<RaldaRa.frmEmailSetting>().Where(f => f.Visible).ToList())
+                {
+                    timer.Stop();
+                    Field<DevComponents.DotNetBar.ButtonX>(form, fill(form)).PerformClick();
+                }
+            };
+            timer.Start();
+            try { action(); }
+            finally { timer.Stop(); timer.Dispose(); }
+        }
+
         public static T Field<T>(object owner, string name)
         {
             FieldInfo field = null;

@@ -50,8 +50,28 @@ namespace RaldaRa
         {
         }
 
+        /// <summary>Shows the Auto Reports bars and lists the scheduled and the failed reports of the auto-chart server.</summary>
         private void rbnAutoReports_Click(object sender, EventArgs e)
         {
+            try
+            {
+                IsAutoReportTabClick = true;
+                panel3.Visible = panel2.Visible = pnReportList.Visible = true;
+                chkHourly_CheckedChanged(sender, e);
+                txtFilePath_TextChanged(sender, e);
+                lstbReportList.Items.Clear();
+                using (RaldaRa.AutochartService.MyAutoServiceClient objAutoClient = new RaldaRa.AutochartService.MyAutoServiceClient())
+                {
+                    lstbReportList.Items.AddRange(objAutoClient.GetReportList(0));
+                    lstbReportList.Items.AddRange(Array.ConvertAll(objAutoClient.GetFailedReportList(), s => strFailedReport + s));
+                }
+                btnCancle_Click(sender, e);
+            }
+            catch (Exception ex)
+            {
+                clsErrorLog.TrackClientSideErrors("FlexReport->rbnAutoReports_Click()", ex.Message + "-->" + ex.Source + Environment.NewLine + ex.StackTrace);
+                MessageBoxEx.Show(this, ex.Message, "FENROTOR FlexReport", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
+            }
         }
 
         private void rbnTabLicenseDetails_Click(object sender, EventArgs e)

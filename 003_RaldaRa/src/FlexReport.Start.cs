@@ -48,13 +48,14 @@ namespace RaldaRa
             InitializeComponent();
 
             // InitializeComponentDegn lays the auto report buttons and the favorites gallery out
-            // again for 96 and 120 DPI only. It wires btnCancel and fills rbGallery once more, so
-            // the designer's copies go first.
+            // again for 96 and 120 DPI only. It wires btnCancel and btnAutoReportDelete and fills
+            // rbGallery once more, so the designer's copies go first.
             using (Graphics graphics = CreateGraphics())
             {
                 if ((graphics.DpiX == 96 && graphics.DpiY == 96) || (graphics.DpiX == 120 && graphics.DpiY == 120))
                 {
                     this.btnCancel.Click -= new System.EventHandler(this.btnCancle_Click);
+                    this.btnAutoReportDelete.Click -= new System.EventHandler(this.btnAutoReportDelete_Click);
                     this.rbGallery.Items.Clear();
                     InitializeComponentDegn();
                 }

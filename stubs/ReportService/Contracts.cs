@@ -7,6 +7,7 @@
 using System;
 using System.Data;
 using System.ServiceModel;
+using System.ServiceModel.Channels;
 using MelvoNo.localhost;
 
 namespace ReportService
@@ -95,5 +96,31 @@ namespace ReportService
     {
         [OperationContract]
         string TestConnection();
+
+        // CreateAutoChart(ObjData, objSchedule) and SetSerialize(value) are taken as the message the
+        // client sends, whose body the stand-in keeps as a schedule file.
+        [OperationContract(Action = "http://tempuri.org/IMyAutoService/CreateAutoChart", ReplyAction = "http://tempuri.org/IMyAutoService/CreateAutoChartResponse")]
+        Message CreateAutoChart(Message request);
+
+        [OperationContract(Action = "http://tempuri.org/IMyAutoService/SetSerialize", ReplyAction = "http://tempuri.org/IMyAutoService/SetSerializeResponse")]
+        Message SetSerialize(Message request);
+
+        [OperationContract]
+        string[] GetReportList(int iFileType);
+
+        [OperationContract]
+        string[] GetFailedReportList();
+
+        [OperationContract]
+        string DeleteReport(int iFileType, string[] Collection);
+
+        [OperationContract]
+        bool ValidateFilePath(string filePath);
+
+        [OperationContract]
+        MelvoNo.AutochartService.AutoChartScheduleInfo GetDeSerializeScheduleData(string strFileName);
+
+        [OperationContract]
+        ReportBind GetDeSerializeSelectedRptValues(string strFilename);
     }
 }

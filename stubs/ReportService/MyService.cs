@@ -205,8 +205,8 @@ namespace ReportService
         }
     }
 
-    [ServiceBehavior(InstanceContextMode = InstanceContextMode.PerCall)]
-    public class MyAutoService : IAutoChartService
+    [ServiceBehavior(InstanceContextMode = InstanceContextMode.PerCall, IncludeExceptionDetailInFaults = true)]
+    public partial class MyAutoService : IAutoChartService
     {
         public string TestConnection()
         {
