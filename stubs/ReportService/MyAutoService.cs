@@ -1,5 +1,5 @@
 // Stand-in for the reporting server's auto-chart service: the schedule operations of IMyAutoService
-// that the client's Auto Reports tab calls (003_RaldaRa/src/FlexReport.AutoReports.cs). Each schedule
+// that the client's Auto Reports tab calls (003_RaldaRa/src/FlexReport.Handlers.AutoReports.cs). Each schedule
 // is a file in the folder that ScheduleFolder (ReportService.exe.config) names: the body of the
 // client's CreateAutoChart or SetSerialize message as it was sent (its report settings, a DataObject,
 // and its AutoChartScheduleInfo). Making the report images on schedule is the auto-chart server's
