@@ -67,6 +67,10 @@ namespace FlexReport.Tests
             finally { timer.Stop(); timer.Dispose(); }
         }
 
+        /// <summary>Fills the email settings dialog that an action opens and clicks the button that fill names.</summary>
+        public static void Email(Action action, Func<RaldaRa.frmEmailSetting, string> fill) =>
+            Use("frmEmailSetting", form => Field<DevComponents.DotNetBar.ButtonX>(form, fill((RaldaRa.frmEmailSetting)form)).PerformClick(), action);
+
         public static T Field<T>(object owner, string name)
         {
             FieldInfo field = null;
