@@ -57,5 +57,25 @@ namespace FlexReport.Tests
                 field = type.GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
             return (T)field.GetValue(owner);
         }
+
+        /// <summary>Answers the folder dialog that an action opens with the given folder, as a user would pick it and click OK.</summary>
+        public static void Folder(string path, Action action)
+        {
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "DialogForm" && f.Visible).ToList())
+                {
+                    if (!(Field<object>(form, "owner") is FolderBrowserDialog dialog))
+                        continue;
+                    timer.Stop();
+                    dialog.SelectedPath = path;
+                    Field<Button>(dialog, "okButton").PerformClick();
+                }
+            };
+            timer.Start();
+            try { action(); }
+            finally { timer.Stop(); timer.Dispose(); }
+        }
     }
 }

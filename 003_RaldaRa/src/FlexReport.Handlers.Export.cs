@@ -3,6 +3,7 @@
  * do nothing belong to later work.
  */
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Windows.Forms;
@@ -14,18 +15,69 @@ namespace RaldaRa
     {
         private void btnExport_Click(object sender, EventArgs e)
         {
+            try
+            {
+                DataTable dtData = ExportTable(m_tabControl.SelectedTabIndex);
+                ExportToExcel(dtData == null ? new List<DataTable>() : new List<DataTable> { dtData }, dtData == null ? string.Empty : dtData.TableName);
+            }
+            catch (Exception ex)
+            {
+                ShowOutputError(ex);
+            }
         }
 
         private void btnAllTabs_Click(object sender, EventArgs e)
         {
+            try
+            {
+                List<DataTable> lstTables = new List<DataTable>();
+                for (int i = 0; i < m_tabControl.Tabs.Count; i++)
+                    if (ExportTable(i) != null)
+                        lstTables.Add(ExportTable(i));
+                ExportToExcel(lstTables, "All Tabs");
+            }
+            catch (Exception ex)
+            {
+                ShowOutputError(ex);
+            }
         }
 
         private void btnExportImages_Click(object sender, EventArgs e)
         {
+            try
+            {
+                string strExportImgOption = ((BaseItem)sender).Text;
+                if (strExportImgOption == "Current Image" ? !ChartInSelectedTab() : !AnyChartTab())
+                {
+                    ShowMsg();
+                    return;
+                }
+                clsSaveChartImageAll objSaveChartImageAll = new clsSaveChartImageAll();
+                objSaveChartImageAll.tabControl = m_tabControl;
+                objSaveChartImageAll.SaveAllCharts(strExportImgOption);
+                if (objSaveChartImageAll.strPathValue != string.Empty)
+                {
+                    lblImagePath.Text = objSaveChartImageAll.strPathValue;
+                    lblUsedPathImage.Visible = lblImagePath.Visible = true;
+                }
+            }
+            catch (Exception ex)
+            {
+                ShowOutputError(ex);
+            }
         }
 
         private void listExcelFile_MouseDoubleClick(object sender, MouseEventArgs e)
         {
+            try
+            {
+                if (listExcelFile.SelectedItem != null)
+                    System.Diagnostics.Process.Start(listExcelFile.SelectedItem.ToString());
+            }
+            catch (Exception ex)
+            {
+                ShowOutputError(ex);
+            }
         }
 
         private void btnDrillDownExportToExcel_Click(object sender, EventArgs e)

@@ -62,18 +62,63 @@ namespace RaldaRa
 
         private void btnCopyChart_Click(object sender, EventArgs e)
         {
+            try
+            {
+                if (ChartInSelectedTab())
+                    CopyChart(m_tabControl.SelectedTabIndex);
+                else
+                    ShowMsg();
+            }
+            catch (Exception ex)
+            {
+                ShowOutputError(ex);
+            }
         }
 
         private void btnSaveImage_Click(object sender, EventArgs e)
         {
+            try
+            {
+                clsSaveChartImage objSaveChartImage = new clsSaveChartImage();
+                objSaveChartImage.tabControl = m_tabControl;
+                objSaveChartImage.IIndex = m_tabControl.SelectedTabIndex;
+                objSaveChartImage.SaveChart();
+            }
+            catch (Exception ex)
+            {
+                ShowOutputError(ex);
+            }
         }
 
         private void btnTabPrintChart_Click(object sender, EventArgs e)
         {
+            try
+            {
+                if (ChartInSelectedTab())
+                    PrintSelectedChart();
+                else
+                    ShowMsg();
+            }
+            catch (Exception ex)
+            {
+                ShowOutputError(ex);
+            }
         }
 
         private void btnPrintAllChart_Click(object sender, EventArgs e)
         {
+            try
+            {
+                // frmPrintMultiple takes its printers from a chart.
+                if (AnyChartTab())
+                    PrintAllTabs();
+                else
+                    ShowMsg();
+            }
+            catch (Exception ex)
+            {
+                ShowOutputError(ex);
+            }
         }
 
         private void btnTabClose_Click(object sender, EventArgs e)

@@ -129,7 +129,6 @@ namespace RaldaRa
                                 // exact strings are skipped.
                                 if (tabControl.Tabs[tabIndex].Text.Contains("List Report") == false && tabControl.Tabs[tabIndex].Text.Contains("discrepancy report") == false)
                                 {
-                                    FlexReport newFlexRpt = new FlexReport();
                                     chartName = tabControl.Tabs[tabIndex].Text;
                                     // m_ChartContol1 is indexed by tab position, so its order must
                                     // match the tab order. The file name is the tab text plus a
@@ -148,7 +147,6 @@ namespace RaldaRa
                                 // exported.
                                 if (tabControl.SelectedTabIndex == tabIndex)
                                 {
-                                    FlexReport newFlexRpt = new FlexReport();
                                     chartName = tabControl.SelectedTab.Text;
                                     FlexReport.m_ChartContol1[tabIndex].ImageExport.SaveToImageFile(strPath + "\\" + chartName + "_" + DateTime.Now.ToString("yyyy MM dd HHmmss") + ".png", new System.Drawing.Size(1475, 725), System.Drawing.Imaging.PixelFormat.Format32bppArgb, System.Drawing.Imaging.ImageFormat.Png, 100, false);
                                 }

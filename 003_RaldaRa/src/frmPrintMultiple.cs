@@ -1101,7 +1101,7 @@ namespace RaldaRa
                 }
                 else
                 {
-                    cmbSource.SelectedIndex = 0;
+                    cmbSource.SelectedIndex = cmbSource.Items.Count > 0 ? 0 : -1;
                 }
             }
             else
@@ -1112,7 +1112,7 @@ namespace RaldaRa
                 }
                 else
                 {
-                    cmbSource.SelectedIndex = 0;
+                    cmbSource.SelectedIndex = cmbSource.Items.Count > 0 ? 0 : -1;
                 }
             }
         }

@@ -13,7 +13,7 @@ namespace RaldaRa
     /// <summary>
     /// Summary description for frmPrintSingleChart.
     /// </summary>
-    public class frmPrintSingleChart : DevComponents.DotNetBar.Office2007Form
+    public partial class frmPrintSingleChart : DevComponents.DotNetBar.Office2007Form
     {
         public ChartControl[] m_ChartContol3 = new ChartControl[200];
         public Xceed.Chart.PrintManager m_PrintManager;
@@ -133,11 +133,12 @@ namespace RaldaRa
                     else
                     { m_ChartContol3[iSelindex].PrintManager.Landscape = false;}
 
-                    // Paper size and source are passed by name. If a printer reported no entry
-                    // matching its default, that combo is left with no selection and SelectedItem
-                    // is null here.
-                    m_ChartContol3[iSelindex].PrintManager.PaperSize = cmbSize.SelectedItem.ToString();
-                    m_ChartContol3[iSelindex].PrintManager.PaperSource = cmbSource.SelectedItem.ToString();
+                    // Paper size and source are passed by name. A combo left with no selection (a
+                    // printer that lists no entry matching its default) keeps the chart's setting.
+                    if (cmbSize.SelectedIndex >= 0)
+                        m_ChartContol3[iSelindex].PrintManager.PaperSize = cmbSize.SelectedItem.ToString();
+                    if (cmbSource.SelectedIndex >= 0)
+                        m_ChartContol3[iSelindex].PrintManager.PaperSource = cmbSource.SelectedItem.ToString();
 
                     // PrintManager margins are in hundredths of an inch while the spinners are in
                     // inches, so each value is scaled by 100 and truncated: 0.75 becomes 75 and

@@ -320,7 +320,9 @@ namespace Xceed.Chart
 
         public void SaveToImageFile(string file, Size size, PixelFormat pixelFormat, ImageFormat format, int quality, bool unused)
         {
+            // Written through a FileStream, so that a path with backslashes works under Mono (MONO_IOMAP) as it does for other file access.
             using (Bitmap bitmap = new Bitmap(Math.Max(1, size.Width), Math.Max(1, size.Height), PixelFormat.Format32bppArgb))
+            using (System.IO.FileStream stream = System.IO.File.Create(file))
             {
                 RenderToBitmap(bitmap);
                 if (format.Guid == ImageFormat.Jpeg.Guid)
@@ -329,13 +331,13 @@ namespace Xceed.Chart
                     using (EncoderParameters p = new EncoderParameters(1))
                     {
                         p.Param[0] = new EncoderParameter(Encoder.Quality, (long)Math.Max(0, Math.Min(100, quality)));
-                        bitmap.Save(file, codec, p);
+                        bitmap.Save(stream, codec, p);
                     }
                 }
                 else if (format.Guid == ImageFormat.Bmp.Guid || format.Guid == ImageFormat.Gif.Guid || format.Guid == ImageFormat.Tiff.Guid)
-                    bitmap.Save(file, format);
+                    bitmap.Save(stream, format);
                 else
-                    bitmap.Save(file, ImageFormat.Png); // Png, and the formats without an encoder (Emf, Wmf, Exif, Icon)
+                    bitmap.Save(stream, ImageFormat.Png); // Png, and the formats without an encoder (Emf, Wmf, Exif, Icon)
             }
         }
     }
