@@ -40,15 +40,8 @@ namespace RaldaRa
         /// </summary>
         private void ToggleClickMode(bool bOn, Action setOn, params MouseEventHandler[] handlers)
         {
-            try
+            ChangeToolChart("ToggleClickMode", chartControl =>
             {
-                m_tabControl.Refresh();
-                if (!ChartInSelectedTab())
-                {
-                    ShowMsg();
-                    return;
-                }
-                ChartControl chartControl = m_ChartContol1[m_tabControl.SelectedTabIndex];
                 LeaveClickModes(chartControl);
                 if (bOn)
                 {
@@ -60,58 +53,37 @@ namespace RaldaRa
                     chartControl.MouseClick += handler;
                 }
                 setOn();
-            }
-            catch (Exception exc)
-            {
-                clsErrorLog.TrackClientSideErrors("FrmMain->ToggleClickMode()", exc.Message.ToString() + "-->" + exc.Source.ToString() + System.Environment.NewLine + exc.StackTrace.ToString() + System.Environment.NewLine + exc.ToString());
-                MessageBoxEx.Show("FrmMain->ToggleClickMode():" + exc.ToString());
-            }
+            });
         }
 
         /// <summary>The horizontal or vertical alignment of an axis's texts, as its combo names it.</summary>
         private void AlignAxisText(ComboBoxItem cmbAlign, StandardAxis axis, bool bHorizontal)
         {
-            if (!ChartInSelectedTab())
+            ChangeToolChart("AlignAxisText", chartControl =>
             {
-                ShowMsg();
-                return;
-            }
-            if (cmbAlign.SelectedItem == null)
-            {
-                return;
-            }
-            TextProperties text = m_ChartContol1[m_tabControl.SelectedTabIndex].Charts[0].Axis(axis).Text;
-            if (bHorizontal)
-                text.HorzAlign = (HorzAlign)Enum.Parse(typeof(HorzAlign), cmbAlign.SelectedItem.ToString());
-            else
-                text.VertAlign = (VertAlign)Enum.Parse(typeof(VertAlign), cmbAlign.SelectedItem.ToString());
-            m_ChartContol1[m_tabControl.SelectedTabIndex].Refresh();
+                if (cmbAlign.SelectedItem == null)
+                {
+                    return;
+                }
+                TextProperties text = chartControl.Charts[0].Axis(axis).Text;
+                if (bHorizontal)
+                    text.HorzAlign = (HorzAlign)Enum.Parse(typeof(HorzAlign), cmbAlign.SelectedItem.ToString());
+                else
+                    text.VertAlign = (VertAlign)Enum.Parse(typeof(VertAlign), cmbAlign.SelectedItem.ToString());
+            });
         }
 
         /// <summary>Runs one reset on the selected chart with the chart as it was generated.</summary>
         private void ResetChart(Action<ChartControl, ChartDefaults> reset)
         {
-            try
+            ChangeToolChart("ResetChart", chartControl =>
             {
-                m_tabControl.Refresh();
-                if (!ChartInSelectedTab())
-                {
-                    ShowMsg();
-                    return;
-                }
-                ChartControl chartControl = m_ChartContol1[m_tabControl.SelectedTabIndex];
                 if (!(chartControl.Tag is ChartDefaults))
                 {
                     chartControl.Tag = new ChartDefaults(chartControl);
                 }
                 reset(chartControl, (ChartDefaults)chartControl.Tag);
-                chartControl.Refresh();
-            }
-            catch (Exception exc)
-            {
-                clsErrorLog.TrackClientSideErrors("FrmMain->ResetChart()", exc.Message.ToString() + "-->" + exc.Source.ToString() + System.Environment.NewLine + exc.StackTrace.ToString() + System.Environment.NewLine + exc.ToString());
-                MessageBoxEx.Show("FrmMain->ResetChart():" + exc.ToString());
-            }
+            });
         }
 
         private static void ShowAllSeries(ChartControl chartControl)
@@ -152,7 +124,12 @@ namespace RaldaRa
         /// <summary>Data labels on every point of the selected chart (clsShowDataLabels), or none; both check boxes follow.</summary>
         private void ShowDataLabels(bool bShow)
         {
-            chkShowDataLabels.Checked = chkDatalabel.Checked = bShow;
+            if (chkShowDataLabels.Checked != bShow || chkDatalabel.Checked != bShow)
+            {
+                // The twin's handler, raised here, does the work once both boxes agree.
+                chkShowDataLabels.Checked = chkDatalabel.Checked = bShow;
+                return;
+            }
             if (!ChartInSelectedTab())
             {
                 if (bShow)

@@ -860,8 +860,7 @@ namespace RaldaRa
         /// <summary>True when the selected tab holds a chart that the option classes can change.</summary>
         private bool ChartInSelectedTab()
         {
-            int iTab = m_tabControl.SelectedTabIndex;
-            return iTab >= 0 && m_ChartContol1[iTab] != null && m_ChartContol1[iTab].Charts.Count > 0;
+            return ChartInTab(m_tabControl.SelectedTabIndex);
         }
 
         /// <summary>The inputs that the chosen report type uses.</summary>

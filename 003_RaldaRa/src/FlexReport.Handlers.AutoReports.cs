@@ -158,8 +158,8 @@ namespace RaldaRa
                 intImageWidth.Value = objSchedule.ImageWidthk__BackingField;
                 if (objReport.IChaartTypeSelected >= 0 && objReport.IChaartTypeSelected < cmbChartType.Items.Count)
                     cmbChartType.SelectedIndex = objReport.IChaartTypeSelected;
-                cmbInterval.SelectedItem = cmbInterval.Items.Cast<object>().FirstOrDefault(i => i.ToString() == objReport.StrInterval) ?? cmbInterval.SelectedItem;
-                cmbMultipleInOne.SelectedItem = cmbMultipleInOne.Items.Cast<object>().FirstOrDefault(i => i.ToString() == objReport.MultipleInOne) ?? cmbMultipleInOne.SelectedItem;
+                SelectText(cmbInterval, objReport.StrInterval);
+                SelectText(cmbMultipleInOne, objReport.MultipleInOne);
                 bEditsave = true;
                 EditAutoReportSelectedIndex = lstbReportList.SelectedIndex;
                 btnAutoReportDelete.Visible = false;
