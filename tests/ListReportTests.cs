@@ -100,6 +100,17 @@ namespace FlexReport.Tests
         }
 
         [Fact]
+        public void ListReportTabShowsItsPrintAndExportButtonsForAListReport()
+        {
+            using (var form = StartList(0))
+            {
+                Assert.True(Dialogs.Field<RibbonTabItem>(form, "rbnTabTestItem").Visible);
+                Assert.All(new[] { "controlContainerItem53", "controlContainerItem54", "controlContainerItemSaveReport" }, item => Assert.True(Dialogs.Field<BaseItem>(form, item).Visible));
+                Assert.False(Dialogs.Field<BaseItem>(form, "controlContainerItem69").Visible);   // Tools: Color, for charts
+            }
+        }
+
+        [Fact]
         public void MinMaxAvgListHasARowPerHourAndPair()
         {
             using (var form = StartList(5))

@@ -78,6 +78,36 @@ namespace FlexReport.Tests
             }
         }
 
+        static bool Shown(RaldaRa.FlexReport form, string item) => Dialogs.Field<BaseItem>(form, item).Visible;
+
+        [Fact]
+        public void ToolsAndExportShowWhileAReportTabIsThereWithTheChartBoxes()
+        {
+            using (var form = ChartTests.Report(0, "60", ChartTests.WeekOfDecember9, "CAD Base Modeller"))
+            {
+                Assert.True(Shown(form, "rbnTools") && Shown(form, "rbnTabExport"));
+                Assert.True(Shown(form, "controlContainerItem69"));    // Tools: Color
+                Assert.False(Shown(form, "controlContainerItem109"));  // Tools: Differences, for the discrepancy report
+                Dialogs.Field<RibbonTabItem>(form, "rbnTools").PerformClick();
+                Click(form, "btnTabCloseAll");
+                Assert.False(Shown(form, "rbnTools") || Shown(form, "rbnTabExport"));
+                Assert.True(Dialogs.Field<RibbonTabItem>(form, "rbnTabReportSettings").Checked);
+            }
+        }
+
+        [Fact]
+        public void DrillDownListShowsWithItsOption()
+        {
+            using (var form = ClientTests.Start())
+            {
+                var option = Dialogs.Field<CheckBoxX>(form, "chkShowDrillDownList");
+                option.Checked = false;
+                Assert.False(Shown(form, "rbnTabLicenseDetails"));
+                option.Checked = true;
+                Assert.True(Shown(form, "rbnTabLicenseDetails"));
+            }
+        }
+
         [Fact]
         public void StyleCustomColourWindowSizeAndSoundAreKeptAfterARestart()
         {

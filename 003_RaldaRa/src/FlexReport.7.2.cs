@@ -745,6 +745,7 @@ namespace RaldaRa
             this.ribbonBarUsers.Items.AddRange(new DevComponents.DotNetBar.BaseItem[] {
             this.itemContainer113});
             this.ribbonBarUsers.LicenseKey = "YOUR-DOTNETBAR-LICENSE-KEY";
+            this.ribbonBarUsers.Dock = System.Windows.Forms.DockStyle.Left;
             this.ribbonBarUsers.Location = new System.Drawing.Point(1060, 0);
             this.ribbonBarUsers.Name = "ribbonBarUsers";
             this.ribbonBarUsers.Size = new System.Drawing.Size(194, 147);

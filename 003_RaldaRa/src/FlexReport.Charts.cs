@@ -99,6 +99,7 @@ namespace RaldaRa
             }
             finally
             {
+                ShowReportTabs();
                 Cursor.Current = Cursors.Default;
             }
         }

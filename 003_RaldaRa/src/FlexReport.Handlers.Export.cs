@@ -104,6 +104,7 @@ namespace RaldaRa
                 SaveFilePath.ChkShowDrillDown(chkShowDrillDownList.Checked);
             if (ChartInSelectedTab())
                 SetDrillDownMode(m_ChartContol1[m_tabControl.SelectedTabIndex]);
+            ShowReportTabs();
         }
     }
 }

@@ -66,6 +66,7 @@ namespace RaldaRa
         private void btnFeatureListReport_Click(object sender, EventArgs e)
         {
             ShowFeatureListReport();
+            ShowReportTabs();
         }
 
         private void btnShowPreview_Click(object sender, EventArgs e)

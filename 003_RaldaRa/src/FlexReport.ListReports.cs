@@ -112,7 +112,7 @@ namespace RaldaRa
         {
             DataObject.BDifferences = bDifferences;
             int iTab = m_tabControl.SelectedTabIndex;
-            if (objDiscrepancyReport == null || iTab < 0 || !m_tabControl.Tabs[iTab].AttachedControl.Contains(objDiscrepancyReport.gridControl1))
+            if (!DiscrepancyReportInSelectedTab())
                 return;
             DataTable dtRows = bDifferences ? objDiscrepancyReport.dtDifferencesOnly : objDiscrepancyReport.dtLogDiscrepancy;
             objDiscrepancyReport.gridControl1.DataSource = null;

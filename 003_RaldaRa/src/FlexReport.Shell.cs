@@ -8,6 +8,7 @@ using System.Collections;
 using System.Configuration;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 
@@ -58,6 +59,40 @@ namespace RaldaRa
                 chkHighlighttodayTools.Enabled = iType == 0;
                 chkDifferencesTools.Enabled = iType == 7;
             }
+            ShowReportTabs();
+        }
+
+        /// <summary>
+        /// The tabs of the contextual ribbon group "Report" and the controls in them that apply to the
+        /// report in the selected tab (a bar shows a control through its container item): List Report
+        /// always (it holds the inputs of a report), Tools and Export while a report tab is there, Drill
+        /// down list while "Show drill down list" is on or its list is filled; the Tools option boxes for a
+        /// chart (Differences for the discrepancy report), and Preview, Print and Export to Excel of the
+        /// List Report tab for a list report.
+        /// </summary>
+        private void ShowReportTabs()
+        {
+            rbnTabTestItem.Visible = true;
+            rbnTools.Visible = rbnTabExport.Visible = Enumerable.Range(0, m_tabControl.Tabs.Count).Any(i => ChartInTab(i) || Global.dtExportData[i] != null);
+            rbnTabLicenseDetails.Visible = chkShowDrillDownList.Checked || gridDrillDown.DataSource != null;
+            foreach (ControlContainerItem item in new[] { controlContainerItem69, controlContainerItem77, controlContainerItem70, controlContainerItem75, controlContainerItem71, controlContainerItem76, controlContainerItem72, controlContainerItem73, controlContainerItem74 })
+                item.Visible = ChartInSelectedTab();
+            controlContainerItem109.Visible = DiscrepancyReportInSelectedTab();
+            controlContainerItem53.Visible = controlContainerItem54.Visible = controlContainerItemSaveReport.Visible = ListReportInSelectedTab();
+        }
+
+        /// <summary>True when the selected tab holds a list report (a grid, no chart).</summary>
+        private bool ListReportInSelectedTab()
+        {
+            int iTab = m_tabControl.SelectedTabIndex;
+            return iTab >= 0 && !ChartInTab(iTab) && Global.dtExportData[iTab] != null;
+        }
+
+        /// <summary>True when the selected tab holds the last database discrepancy report.</summary>
+        private bool DiscrepancyReportInSelectedTab()
+        {
+            int iTab = m_tabControl.SelectedTabIndex;
+            return objDiscrepancyReport != null && iTab >= 0 && m_tabControl.Tabs[iTab].AttachedControl.Contains(objDiscrepancyReport.gridControl1);
         }
 
         /// <summary>The help page that ships beside the program.</summary>

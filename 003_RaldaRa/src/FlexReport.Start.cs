@@ -105,6 +105,7 @@ namespace RaldaRa
                 BindListReportTrees();
                 LoadFavorites();
                 RestoreWindowSettings();
+                ShowReportTabs();
                 bDeselect = true;
                 bOnLoadComplete = true;
             }

@@ -92,6 +92,7 @@ public partial class FlexReport : Office2007RibbonForm
 		((ItemControl)ribbonBarHosts).DragDropSupport = true;
 		ribbonBarHosts.Items.AddRange(new BaseItem[1] { itemContainer107 });
 		ribbonBarHosts.LicenseKey = "YOUR-DOTNETBAR-LICENSE-KEY";
+		((Control)ribbonBarHosts).Dock = DockStyle.Left;
 		((Control)ribbonBarHosts).Location = new System.Drawing.Point(882, -1);
 		((Control)ribbonBarHosts).Name = "ribbonBarHosts";
 		((Control)ribbonBarHosts).Size = new System.Drawing.Size(179, 151);
@@ -196,6 +197,7 @@ public partial class FlexReport : Office2007RibbonForm
 		((ItemControl)ribbonBarServers).DragDropSupport = true;
 		ribbonBarServers.Items.AddRange(new BaseItem[1] { itemContainer102 });
 		ribbonBarServers.LicenseKey = "YOUR-DOTNETBAR-LICENSE-KEY";
+		((Control)ribbonBarServers).Dock = DockStyle.Left;
 		((Control)ribbonBarServers).Location = new System.Drawing.Point(685, 0);
 		((Control)ribbonBarServers).Name = "ribbonBarServers";
 		((Control)ribbonBarServers).Size = new System.Drawing.Size(191, 145);

@@ -208,8 +208,18 @@ namespace DevComponents.DotNetBar
             header.Items.Add(entry);
         }
 
+        /// <summary>The strip shows the items' new state; a hidden selected tab gives way to the first visible one.</summary>
         internal void InvalidateHeader()
         {
+            RibbonTabItem selected = SelectedRibbonTabItem;
+            if (selected != null && !selected.Visible)
+            {
+                RibbonTabItem first = Items.OfType<RibbonTabItem>().FirstOrDefault(t => t.Visible);
+                if (first != null)
+                {
+                    first.Checked = true;
+                }
+            }
             headerDirty = true;
             PerformLayout();
         }
@@ -280,9 +290,16 @@ namespace DevComponents.DotNetBar
         }
     }
 
-    /// <summary>The panel of a ribbon tab; it holds the ribbon bars.</summary>
+    /// <summary>The panel of a ribbon tab; it holds the ribbon bars, which scroll sideways when together they are wider than the panel.</summary>
     public class RibbonPanel : PanelControl
     {
+        protected override void OnLayout(LayoutEventArgs levent)
+        {
+            int width = Padding.Horizontal + Controls.Cast<Control>().Where(c => c.Dock == DockStyle.Left).Sum(c => c.Width);
+            AutoScroll = width > ClientSize.Width;
+            AutoScrollMinSize = new Size(AutoScroll ? width : 0, 0);
+            base.OnLayout(levent);
+        }
     }
 
     /// <summary>A group of items with its title (Text) drawn at the bottom.</summary>
