@@ -89,13 +89,16 @@ namespace FlexReport.Tests
                 Dialogs.Field<CheckBoxX>(f, "rbtFrom").Checked = true;
                 Dialogs.Field<DateTimeInput>(f, "dateTimeInputFrom").Value = new DateTime(2026, 12, 8);
                 Dialogs.Field<DateTimeInput>(f, "dateTimeInputTo").Value = new DateTime(2026, 12, 10);
+                Dialogs.Field<ComboBoxEx>(f, "cmbTimeFrame").SelectedIndex = 0;   // 06:00-18:00
             }, "CAD Base Modeller"))
             {
                 var chart = ChartOf(form);
                 var days = new[] { new DateTime(2026, 12, 8), new DateTime(2026, 12, 9), new DateTime(2026, 12, 10) };
                 Assert.Equal(days.Select(d => d.ToShortDateString()), chart.Series.Cast<SeriesBase>().OfType<LineSeries>().Select(s => s.Name).Where(n => !n.Contains(" ")));
-                Assert.Equal(new double[] { 0, 0, 0, 0, 0, 0, 0, 0, 0, 3, 3, 3, 3, 4, 0, 1, 1, 2, 2, 2, 1, 1, 0, 0 }, Values(Series(chart, days[2].ToShortDateString())));
-                Assert.Equal(new double[] { 1, 1, 1, 1, 0, 2, 2, 1 }, Values(Series(chart, days[0].ToShortDateString())).Skip(11).Take(8));
+                var last = (LineSeries)Series(chart, days[2].ToShortDateString());
+                Assert.Equal(new double[] { 0, 0, 0, 3, 3, 3, 3, 4, 0, 1, 1, 2, 2 }, Values(last));
+                Assert.Equal(6, DateTime.FromOADate(Convert.ToDouble(last.XValues[0])).Hour);
+                Assert.Equal(new double[] { 1, 1, 1, 1, 0, 2, 2, 1 }, Values(Series(chart, days[0].ToShortDateString())).Skip(5).Take(8));
             }
         }
 
@@ -121,17 +124,26 @@ namespace FlexReport.Tests
             {
                 Dialogs.Field<ComboBoxEx>(form, "cmbChartType").SelectedIndex = 1;
                 var chartBefore = RaldaRa.FlexReport.m_ChartContol1[0];
+                int alerts = 0;
                 var timer = new System.Windows.Forms.Timer { Interval = 50 };
                 timer.Tick += (s, e) =>
                 {
                     foreach (var alert in Application.OpenForms.OfType<RaldaRa.frmShowAlertDialog>().Where(a => a.Visible).ToList())
+                    {
+                        alerts++;
                         Dialogs.Field<ButtonX>(alert, "btnGroup").PerformClick();
+                    }
                 };
                 timer.Start();
                 Dialogs.Field<ButtonX>(form, "BtnChart").PerformClick();
-                timer.Dispose();
                 Assert.True(Dialogs.Field<RibbonTabItem>(form, "rbnTabGroup").Checked);
                 Assert.Same(chartBefore, RaldaRa.FlexReport.m_ChartContol1[0]);
+                // The choice acts as a click on the Detailed tab: the next Generate reads its picks.
+                Pick(form, "adTreeDTGroup1", "CAD Base Modeller");
+                Dialogs.Field<ButtonX>(form, "BtnChart").PerformClick();
+                timer.Dispose();
+                Assert.Equal(1, alerts);
+                Assert.Contains(ChartOf(form).Series.Cast<SeriesBase>(), series => series.Name == "CAD Base Modeller");
             }
         }
 
@@ -160,18 +172,26 @@ namespace FlexReport.Tests
             {
                 Dialogs.Field<CheckBoxX>(form, "chkMinLine").Checked = false;
                 Dialogs.Field<CheckBoxX>(form, "chkStandardDeviationLine").Checked = false;
+                Dialogs.Field<IntegerInput>(form, "intAvgGrouping").Value = 2;
                 Pick(form, "adTreeFSOption1", "CAD Base Modeller");
                 Click(form, "BtnChart");
                 var chart = ChartOf(form);
                 Assert.Equal(new double[] { 1, 2, 3, 4, 2, 2, 1 }, Values(Series(chart, "Max")));
-                // Averages 0.21 0.42 0.5 1.08 0.67 1.12 1, each rounded by GetMinMaxAvgDenialInterval.
-                Assert.Equal(new double[] { 0, 0, 0, 1, 1, 1, 1 }, Values(Series(chart, "Avg")));
+                // Averages 0.21 0.42 0.5 1.08 0.67 1.12 1, each rounded by GetMinMaxAvgDenialInterval, then averaged in groups of two.
+                Assert.Equal(new double[] { 0, 0, 0.5, 0.5, 1, 1, 1 }, Values(Series(chart, "Avg")));
                 Assert.All(Values(Series(chart, "Issued Licenses")), v => Assert.Equal(5, v));
                 Assert.False(Series(chart, "Min").Visible);
                 Assert.False(Series(chart, "Standard Deviation").Visible);
                 Dialogs.Field<CheckBoxX>(form, "chkMinLine").Checked = true;
                 Assert.True(Series(chart, "Min").Visible);
             }
+        }
+
+        [Fact]
+        public void MinMaxAvgByHourHasAPointPerInterval()
+        {
+            using (var form = Report(4, "60", December12, "CAD Base Modeller"))
+                Assert.Equal(new double[] { 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 2, 2, 2, 1, 1, 1, 1, 1, 1 }, Values(Series(ChartOf(form), "Max")));   // lic-srv-01's samples of 2026-12-12
         }
 
         [Fact]

@@ -53,6 +53,7 @@ namespace FlexReport.Tests
                 Assert.True(Line(form, "PCB Editor").Visible);
                 Click(form, "btnResetHideLine");
                 Assert.True(Line(form, "CAD Base Modeller").Visible);
+                Assert.False(Line(form, "Borrowed CAD Base Modeller").Visible);   // as the report hid it
             }
         }
 
@@ -61,11 +62,26 @@ namespace FlexReport.Tests
         {
             using (var form = Chart())
             {
+                var shown = ChartTests.ChartOf(form).Series.Cast<SeriesBase>().Where(s => s.Visible).ToList();
                 Click(form, "btnTIsolate");
                 ChartTests.ClickPoint(form, "PCB Editor", 2);
                 Assert.Equal(new[] { "PCB Editor" }, ChartTests.ChartOf(form).Series.Cast<SeriesBase>().Where(s => s.Visible).Select(s => s.Name));
                 Click(form, "btnTIsolate");
-                Assert.All(ChartTests.ChartOf(form).Series.Cast<SeriesBase>(), s => Assert.True(s.Visible));
+                Assert.Equal(shown, ChartTests.ChartOf(form).Series.Cast<SeriesBase>().Where(s => s.Visible));   // not the borrowed lines that the report hid
+            }
+        }
+
+        [Fact]
+        public void ZoomPanWorksOnAChartBesideAListReport()
+        {
+            using (var form = ChartTests.Settings(1, "1 day", ChartTests.WeekOfDecember9))
+            {
+                ChartTests.Click(form, "buttonX1");   // a list report in the first tab
+                Dialogs.Field<CheckBoxX>(form, "chkNewChartInNewTab").Checked = true;
+                ChartTests.Pick(form, "adTreeFSOption1", "PCB Editor");
+                ChartTests.Click(form, "BtnChart");
+                Assert.Empty(Dialogs.Answer(DialogResult.OK, () => Click(form, "btnTZoom")));
+                Assert.Equal(2, Control(form).InteractivityOperations.Count);
             }
         }
 
@@ -254,9 +270,10 @@ namespace FlexReport.Tests
         public void ToolsWithoutAChartSayToMakeAReport()
         {
             Array.Clear(RaldaRa.FlexReport.m_ChartContol1, 0, RaldaRa.FlexReport.m_ChartContol1.Length);   // as at the program's start
+            Array.Clear(RaldaRa.Global.dtExportData, 0, RaldaRa.Global.dtExportData.Length);
             using (var form = ClientTests.Start())
             {
-                Assert.Single(Dialogs.Answer(DialogResult.OK, () => Click(form, "btnTHide")));
+                Assert.Equal(new[] { "Please Generate a Report first" }, Dialogs.Answer(DialogResult.OK, () => Click(form, "btnTHide")));
                 Assert.Single(Dialogs.Answer(DialogResult.OK, () => Click(form, "btnResetAll")));
             }
         }

@@ -160,7 +160,7 @@ namespace RaldaRa
                             m_ChartContol1[tabIndex].MouseClick -= new MouseEventHandler(chartControlFlex_HideLines);
                             m_ChartContol1[tabIndex].MouseClick -= new MouseEventHandler(chartControlFlex_HideSelectedLines);
                             m_ChartContol1[tabIndex].MouseClick -= new MouseEventHandler(m_chartControl_ChangeLine);
-                            Chart ChartObj = m_ChartContol1[0].Charts[0];
+                            Chart ChartObj = m_ChartContol1[tabIndex].Charts[0];
                             // Clearing first leaves only the zoom and pan tools added below
                             // active, whatever operation the previous mode had installed.
                             m_ChartContol1[tabIndex].InteractivityOperations.Clear();

@@ -86,11 +86,16 @@ namespace RaldaRa
             });
         }
 
+        /// <summary>
+        /// Shows again the series that Hide Line and Isolate hid; a series whose dates are off (the
+        /// borrowed, denial, issued licences or min/max/avg series that the report or an option hid)
+        /// stays hidden.
+        /// </summary>
         private static void ShowAllSeries(ChartControl chartControl)
         {
             foreach (Series series in chartControl.Charts[0].Series)
             {
-                series.Visible = true;
+                series.Visible = !(series is XYScatterSeries) || ((XYScatterSeries)series).UseXValues;
             }
         }
 

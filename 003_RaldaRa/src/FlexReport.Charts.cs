@@ -282,11 +282,11 @@ namespace RaldaRa
                 frmAlert.ShowDialog(this);
                 bDontShowAlert = frmAlert.blnDontShowAgain;
                 if (frmAlert.strRibbonTabSelected == "FeatureServer")
-                    rbnTabAppServer.Checked = true;
+                    rbnTabAppServer.PerformClick();
                 else if (frmAlert.strRibbonTabSelected == "Group")
-                    rbnTabGroup.Checked = true;
+                    rbnTabGroup.PerformClick();
                 else if (frmAlert.strRibbonTabSelected == "Hours")
-                    rbnHoursChart.Checked = true;
+                    rbnHoursChart.PerformClick();
             }
         }
 
@@ -384,12 +384,16 @@ namespace RaldaRa
                 if (!GetUsage(objRequest, out dtUsage, out dtDenials))
                     return false;
                 DateTime dtFrom = DataObject.FromDate, dtTo = DataObject.ToDate;
+                // Each day's intervals lie inside the time frame; one that runs past midnight takes the whole day.
+                TimeSpan[] tsFrame = DataObject.TimeFrame.Split('-').Select(TimeSpan.Parse).ToArray();
+                if (tsFrame[1] < tsFrame[0])
+                    tsFrame = new[] { TimeSpan.Zero, TimeSpan.FromDays(1).Add(TimeSpan.FromMinutes(-1)) };
                 try
                 {
                     for (DateTime dtDay = dtFrom.Date; dtDay <= dtTo; dtDay = dtDay.AddDays(1))
                     {
-                        DataObject.FromDate = dtDay < dtFrom ? dtFrom : dtDay;
-                        DataObject.ToDate = dtDay.AddDays(1).AddMinutes(-1) > dtTo ? dtTo : dtDay.AddDays(1).AddMinutes(-1);
+                        DataObject.FromDate = dtDay + tsFrame[0] < dtFrom ? dtFrom : dtDay + tsFrame[0];
+                        DataObject.ToDate = dtDay + tsFrame[1] > dtTo ? dtTo : dtDay + tsFrame[1];
                         string strDay = "dtDateTime >= '" + DataObject.FromDate.ToString("yyyy-MM-dd HH:mm:ss") + "' AND dtDateTime <= '" + DataObject.ToDate.ToString("yyyy-MM-dd HH:mm:ss") + "'";
                         DataTable dtDayUsage = Rows(dtUsage, strDay);
                         if (dtDayUsage.Rows.Count > 0)
@@ -821,7 +825,7 @@ namespace RaldaRa
             series.UseXValues = true;
             foreach (DataRow row in dtRows.Rows)
             {
-                series.Values.Add(Convert.ToInt32(row[strColumn]));
+                series.Values.Add(Convert.ToDouble(row[strColumn]));
                 series.XValues.Add(PointTime(row, bTimeOfDay));
             }
         }

@@ -240,12 +240,12 @@ namespace RaldaRa
         #region Chart tools
 
         /// <summary>
-        /// Told when a chart tool is used and the selected tab has no chart: a tab that holds a
-        /// list report, or no tab at all.
+        /// Told when a chart tool is used and the selected tab has no chart: it holds a list
+        /// report, or no report was made there.
         /// </summary>
         private void ShowMsg()
         {
-            if (m_tabControl.SelectedTabIndex >= 0)
+            if (ListReportInSelectedTab())
             {
                 MessageBoxEx.Show(this, pleaseMakeChart_Message, "FlexReport", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
             }

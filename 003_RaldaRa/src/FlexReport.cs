@@ -92,17 +92,13 @@ namespace RaldaRa
                 }
                 else
                 {
-                    // Leaving hide mode detaches its click handler and makes every series of the
-                    // first chart visible again. This undoes whatever
+                    // Leaving hide mode detaches its click handler and shows again what
                     // chartControlFlex_HideSelectedLines hid, including series hidden by an
-                    // earlier isolate.
+                    // earlier isolate (ShowAllSeries).
                     m_ChartContol1[selectIndex].InteractivityOperations.Clear();
                     m_ChartContol1[selectIndex].MouseClick -= chartControlFlex_HideSelectedLines;
 
-                    foreach (Series s in m_ChartContol1[selectIndex].Charts[0].Series)
-                    {
-                        s.Visible = true;
-                    }
+                    ShowAllSeries(m_ChartContol1[selectIndex]);
                     boolHideLines = false;
                 }
 
@@ -178,13 +174,10 @@ namespace RaldaRa
                 }
                 else
                 {
-                    // Leaving isolate mode restores visibility of every series in the first chart
-                    // before detaching the isolate click handler.
+                    // Leaving isolate mode shows again what it hid (ShowAllSeries) before
+                    // detaching the isolate click handler.
                     m_ChartContol1[selectIndex].InteractivityOperations.Clear();
-                    foreach (Series s in m_ChartContol1[selectIndex].Charts[0].Series)
-                    {
-                        s.Visible = true;
-                    }
+                    ShowAllSeries(m_ChartContol1[selectIndex]);
                     m_ChartContol1[selectIndex].MouseClick -= chartControlFlex_HideLines;
                     boolIsolateLines = false;
                 }

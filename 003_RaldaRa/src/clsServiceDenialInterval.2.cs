@@ -1763,7 +1763,7 @@ namespace RaldaRa
                     }
                     else
                     {
-                        dvApp.RowFilter = "dtDateTime = '" + dtFrom.ToString("yyyy/MM/dd HH") + "'";
+                        dvApp.RowFilter = "dtDateTime = '" + dtFrom.ToString("yyyy/MM/dd HH:mm") + "'";
                     }
 
                     DataTable dtApp = dvApp.ToTable();
