@@ -36,7 +36,9 @@ namespace FlexReport.Tests
 
         static string[] Row(DataTable table, int index) => table.Rows[index].ItemArray.Select(v => Convert.ToString(v)).ToArray();
 
-        static RaldaRa.FlexReport Discrepancy()
+        static RaldaRa.FlexReport Discrepancy() => Discrepancy(new DateTime(2026, 12, 8), "CAD Base Modeller");
+
+        static RaldaRa.FlexReport Discrepancy(DateTime day, params string[] features)
         {
             var form = ClientTests.Start();
             Dialogs.Field<ComboBoxEx>(form, "cmbChartType").SelectedIndex = 7;
@@ -45,9 +47,10 @@ namespace FlexReport.Tests
             foreach (var name in new[] { "chkNewChartInNewTab", "chkConcurrentUsage", "chkDifferences" })
                 Dialogs.Field<CheckBoxX>(form, name).Checked = false;
             Dialogs.Field<CheckBoxX>(form, "rbtFrom").Checked = true;
-            Dialogs.Field<DateTimeInput>(form, "dateTimeInputFrom").Value = Dialogs.Field<DateTimeInput>(form, "dateTimeInputTo").Value = new DateTime(2026, 12, 8);
+            Dialogs.Field<DateTimeInput>(form, "dateTimeInputFrom").Value = Dialogs.Field<DateTimeInput>(form, "dateTimeInputTo").Value = day;
             var tree = Dialogs.Field<AdvTree>(form, "adTreeFSOption1");
-            tree.SelectedNodes.Add(tree.Nodes.Cast<Node>().Single(n => n.Text == "CAD Base Modeller"));
+            foreach (var feature in features)
+                tree.SelectedNodes.Add(tree.Nodes.Cast<Node>().Single(n => n.Text == feature));
             Click(form, "BtnChart");
             return form;
         }
@@ -65,6 +68,21 @@ namespace FlexReport.Tests
                 var differences = Report(form);
                 Assert.Equal(47, differences.Rows.Count);
                 Assert.DoesNotContain(differences.Rows.Cast<DataRow>(), r => r["Server"].ToString() == "lic-srv-01" && Convert.ToDateTime(r["Date"]).Hour == 16);
+            }
+        }
+
+        [Fact]
+        public void DiscrepancyReportTakesEachSamplesIssuedLicencesAndSumsTheCheckoutsOfEveryHour()
+        {
+            using (var form = Discrepancy(new DateTime(2026, 12, 2), "CAD Base Modeller", "Simulation Solver"))
+            {
+                var rows = Report(form).Rows.Cast<DataRow>().ToList();
+                Func<string, string, int, DataRow> at = (server, feature, hour) => rows.Single(r => r["Server"].ToString() == server && r["Feature"].ToString() == feature && Convert.ToDateTime(r["Date"]).Hour == hour);
+                Assert.Equal("2", at("lic-srv-01", "CAD_SIM", 9)["Issued Licenses"].ToString());
+                Assert.Equal("2", at("lic-srv-02", "CAD_BASE", 9)["Issued Licenses"].ToString());
+                // dave's check-out of 13:05 and anna's of 16:00 and 16:10, in the hours after them
+                Assert.Equal("1", at("lic-srv-01", "CAD_SIM", 14)["Used2"].ToString());
+                Assert.Equal("1", at("lic-srv-01", "CAD_SIM", 17)["Used2"].ToString());
             }
         }
 
@@ -118,6 +136,68 @@ namespace FlexReport.Tests
                 var report = Report(form);
                 Assert.Equal(240, report.Rows.Count);
                 Assert.Equal(new[] { "lic-srv-02", "MESH_PRO", "1", "1", "1", "1", "100" }, Row(report, 4).Skip(1));
+                var grid = Dialogs.Field<Xceed.Grid.GridControl>(Dialogs.Field<object>(form, "objMinMaxAvgList"), "gridControl1");
+                Assert.All(grid.Columns.Cast<Xceed.Grid.Column>(), column => Assert.True(column.Visible, column.FieldName));   // the Min/Max/Avg/Std Dev boxes are checked
+            }
+        }
+
+        /// <summary>The rows of the grid in the report dialog that the action opens.</summary>
+        static int ReportDialogRows(Action action)
+        {
+            int rows = -1;
+            Dialogs.Use("GenerateReportForm", dialog =>
+            {
+                rows = Dialogs.Field<Xceed.Grid.GridControl>(dialog, "grid").DataRows.Count;
+                dialog.Close();
+            }, action);
+            return rows;
+        }
+
+        [Fact]
+        public void PreviewAndPrintOpenTheReportDialogOfTheDetailedAndFeaturesLists()
+        {
+            using (var form = StartList(0))
+            {
+                Assert.Equal(240, ReportDialogRows(() => Click(form, "btnShowPreview1")));
+                Click(form, "btnFeatureListReport");
+                Assert.Equal(4, ReportDialogRows(() => Click(form, "btnCreateGridReport")));
+            }
+        }
+
+        [Fact]
+        public void CtrlCOnTheDetailedListCopiesItsSelectedRows()
+        {
+            using (var form = StartList(3))
+            {
+                var grid = Dialogs.Field<DevComponents.DotNetBar.SuperGrid.SuperGridControl>(Dialogs.Field<object>(form, "obj"), "superGridControl2");
+                var view = grid.Controls.OfType<DataGridView>().Single();
+                view.ClearSelection();
+                view.Rows[1].Selected = true;   // the first row under the filter row
+                Clipboard.Clear();
+                typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(view, new object[] { new KeyEventArgs(Keys.Control | Keys.C) });
+                Assert.StartsWith("12/07/2026\tlic-srv-02\tMESH_PRO\tchen", Clipboard.GetText());
+            }
+        }
+
+        [Fact]
+        public void PrintedGridReportHoldsTheCellsAndTheGridScrollsToEveryRow()
+        {
+            using (var form = Discrepancy())
+            {
+                var grid = Dialogs.Field<Xceed.Grid.GridControl>(Dialogs.Field<object>(form, "objDiscrepancyReport"), "gridControl1");
+                var view = grid.Controls.OfType<DataGridView>().Single();
+                Assert.NotEqual(ScrollBars.None, view.ScrollBars);
+                var pdfs = OutputTests.Printed(1, () => Dialogs.Use("GenerateReportForm", dialog =>
+                {
+                    Dialogs.Use("DialogForm", printDialog =>
+                    {
+                        Dialogs.Field<Button>(Dialogs.Field<PrintDialog>(printDialog, "owner"), "accept_button").PerformClick();
+                    }, () => dialog.Controls.OfType<FlowLayoutPanel>().SelectMany(p => p.Controls.OfType<Button>()).Single(b => b.Text == "Print...").PerformClick());
+                    dialog.Close();
+                }, () => Click(form, "btnCreateGridReport")));
+                string text = OutputTests.PdfText(pdfs.Single());
+                Assert.Contains("Database discrepancy report", text);
+                Assert.Contains("CAD_BASE", text);
             }
         }
 

@@ -66,7 +66,7 @@ namespace FlexReport.Tests
         }
 
         /// <summary>The PDF files that cups-pdf writes for the jobs that the action prints (waits up to a minute).</summary>
-        static string[] Printed(int jobs, Action action)
+        internal static string[] Printed(int jobs, Action action)
         {
             string home = File.ReadLines("/etc/passwd").Select(l => l.Split(':')).First(f => f[0] == Environment.UserName)[5];
             string folder = Path.Combine(home, "PDF");
@@ -80,6 +80,14 @@ namespace FlexReport.Tests
                     return added;
             }
             return pdfs().Where(f => !before.Contains(f)).ToArray();
+        }
+
+        /// <summary>The text of a PDF file (pdftotext of Debian's poppler-utils).</summary>
+        internal static string PdfText(string file)
+        {
+            var start = new System.Diagnostics.ProcessStartInfo("pdftotext", "\"" + file + "\" -") { UseShellExecute = false, RedirectStandardOutput = true };
+            using (var process = System.Diagnostics.Process.Start(start))
+                return process.StandardOutput.ReadToEnd();
         }
 
         static void ImageType(string type) =>

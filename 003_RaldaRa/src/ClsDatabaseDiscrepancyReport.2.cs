@@ -569,7 +569,7 @@ namespace RaldaRa
                             }
                             else
                             {
-                                num5 = Convert.ToInt32(row["MaxLic"]);
+                                num = Convert.ToInt32(row["MaxLic"]);
                                 num5 = num;
                             }
 
@@ -1147,7 +1147,8 @@ namespace RaldaRa
                 try
                 {
                     // Rows for a date already summed are removed from oldTable so that later
-                    // iterations do not sum that date again. The # literal uses the
+                    // iterations do not sum that date again; the next row then stands at this
+                    // index, which the loop reads again. The # literal uses the
                     // culture-dependent DateTime.ToString form, and a parse failure is only
                     // logged.
                     DataRow[] array = oldTable.Select("Date=#" + dateTime.ToString() + "#");
@@ -1155,6 +1156,10 @@ namespace RaldaRa
                     {
                         oldTable.Rows.Remove(array[l]);
                         oldTable.AcceptChanges();
+                    }
+                    if (array.Length > 0)
+                    {
+                        i--;
                     }
                 }
                 catch (Exception ex)

@@ -702,16 +702,22 @@ namespace RaldaRa
         /// <summary>The Min, Max, Avg and Standard Deviation lines as their check boxes say.</summary>
         private void ShowMinMaxAvgLines(Chart chart)
         {
-            DataObject.MinLine = chkMinLine.Checked;
-            DataObject.MaxLine = chkMaxLine.Checked;
-            DataObject.AvgLine = chkAvgLine.Checked;
-            DataObject.SDeviationLine = chkStandardDeviationLine.Checked;
+            ReadMinMaxAvgBoxes();
             foreach (SeriesBase series in chart.Series)
             {
                 if (series.Name == "Min" || series.Name == "Max" || series.Name == "Avg" || series.Name == "Standard Deviation")
                     series.Visible = ((XYScatterSeries)series).UseXValues = series.Name == "Min" ? DataObject.MinLine : series.Name == "Max" ? DataObject.MaxLine : series.Name == "Avg" ? DataObject.AvgLine : DataObject.SDeviationLine;
             }
             m_ChartContol1[m_tabControl.SelectedTabIndex].Refresh();
+        }
+
+        /// <summary>The Min, Max, Avg and Standard Deviation boxes into DataObject (the lines of the chart, the columns of the list).</summary>
+        private void ReadMinMaxAvgBoxes()
+        {
+            DataObject.MinLine = chkMinLine.Checked;
+            DataObject.MaxLine = chkMaxLine.Checked;
+            DataObject.AvgLine = chkAvgLine.Checked;
+            DataObject.SDeviationLine = chkStandardDeviationLine.Checked;
         }
 
         /// <summary>Histogram: a bar per number of licences in use, as high as the number of samples that had it.</summary>

@@ -24,9 +24,10 @@ namespace RaldaRa
         /// <summary>Aggregate intervals of the list reports (clsDetailedListReport knows "90 Days" and "Year").</summary>
         private static readonly string[] strAggregateIntervals = { "Day", "Week", "Month", "Year", "90 Days" };
 
-        /// <summary>The last discrepancy and min/max/avg list reports, for "Differences" and printing.</summary>
+        /// <summary>The last discrepancy and min/max/avg list reports, for "Differences" and printing, and the grid of the last Features List Report.</summary>
         private clsDatabaseDiscrepancyReport objDiscrepancyReport;
         private clsMinMaxAvgList objMinMaxAvgList;
+        private Xceed.Grid.GridControl gridFeatureList;
 
         /// <summary>The List Report tab's report types and intervals, at the start.</summary>
         private void FillListReportInputs()
@@ -97,6 +98,7 @@ namespace RaldaRa
             if (lstRep_cmbChartType.Text == "Min/Max/Avg Usage")
             {
                 PlaceTab("MinMaxAvgList Report");
+                ReadMinMaxAvgBoxes();
                 objMinMaxAvgList = new clsMinMaxAvgList();
                 objMinMaxAvgList.ShowMinMaxAvgListReport(DataObject);
                 return;
@@ -125,10 +127,10 @@ namespace RaldaRa
         {
             DataTable dtFeatures = objServiceClient.GetDataFeatureListReport().Tables[0];
             int iTab = PlaceTab("Features List Report");
-            Xceed.Grid.GridControl gridFeatures = new Xceed.Grid.GridControl { Dock = DockStyle.Fill };
-            m_tabControl.Tabs[iTab].AttachedControl.Controls.Add(gridFeatures);
-            gridFeatures.SetDataBinding(dtFeatures, null);
-            XceedGridContainer.SetGridStyle(gridFeatures);
+            gridFeatureList = new Xceed.Grid.GridControl { Dock = DockStyle.Fill };
+            m_tabControl.Tabs[iTab].AttachedControl.Controls.Add(gridFeatureList);
+            gridFeatureList.SetDataBinding(dtFeatures, null);
+            XceedGridContainer.SetGridStyle(gridFeatureList);
             dtFeatures.TableName = "Features List Report";
             Global.dtExportData[iTab] = dtFeatures;
         }
@@ -142,6 +144,15 @@ namespace RaldaRa
                 objMinMaxAvgList.btnCreateGridReportMinMaxAVG(DataObject);
             if (objDiscrepancyReport != null)
                 objDiscrepancyReport.btnCreateGridReportDiscrepency(DataObject);
+            if (gridFeatureList != null && m_tabControl.SelectedTab != null && m_tabControl.SelectedTab.AttachedControl.Contains(gridFeatureList))
+            {
+                gridFeatureList.ReportSettings.Title = "Features List Report";
+                using (Xceed.Grid.Reporting.GenerateReportForm form = new Xceed.Grid.Reporting.GenerateReportForm(gridFeatureList, Application.UserAppDataPath + "\\Xceed report styles\\"))
+                {
+                    form.Text = "Features List Report";
+                    form.ShowDialog(this);
+                }
+            }
         }
     }
 }

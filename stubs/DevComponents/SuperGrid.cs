@@ -73,6 +73,7 @@ namespace DevComponents.DotNetBar.SuperGrid
 
             Controls.Add(View);
             Controls.Add(GroupBox);
+            View.KeyDown += (s, e) => OnKeyDown(e);
             PrimaryGrid = new GridPanel(this);
         }
 

@@ -204,11 +204,8 @@ namespace Xceed.Grid
         public Color SelectionBackColor { get => View.DefaultCellStyle.SelectionBackColor; set => View.DefaultCellStyle.SelectionBackColor = value; }
         public Color SelectionForeColor { get => View.DefaultCellStyle.SelectionForeColor; set => View.DefaultCellStyle.SelectionForeColor = value; }
 
-        public GridScrollBars ScrollBars
-        {
-            get => (GridScrollBars)(int)View.ScrollBars;
-            set => View.ScrollBars = (System.Windows.Forms.ScrollBars)(int)value;
-        }
+        /// <summary>Stored only: the inner grid shows its scroll bars whenever the rows or columns do not fit, so every row can be reached.</summary>
+        public GridScrollBars ScrollBars { get; set; } = GridScrollBars.Both;
 
         public object DataSource
         {

@@ -111,9 +111,13 @@ namespace Xceed.Grid.Reporting
             return pages;
         }
 
+        // Drawn in points, the margins converted from hundredths of an inch: Mono's print drawing places
+        // text in points whatever the page unit, so in its default unit the text misses its cells.
         private void PrintPage(object sender, PrintPageEventArgs e)
         {
-            e.HasMorePages = PrintPage(e.Graphics, e.MarginBounds);
+            e.Graphics.PageUnit = GraphicsUnit.Point;
+            Rectangle m = e.MarginBounds;
+            e.HasMorePages = PrintPage(e.Graphics, Rectangle.Round(new RectangleF(m.X * 0.72f, m.Y * 0.72f, m.Width * 0.72f, m.Height * 0.72f)));
         }
 
         // Paints the next page into the margins; true while rows are left.
@@ -236,9 +240,13 @@ namespace Xceed.Grid.Reporting
 
         private void ClearPages()
         {
+            List<Image> pages = new List<Image>();
             foreach (Control c in preview.Controls)
-                (c as PictureBox)?.Image?.Dispose();
-            preview.Controls.Clear();
+                if (c is PictureBox box && box.Image != null)
+                    pages.Add(box.Image);
+            preview.Controls.Clear();   // first, so that no layout measures a picture already disposed
+            foreach (Image page in pages)
+                page.Dispose();
         }
 
         protected override void Dispose(bool disposing)

@@ -799,15 +799,24 @@ namespace RaldaRa.DatabaseDiscrepancyReport_Class
 
 
         /// <summary>
-        /// Opens the Xceed report dialog only when the selected tab holds gridControl1. A grid
-        /// built by ShowDetailedListReport is a SuperGrid, so it never matches this check.
+        /// Opens the Xceed report dialog only when the selected tab holds the report's grid,
+        /// superGridControl2, with the rows it shows.
         /// </summary>
         public void btnPrintDetailedListReport(FENROTORChartTool.DataObject DataObject)
         {
             DataObject.tabControl.Refresh();
             int iSelIndex = DataObject.tabControl.SelectedTabIndex;
-            if (iSelIndex >= 0 && DataObject.tabControl.Tabs[iSelIndex] != null && DataObject.tabControl.Tabs[iSelIndex].AttachedControl.Contains(gridControl1))
+            if (iSelIndex >= 0 && DataObject.tabControl.Tabs[iSelIndex] != null && DataObject.tabControl.Tabs[iSelIndex].AttachedControl.Contains(superGridControl2))
             {
+                // The report dialog prints an Xceed grid: gridControl1 gets the rows that
+                // superGridControl2 shows (one cell per column of the report table).
+                DataTable dtShown = dsReport.Tables[0].Clone();
+                foreach (GridRow row in superGridControl2.PrimaryGrid.Rows)
+                {
+                    dtShown.Rows.Add(Enumerable.Range(0, row.Cells.Count).Select(i => row.Cells[i].Value).ToArray());
+                }
+                gridControl1 = new Xceed.Grid.GridControl();
+                gridControl1.SetDataBinding(dtShown, null);
                 gridControl1.ReportSettings.ResetTitle();
 
                 gridControl1.ReportSettings.Title = "Detailed List Report";
