@@ -19,6 +19,7 @@ namespace FlexReport.Tests
         static RaldaRa.FlexReport Open()
         {
             var form = ClientTests.Start();
+            ChartTests.Pick(form, "adTreeFSOption1", "PCB Editor");
             Assert.Empty(Dialogs.Answer(DialogResult.OK, () => C<RibbonTabItem>(form, "rbnAutoReports").PerformClick()));
             return form;
         }
@@ -54,6 +55,24 @@ namespace FlexReport.Tests
                 Assert.True(C<Panel>(form, "panel7").Visible);
                 Assert.Contains("Hourly - H" + id, List(form));
                 Assert.Contains("Daily - D" + id, List(form));
+                // The schedule carries the picks of the Feature Server tab, as Generate Report reads them.
+                Assert.Contains("<d4p1:AppName>PCB_EDIT</d4p1:AppName>", File.ReadAllText(Path.Combine(ServerStandIn.Bin, "AutoReports", "Daily - D" + id + ".xml")));
+            }
+        }
+
+        [Fact]
+        public void SaveWithoutPicksShowsTheSelectionAlert()
+        {
+            using (var form = Open())
+            {
+                Dialogs.Field<DevComponents.AdvTree.AdvTree>(form, "adTreeFSOption1").SelectedNodes.Clear();
+                bool alerted = false;
+                Dialogs.Use("frmShowAlertDialog", alert =>
+                {
+                    alerted = true;
+                    alert.Close();
+                }, () => Save(form, "chkDaily", "N" + Guid.NewGuid().ToString("N").Substring(0, 8), Folder));
+                Assert.True(alerted);
             }
         }
 

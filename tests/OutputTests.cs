@@ -82,12 +82,22 @@ namespace FlexReport.Tests
             return pdfs().Where(f => !before.Contains(f)).ToArray();
         }
 
-        /// <summary>The text of a PDF file (pdftotext of Debian's poppler-utils).</summary>
-        internal static string PdfText(string file)
+        /// <summary>What a tool of Debian's poppler-utils tells of a PDF file.</summary>
+        static string Poppler(string tool, string file, string arguments = "")
         {
-            var start = new System.Diagnostics.ProcessStartInfo("pdftotext", "\"" + file + "\" -") { UseShellExecute = false, RedirectStandardOutput = true };
+            var start = new System.Diagnostics.ProcessStartInfo(tool, "\"" + file + "\" " + arguments) { UseShellExecute = false, RedirectStandardOutput = true };
             using (var process = System.Diagnostics.Process.Start(start))
                 return process.StandardOutput.ReadToEnd();
+        }
+
+        internal static string PdfText(string file) => Poppler("pdftotext", file, "-");
+
+        /// <summary>The room that the printed picture takes on the page, beside the page's width, in inches.</summary>
+        static double[] PictureAndPageWidth(string file)
+        {
+            string[] picture = Poppler("pdfimages", file, "-list").Split('\n')[2].Split((char[])null, StringSplitOptions.RemoveEmptyEntries);
+            string[] page = Poppler("pdfinfo", file).Split('\n').Single(l => l.StartsWith("Page size:")).Split((char[])null, StringSplitOptions.RemoveEmptyEntries);
+            return new[] { double.Parse(picture[3]) / double.Parse(picture[12]), double.Parse(page[2]) / 72 };
         }
 
         static void ImageType(string type) =>
@@ -137,7 +147,8 @@ namespace FlexReport.Tests
                     Dialogs.Field<ButtonX>(print, "btnPrint").PerformClick();
                     Dialogs.Field<ButtonX>(print, "btnCancel").PerformClick();
                 })));
-                Assert.Single(pdfs);
+                double[] widths = PictureAndPageWidth(pdfs.Single());
+                Assert.True(widths[0] + 0.75 <= widths[1], "the chart, " + widths[0] + " in wide, is cut at the page's edge");
                 decimal left = 0;
                 OnForm<RaldaRa.frmPrintSingleChart>(form, "btnPrint", print =>
                 {
@@ -182,6 +193,7 @@ namespace FlexReport.Tests
                 string folder = NewFolder("excel");
                 Dialogs.SaveAs(Path.Combine(folder, "current.xlsx"), () => Dialogs.Field<ButtonItem>(form, "btnCurrentTab").PerformClick());
                 Assert.Equal(new[] { "2", "2", "2", "1", "2", "0", "1" }, Column(Path.Combine(folder, "current.xlsx"), "PCB Editor"));
+                Assert.Equal("2026-12-07", Column(Path.Combine(folder, "current.xlsx"), "Date & Time")[0]);   // as the chart's axis shows it
 
                 Dialogs.SaveAs(Path.Combine(folder, "all.xlsx"), () => Dialogs.Field<ButtonItem>(form, "btnAllTabs").PerformClick());
                 string[] files = Tabs(form).Tabs.Cast<TabItem>().Select(t => Path.Combine(folder, "all_" + t.Text + ".xlsx")).ToArray();

@@ -137,6 +137,15 @@ namespace FlexReport.Tests
         }
 
         [Fact]
+        public void AboutNamesTheProductAndItsVersion()
+        {
+            // About shows Application.ProductName and ProductVersion, which the client's build file gives its assembly.
+            var client = typeof(RaldaRa.FlexReport).Assembly;
+            Assert.Equal("FENROTOR FlexReport Client", ((AssemblyProductAttribute)client.GetCustomAttribute(typeof(AssemblyProductAttribute))).Product);
+            Assert.Equal("1.0.0", ((AssemblyInformationalVersionAttribute)client.GetCustomAttribute(typeof(AssemblyInformationalVersionAttribute))).InformationalVersion);
+        }
+
+        [Fact]
         public void HelpDocumentOpensThePageThatShipsWithTheProgram()
         {
             using (var form = ClientTests.Start())

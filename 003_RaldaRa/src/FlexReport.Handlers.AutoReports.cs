@@ -3,6 +3,7 @@
  * (IMyAutoService, client MyAutoServiceClient) keeps and makes reports from, and the email settings.
  */
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
@@ -41,6 +42,14 @@ namespace RaldaRa
                         return;
                     }
                     ReadReportSettings();
+                    // The picks go with the settings, read as Generate Report reads them.
+                    List<ItemPicks> picks = ReadPicks(BtnChart);
+                    if (picks == null)
+                    {
+                        ShowSelectionAlert();
+                        return;
+                    }
+                    NewRequest(picks);
                     AutoFlexData objFlexData = DataObject.SetDataValue(new AutoFlexData());
                     // The window and its controls stay on the client (as clsGallerymethod.GallerySerializer does).
                     objFlexData.DataObjectValue.ObjSender = null;

@@ -105,14 +105,16 @@ namespace RaldaRa
 
         /// <summary>
         /// The values of the shown lines of a chart: a dtDateTime column and one row per date of
-        /// the lines, or, for a bar chart, the bar labels.
+        /// the lines, or, for a bar chart, the bar labels. The dates are the texts that the X axis
+        /// shows, so that the workbook reads them as dates.
         /// </summary>
         private static DataTable ChartTable(Chart chart)
         {
             DataTable dtChart = new DataTable();
             List<SeriesBase> lstSeries = chart.Series.Cast<SeriesBase>().Where(s => s.Visible).ToList();
             bool bDates = lstSeries.All(s => s is XYScatterSeries && ((XYScatterSeries)s).UseXValues);
-            dtChart.Columns.Add(bDates ? "dtDateTime" : chart.Axis(StandardAxis.PrimaryX).Labels.Count > 0 ? "Label" : "No", bDates ? typeof(DateTime) : typeof(string));
+            string strDateFormat = chart.Axis(StandardAxis.PrimaryX).ValueFormatting.CustomFormat;
+            dtChart.Columns.Add(bDates ? "dtDateTime" : chart.Axis(StandardAxis.PrimaryX).Labels.Count > 0 ? "Label" : "No", typeof(string));
             SortedDictionary<double, DataRow> rows = new SortedDictionary<double, DataRow>();
             foreach (SeriesBase series in lstSeries)
             {
@@ -128,7 +130,7 @@ namespace RaldaRa
                     {
                         row = rows[dKey] = dtChart.NewRow();
                         if (bDates)
-                            row[0] = DateTime.FromOADate(dKey);
+                            row[0] = DateTime.FromOADate(dKey).ToString(string.IsNullOrEmpty(strDateFormat) ? "yyyy-MM-dd HH:mm" : strDateFormat);
                         else
                             row[0] = i < chart.Axis(StandardAxis.PrimaryX).Labels.Count ? chart.Axis(StandardAxis.PrimaryX).Labels[i].ToString() : (i + 1).ToString();
                     }

@@ -463,16 +463,20 @@ namespace Xceed.Chart
                         Rectangle m = e.MarginBounds;
                         float scale = Math.Min((float)m.Width / size.Width, (float)m.Height / size.Height);
                         Rectangle target = new Rectangle(m.X, m.Y, (int)(size.Width * scale), (int)(size.Height * scale));
-                        using (ImageAttributes attributes = new ImageAttributes())
-                        {
-                            if (PrintGrayScale)
+                        if (PrintGrayScale)
+                            using (Graphics g = Graphics.FromImage(bitmap))
+                            using (ImageAttributes attributes = new ImageAttributes())
+                            using (Bitmap colour = (Bitmap)bitmap.Clone())
+                            {
                                 attributes.SetColorMatrix(new ColorMatrix(new[]
                                 {
                                     new[] { .3f, .3f, .3f, 0, 0 }, new[] { .59f, .59f, .59f, 0, 0 }, new[] { .11f, .11f, .11f, 0, 0 },
                                     new[] { 0f, 0, 0, 1, 0 }, new[] { 0f, 0, 0, 0, 1 }
                                 }));
-                            e.Graphics.DrawImage(bitmap, target, 0, 0, size.Width, size.Height, GraphicsUnit.Pixel, attributes);
-                        }
+                                g.DrawImage(colour, new Rectangle(Point.Empty, size), 0, 0, size.Width, size.Height, GraphicsUnit.Pixel, attributes);
+                            }
+                        // The overload with a target rectangle alone: Mono's print drawing scales the others wrongly.
+                        e.Graphics.DrawImage(bitmap, target);
                     }
                 };
                 doc.Print();
