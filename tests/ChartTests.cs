@@ -105,15 +105,24 @@ namespace FlexReport.Tests
         [Theory]
         [InlineData(2, MultiLineMode.Stacked, "Total Issued Licenses")]
         [InlineData(3, MultiLineMode.DeepStackedFullFreeStanding, null)]
-        public void StackedChartsStackTheFeatureLines(int chartType, MultiLineMode mode, string issued)
+        public void StackedChartsStackTheDayLinesAndListTheCheckoutsOfAPoint(int chartType, MultiLineMode mode, string issued)
         {
-            using (var form = Report(chartType, "1 day", WeekOfDecember9, Week))
+            using (var form = Report(chartType, "60", f =>
+            {
+                Dialogs.Field<CheckBoxX>(f, "rbtFrom").Checked = true;
+                Dialogs.Field<DateTimeInput>(f, "dateTimeInputFrom").Value = new DateTime(2026, 12, 2);
+                Dialogs.Field<DateTimeInput>(f, "dateTimeInputTo").Value = new DateTime(2026, 12, 3);
+                Dialogs.Field<CheckBoxX>(f, "chkShowDrillDownList").Checked = true;
+            }, "CAD Base Modeller", "Simulation Solver"))
             {
                 var chart = ChartOf(form);
-                var second = (LineSeries)Series(chart, "PCB Editor");
-                Assert.Equal(mode, second.MultiLineMode);
-                Assert.Equal(new double[] { 2, 2, 2, 1, 2, 0, 1 }, Values(second));
+                string first = new DateTime(2026, 12, 2).ToShortDateString(), second = new DateTime(2026, 12, 3).ToShortDateString();
+                Assert.Equal(mode, ((LineSeries)Series(chart, second)).MultiLineMode);
+                // 14:00 on lic-srv-01: CAD_BASE 2 in use and CAD_SIM 1
+                Assert.Equal(3, Values(Series(chart, first))[14]);
                 Assert.Equal(issued != null, chart.Series.Cast<SeriesBase>().Any(s => s.Name == issued));
+                var rows = ClickPoint(form, first, 14);
+                Assert.Equal(new[] { "anna", "eva", "dave", "dave" }, rows.Rows.Cast<DataRow>().Select(r => r["User"].ToString()));
             }
         }
 
@@ -270,6 +279,14 @@ namespace FlexReport.Tests
                         if (hit.ChartElement == Xceed.Chart.GraphicsCore.ChartElement.DataPoint && hit.Series == s && hit.DataPointIndex == index)
                             return new System.Drawing.Point(px + dx, py + dy);
                     }
+            // A stacked point lies above its own value: the whole height of its place on the X axis.
+            for (int row = 0; row < control.Height; row++)
+                for (int dx = -2; dx <= 2; dx++)
+                {
+                    var hit = control.HitTest(px + dx, row);
+                    if (hit.ChartElement == Xceed.Chart.GraphicsCore.ChartElement.DataPoint && hit.Series == s && hit.DataPointIndex == index)
+                        return new System.Drawing.Point(px + dx, row);
+                }
             throw new InvalidOperationException("no pixel hits point " + index + " of " + series);
         }
 

@@ -340,7 +340,8 @@ namespace RaldaRa
         /// <summary>
         /// PerDay, Continuous Line, Stacked Line and Stacked Percentage: one line per item of the
         /// first picked kind, or of the "Multiple in One" kind when it is picked, summed into one
-        /// with "Summation"; PerDay has one line per day instead. "Multiple Report" makes one chart
+        /// with "Summation"; PerDay, and Stacked Line and Stacked Percentage without "Multiple in
+        /// One", have one line per day instead. "Multiple Report" makes one chart
         /// per item, each in its own tab.
         /// </summary>
         private void GenerateUsageCharts(List<ItemPicks> picks)
@@ -376,9 +377,11 @@ namespace RaldaRa
             DataContractFlex objRequest = NewRequest(picks);
             DataObject.IMaxLic = (int)IssuedLicenses(picks);
 
-            // Name of each line and its rows per interval.
+            // Name of each line and its rows per interval: PerDay, Stacked Line and Stacked Percentage
+            // have a line per day (named by its date) on the time of day, but with "Multiple in One".
+            bool bPerDay = iType == 0 || ((iType == 2 || iType == 3) && !bMultipleInOne);
             List<KeyValuePair<string, DataTable>> lstLines = new List<KeyValuePair<string, DataTable>>();
-            if (iType == 0)
+            if (bPerDay)
             {
                 DataTable dtUsage, dtDenials;
                 if (!GetUsage(objRequest, out dtUsage, out dtDenials))
@@ -438,7 +441,7 @@ namespace RaldaRa
 
             string strTitle = DataObject.ChartType + " - " + string.Join(", ", lines.Texts.Cast<object>());
             int iTab = PlaceChart(bMultipleInOne ? "MultiFeaturesInOne" : DataObject.ChartType + " " + iTabDMYCount++, objRequest);
-            BuildUsageChart(m_ChartContol1[iTab], iType, lstLines, strTitle);
+            BuildUsageChart(m_ChartContol1[iTab], iType, bPerDay, lstLines, strTitle);
             ApplyChartOptions(iTab);
             return true;
         }
@@ -585,7 +588,7 @@ namespace RaldaRa
         /// for Stacked Percentage), with its borrowed line and denial points, and the issued
         /// licences line; then the title and the axis titles.
         /// </summary>
-        private void BuildUsageChart(ChartControl chartControl, int iType, List<KeyValuePair<string, DataTable>> lstLines, string strTitle)
+        private void BuildUsageChart(ChartControl chartControl, int iType, bool bPerDay, List<KeyValuePair<string, DataTable>> lstLines, string strTitle)
         {
             Chart chart = chartControl.Charts[0];
             int iMaxUsed = 0, iMaxDenial = 0;
@@ -600,7 +603,7 @@ namespace RaldaRa
                     line.MultiLineMode = MultiLineMode.Stacked;
                 else if (iType == 3)
                     line.MultiLineMode = MultiLineMode.DeepStackedFullFreeStanding;
-                AddPoints(line, dtRows, "UsedLic", iType == 0);
+                AddPoints(line, dtRows, "UsedLic", bPerDay);
                 if (dtRows.Rows.Count > dtAxis.Rows.Count)
                     dtAxis = dtRows;
                 foreach (DataRow row in dtRows.Rows)
@@ -617,12 +620,12 @@ namespace RaldaRa
                     borrowed.Name = "Borrowed " + lstLines[i].Key;
                     borrowed.LineBorder.Pattern = LinePattern.Dash;
                     borrowed.LineBorder.Color = clrNewLines[i % clrNewLines.Length];
-                    AddPoints(borrowed, lstLines[i].Value, "Linger", iType == 0);
+                    AddPoints(borrowed, lstLines[i].Value, "Linger", bPerDay);
                     borrowed.Visible = borrowed.UseXValues = DataObject.BorrowedUsed;
                     PointSeries denials = (PointSeries)chart.Series.Add(SeriesType.Point);
                     denials.Name = "Denials " + lstLines[i].Key;
                     denials.PointFillEffect.SetSolidColor(clrNewLines[i % clrNewLines.Length]);
-                    AddPoints(denials, lstLines[i].Value, "Denials", iType == 0);
+                    AddPoints(denials, lstLines[i].Value, "Denials", bPerDay);
                     denials.Visible = denials.UseXValues = DataObject.BDenailsChecked;
                 }
                 LineSeries issued = (LineSeries)chart.Series.Add(SeriesType.Line);
@@ -632,7 +635,7 @@ namespace RaldaRa
                 foreach (DataRow row in dtAxis.Rows)
                 {
                     issued.Values.Add(DataObject.IMaxLic);
-                    issued.XValues.Add(PointTime(row, iType == 0));
+                    issued.XValues.Add(PointTime(row, bPerDay));
                 }
                 issued.Visible = issued.UseXValues = !DataObject.BHideMaxLicChecked;
             }
@@ -641,12 +644,12 @@ namespace RaldaRa
             Axis axisX = chart.Axis(StandardAxis.PrimaryX);
             axisX.ScaleMode = AxisScaleMode.DateTime;
             axisX.ValueFormatting.Format = ValueFormat.DateTimeFormat;
-            axisX.ValueFormatting.CustomFormat = iType == 0 ? "HH:mm" : DataObject.StrInterval.Contains(" ") ? "yyyy-MM-dd" : "yyyy-MM-dd HH:mm";
+            axisX.ValueFormatting.CustomFormat = bPerDay ? "HH:mm" : DataObject.StrInterval.Contains(" ") ? "yyyy-MM-dd" : "yyyy-MM-dd HH:mm";
             if (iType == 3)
                 chart.Axis(StandardAxis.PrimaryY).ValueFormatting.Format = ValueFormat.Percent;
 
             chartControl.Labels.Add(NewLabel(strTitle, 50f, 1f, 12f, HorzAlign.Center));
-            chartControl.Labels.Add(NewLabel(iType == 0 ? "Time of day" : "Date Time", 45f, 93f, 9f, HorzAlign.Center));
+            chartControl.Labels.Add(NewLabel(bPerDay ? "Time of day" : "Date Time", 45f, 93f, 9f, HorzAlign.Center));
             chartControl.Labels.Add(NewLabel(iType == 3 ? "Licenses %" : iType == 6 ? "Unique Users" : "No of Licenses", 1f, 45f, 9f, HorzAlign.Left));
             chartControl.Refresh();
         }
@@ -880,7 +883,7 @@ namespace RaldaRa
             int iType = cmbChartType.SelectedIndex;
             rbnMinMaxSettings.Visible = iType == 4;
             cmbMultipleInOne.Enabled = iType == 1 || iType == 2 || iType == 6 || iType == 8;
-            chkHighlighttoday.Enabled = iType == 0;
+            chkHighlighttoday.Enabled = iType == 0 || iType == 2 || iType == 3;
             chkDifferences.Enabled = iType == 7;
         }
 

@@ -56,7 +56,7 @@ namespace RaldaRa
             if (iTab >= 0 && iTab < DataObject.ICurrentChartType.Count && DataObject.ICurrentChartType[iTab] != null)
             {
                 int iType = Convert.ToInt32(DataObject.ICurrentChartType[iTab]);
-                chkHighlighttodayTools.Enabled = iType == 0;
+                chkHighlighttodayTools.Enabled = iType == 0 || iType == 2 || iType == 3;
                 chkDifferencesTools.Enabled = iType == 7;
             }
             ShowReportTabs();
