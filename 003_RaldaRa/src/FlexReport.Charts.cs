@@ -387,9 +387,10 @@ namespace RaldaRa
                 if (!GetUsage(objRequest, out dtUsage, out dtDenials))
                     return false;
                 DateTime dtFrom = DataObject.FromDate, dtTo = DataObject.ToDate;
-                // Each day's intervals lie inside the time frame; one that runs past midnight takes the whole day.
+                // PerDay's intervals lie inside the time frame, which the request carries for PerDay
+                // only (NewRequest); one that runs past midnight takes the whole day.
                 TimeSpan[] tsFrame = DataObject.TimeFrame.Split('-').Select(TimeSpan.Parse).ToArray();
-                if (tsFrame[1] < tsFrame[0])
+                if (iType != 0 || tsFrame[1] < tsFrame[0])
                     tsFrame = new[] { TimeSpan.Zero, TimeSpan.FromDays(1).Add(TimeSpan.FromMinutes(-1)) };
                 try
                 {
