@@ -271,22 +271,21 @@ namespace FlexReport.Tests
             var y = chart.Axis(StandardAxis.PrimaryY).NumericScale;
             int px = (int)(plot.Left + plot.Width * (Convert.ToDouble(s.XValues[index]) - x.Min) / (x.Max - x.Min));
             int py = (int)(plot.Bottom - plot.Height * (Convert.ToDouble(s.Values[index]) - y.Min) / (y.Max - y.Min));
+            Func<int, int, bool> hits = (hx, hy) =>
+            {
+                var hit = control.HitTest(hx, hy);
+                return hit.ChartElement == Xceed.Chart.GraphicsCore.ChartElement.DataPoint && hit.Series == s && hit.DataPointIndex == index;
+            };
             for (int r = 0; r < 12; r++)
                 for (int dx = -r; dx <= r; dx++)
                     foreach (int dy in new[] { -r, r })
-                    {
-                        var hit = control.HitTest(px + dx, py + dy);
-                        if (hit.ChartElement == Xceed.Chart.GraphicsCore.ChartElement.DataPoint && hit.Series == s && hit.DataPointIndex == index)
+                        if (hits(px + dx, py + dy))
                             return new System.Drawing.Point(px + dx, py + dy);
-                    }
             // A stacked point lies above its own value: the whole height of its place on the X axis.
             for (int row = 0; row < control.Height; row++)
                 for (int dx = -2; dx <= 2; dx++)
-                {
-                    var hit = control.HitTest(px + dx, row);
-                    if (hit.ChartElement == Xceed.Chart.GraphicsCore.ChartElement.DataPoint && hit.Series == s && hit.DataPointIndex == index)
+                    if (hits(px + dx, row))
                         return new System.Drawing.Point(px + dx, row);
-                }
             throw new InvalidOperationException("no pixel hits point " + index + " of " + series);
         }
 

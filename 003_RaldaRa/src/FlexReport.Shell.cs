@@ -75,8 +75,9 @@ namespace RaldaRa
             rbnTabTestItem.Visible = true;
             rbnTools.Visible = rbnTabExport.Visible = Enumerable.Range(0, m_tabControl.Tabs.Count).Any(i => ChartInTab(i) || Global.dtExportData[i] != null);
             rbnTabLicenseDetails.Visible = chkShowDrillDownList.Checked || gridDrillDown.DataSource != null;
+            bool bChart = ChartInSelectedTab();
             foreach (ControlContainerItem item in new[] { controlContainerItem69, controlContainerItem77, controlContainerItem70, controlContainerItem75, controlContainerItem71, controlContainerItem76, controlContainerItem72, controlContainerItem73, controlContainerItem74 })
-                item.Visible = ChartInSelectedTab();
+                item.Visible = bChart;
             controlContainerItem109.Visible = DiscrepancyReportInSelectedTab();
             controlContainerItem53.Visible = controlContainerItem54.Visible = controlContainerItemSaveReport.Visible = ListReportInSelectedTab();
         }
