@@ -210,6 +210,7 @@ namespace FlexReport.Tests
                 var report = Report(form);
                 Assert.Equal(new[] { "CAD_BASE", "CAD Base Modeller", "lic-srv-01, lic-srv-02", "5", "4", "4", "0" }, Row(report, 0));
                 Assert.Equal("8", report.Rows.Cast<DataRow>().Single(r => r["Feature"].ToString() == "MESH_PRO")["Denials"].ToString());
+                Assert.True(Dialogs.Field<Xceed.Grid.GridControl>(form, "gridFeatureList").Controls.OfType<DataGridView>().Single().ColumnHeadersVisible);
             }
         }
     }

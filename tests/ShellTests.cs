@@ -96,15 +96,24 @@ namespace FlexReport.Tests
         }
 
         [Fact]
-        public void DrillDownListShowsWithItsOption()
+        public void DrillDownListTabShowsWithAReportAndItsOptionIsInReachOfTheScrollBar()
         {
-            using (var form = ClientTests.Start())
+            using (var form = ChartTests.Report(0, "60", f => { ChartTests.WeekOfDecember9(f); Dialogs.Field<CheckBoxX>(f, "chkShowDrillDownList").Checked = false; }, "CAD Base Modeller"))
             {
-                var option = Dialogs.Field<CheckBoxX>(form, "chkShowDrillDownList");
-                option.Checked = false;
-                Assert.False(Shown(form, "rbnTabLicenseDetails"));
-                option.Checked = true;
                 Assert.True(Shown(form, "rbnTabLicenseDetails"));
+                form.WindowState = FormWindowState.Normal;
+                form.Width = 1000;
+                Dialogs.Field<RibbonTabItem>(form, "rbnTabLicenseDetails").PerformClick();
+                var option = Dialogs.Field<CheckBoxX>(form, "chkShowDrillDownList");
+                var panel = (RibbonPanel)option.Parent;
+                panel.PerformLayout();
+                panel.ScrollControlIntoView(option);
+                Assert.True(panel.ClientRectangle.Contains(option.Bounds));
+                option.Checked = true;
+                option.Checked = false;
+                Assert.True(Shown(form, "rbnTabLicenseDetails"));
+                Click(form, "btnTabCloseAll");
+                Assert.False(Shown(form, "rbnTabLicenseDetails"));
             }
         }
 

@@ -104,7 +104,6 @@ namespace RaldaRa
                 SaveFilePath.ChkShowDrillDown(chkShowDrillDownList.Checked);
             if (ChartInSelectedTab())
                 SetDrillDownMode(m_ChartContol1[m_tabControl.SelectedTabIndex]);
-            ShowReportTabs();
         }
     }
 }

@@ -128,6 +128,7 @@ namespace RaldaRa
             DataTable dtFeatures = objServiceClient.GetDataFeatureListReport().Tables[0];
             int iTab = PlaceTab("Features List Report");
             gridFeatureList = new Xceed.Grid.GridControl { Dock = DockStyle.Fill };
+            gridFeatureList.FixedHeaderRows.Add(new Xceed.Grid.ColumnManagerRow());
             m_tabControl.Tabs[iTab].AttachedControl.Controls.Add(gridFeatureList);
             gridFeatureList.SetDataBinding(dtFeatures, null);
             XceedGridContainer.SetGridStyle(gridFeatureList);

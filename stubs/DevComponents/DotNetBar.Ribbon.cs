@@ -290,15 +290,44 @@ namespace DevComponents.DotNetBar
         }
     }
 
-    /// <summary>The panel of a ribbon tab; it holds the ribbon bars, which scroll sideways when together they are wider than the panel.</summary>
+    /// <summary>
+    /// The panel of a ribbon tab; it holds the ribbon bars, which scroll sideways when together they are wider than the
+    /// panel: the shown bars docked left or right at their widths, a filling one at least at its design width, and the
+    /// controls placed by location to their right edges.
+    /// </summary>
     public class RibbonPanel : PanelControl
     {
+        private readonly Dictionary<Control, int> designWidths = new Dictionary<Control, int>();
+
         protected override void OnLayout(LayoutEventArgs levent)
         {
-            int width = Padding.Horizontal + Controls.Cast<Control>().Where(c => c.Dock == DockStyle.Left).Sum(c => c.Width);
-            AutoScroll = width > ClientSize.Width;
-            AutoScrollMinSize = new Size(AutoScroll ? width : 0, 0);
+            foreach (Control c in Controls)
+            {
+                if (c.Dock == DockStyle.Fill && !designWidths.ContainsKey(c))
+                {
+                    designWidths[c] = c.Width;
+                }
+            }
+            if (Visible)
+            {
+                List<Control> shown = Controls.Cast<Control>().Where(c => c.Visible).ToList();
+                int docked = shown.Where(c => c.Dock == DockStyle.Left || c.Dock == DockStyle.Right).Sum(c => c.Width)
+                    + shown.Where(c => c.Dock == DockStyle.Fill).Sum(c => designWidths[c]);
+                int placed = shown.Where(c => c.Dock == DockStyle.None).Select(c => c.Right - AutoScrollPosition.X).DefaultIfEmpty(0).Max();
+                int width = Math.Max(Padding.Horizontal + docked, placed + Padding.Right);
+                AutoScroll = width > ClientSize.Width;
+                AutoScrollMinSize = new Size(AutoScroll ? width : 0, 0);
+            }
             base.OnLayout(levent);
+        }
+
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            base.OnVisibleChanged(e);
+            if (Visible)
+            {
+                PerformLayout();
+            }
         }
     }
 
