@@ -198,6 +198,7 @@ namespace FlexReport.Tests
                 string text = OutputTests.PdfText(pdfs.Single());
                 Assert.Contains("Database discrepancy report", text);
                 Assert.Contains("CAD_BASE", text);
+                Assert.Contains("12/08/2026 14:00:00", text);   // each cell's whole text
             }
         }
 

@@ -181,6 +181,8 @@ namespace FlexReport.Tests
                 var sheet = package.Workbook.Worksheets[1];
                 int column = Enumerable.Range(1, sheet.Dimension.End.Column).Single(c => sheet.Cells[1, c].Text == header);
                 Assert.Equal("Date & Time", sheet.Cells[1, 1].Text);
+                int columns = Enumerable.Range(1, sheet.Dimension.End.Column).Count(c => sheet.Cells[1, c].Text != "");
+                Assert.Equal(OfficeOpenXml.Style.ExcelFillStyle.None, sheet.Cells[1, columns + 1].Style.Fill.PatternType);   // header cells for the table's columns only
                 return Enumerable.Range(2, sheet.Dimension.End.Row - 1).Select(r => sheet.Cells[r, column].Text).ToArray();
             }
         }

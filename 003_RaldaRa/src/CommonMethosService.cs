@@ -98,7 +98,7 @@ public class CommonMethosService
             //Create the worksheet
             ExcelWorksheet ws1 = p.Workbook.Worksheets.Add(dtData.TableName);
             // This is an exclusive upper bound for 1-based columns: 3 table columns give 4, and
-            // the loop covers 1..3.
+            // the loop and the header range cover 1..3.
             iColCnt = dtData.Columns.Count + 1;
             for (int i = 1; i < iColCnt; i++)
             {
@@ -109,7 +109,7 @@ public class CommonMethosService
                     ws1.Cells[1, i].Value = "Borrowed";
             }
 
-            using (ExcelRange rng = ws1.Cells[1, 1, 1, iColCnt])
+            using (ExcelRange rng = ws1.Cells[1, 1, 1, iColCnt - 1])
             {
                 //Make the header text bold
                 rng.Style.Font.Bold = true;

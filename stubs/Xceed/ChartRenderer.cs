@@ -427,12 +427,22 @@ namespace Xceed.Chart
             }
             if (scale.MajorTickMode == MajorTickModeDateTime.CustomStep && scale.CustomStep > TimeSpan.Zero)
                 return Steps(min, max, scale.CustomStep.TotalDays);
-            double rough = (max - min) / Math.Max(2, (int)(width / 90));
+            double rough = Math.Max((max - min) / Math.Max(2, (int)(width / 90)), ShownUnit(axis, max - min));
             double[] steps = { 1 / 1440.0, 5 / 1440.0, 15 / 1440.0, 1 / 24.0, 2 / 24.0, 3 / 24.0, 6 / 24.0, 12 / 24.0, 1, 2, 7, 14, 30, 61, 91, 182, 365 };
             foreach (double s in steps)
                 if (s >= rough)
                     return Steps(min, max, s);
             return Steps(min, max, ChartMath.NiceStep(rough / 365) * 365);
+        }
+
+        // The smallest unit, in days, that the axis's date format shows (0 for none): its steps are whole ones.
+        private static double ShownUnit(Axis axis, double span)
+        {
+            string format = axis.ValueFormatting.CustomFormat;
+            if (string.IsNullOrEmpty(format))
+                format = span <= 2 ? "g" : "d";
+            format = System.Text.RegularExpressions.Regex.Replace(format, "'[^']*'|\"[^\"]*\"|\\\\.", "");
+            return format.Contains("s") ? 1 / 86400.0 : format.Contains("m") ? 1 / 1440.0 : format.IndexOfAny(new[] { 'h', 'H' }) >= 0 ? 1 / 24.0 : format.Contains("d") ? 1 : 0;
         }
 
         private static List<double> CategoryTicks(double min, double max, float width)

@@ -70,6 +70,8 @@ namespace Xceed.Grid.Reporting
         private readonly GridControl grid;
         private readonly ReportStyleSheet style;
         private int nextRow, page;
+        private float[] widths;
+        private float fontSize;
 
         private GridReport(GridControl grid, ReportStyleSheet style)
         {
@@ -126,11 +128,12 @@ namespace Xceed.Grid.Reporting
             page++;
             int firstRow = nextRow;
             List<Column> columns = new List<Column>();
-            int total = 0;
             foreach (Column c in grid.Columns)
-                if (c.Visible) { columns.Add(c); total += Math.Max(1, c.Width); }
-            using (Font font = new Font(style.FontName, style.FontSize))
-            using (Font bold = new Font(style.FontName, style.FontSize, FontStyle.Bold))
+                if (c.Visible) columns.Add(c);
+            if (widths == null)
+                FitColumns(g, columns, m.Width);
+            using (Font font = new Font(style.FontName, fontSize))
+            using (Font bold = new Font(style.FontName, fontSize, FontStyle.Bold))
             using (Font titleFont = new Font(style.FontName, style.FontSize + 6, FontStyle.Bold))
             {
                 float y = m.Top, rowHeight = font.GetHeight(g) + 6;
@@ -139,7 +142,6 @@ namespace Xceed.Grid.Reporting
                     g.DrawString(grid.ReportSettings.Title, titleFont, Brushes.Black, m.Left, y);
                     y += titleFont.GetHeight(g) + 10;
                 }
-                float[] widths = columns.ConvertAll(c => (float)m.Width * Math.Max(1, c.Width) / Math.Max(1, total)).ToArray();
                 StringFormat clip = new StringFormat { Trimming = StringTrimming.EllipsisCharacter, FormatFlags = StringFormatFlags.NoWrap, LineAlignment = StringAlignment.Center };
                 float x = m.Left;
                 using (Brush headerBack = new SolidBrush(style.HeaderBackColor))
@@ -163,7 +165,7 @@ namespace Xceed.Grid.Reporting
                             RectangleF r = new RectangleF(x, y, widths[c], rowHeight);
                             if (nextRow % 2 == 1) g.FillRectangle(alternate, r);
                             g.DrawRectangle(Pens.LightGray, r.X, r.Y, r.Width, r.Height);
-                            Cell cell = row.Cells[grid.View.Columns.IndexOf(columns[c].View)];
+                            Cell cell = CellOf(row, columns[c]);
                             using (Brush fore = new SolidBrush(cell.ForeColor.IsEmpty ? Color.Black : cell.ForeColor))
                                 g.DrawString(cell.GetDisplayText(), font, fore, RectangleF.Inflate(r, -2, 0), clip);
                             x += widths[c];
@@ -175,6 +177,31 @@ namespace Xceed.Grid.Reporting
             }
             // A page with no room for a row ends the report rather than asking for endless pages.
             return nextRow < grid.DataRows.Count && nextRow > firstRow;
+        }
+
+        private Cell CellOf(DataRow row, Column column) => row.Cells[grid.View.Columns.IndexOf(column.View)];
+
+        // Each column as wide as its widest text (title or cell); a smaller type when together they are wider than the page.
+        private void FitColumns(Graphics g, List<Column> columns, float pageWidth)
+        {
+            fontSize = style.FontSize;
+            for (int pass = 0; pass < 6; pass++)
+            {
+                using (Font font = new Font(style.FontName, fontSize))
+                using (Font bold = new Font(style.FontName, fontSize, FontStyle.Bold))
+                    widths = columns.ConvertAll(c =>
+                    {
+                        float width = g.MeasureString(c.Title ?? "", bold).Width;
+                        foreach (DataRow row in grid.DataRows)
+                            width = Math.Max(width, g.MeasureString(CellOf(row, c).GetDisplayText(), font).Width);
+                        return width + 6;
+                    }).ToArray();
+                float total = 0;
+                foreach (float w in widths) total += w;
+                if (total <= pageWidth)
+                    return;
+                fontSize *= pageWidth / total * 0.98f;
+            }
         }
     }
 
