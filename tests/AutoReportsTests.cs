@@ -12,9 +12,19 @@ namespace FlexReport.Tests
 {
     // The Auto Reports tab against the server stand-in's auto-chart service, which keeps the schedules as files.
     [Collection("server")]
-    public class AutoReportsTests
+    public class AutoReportsTests : IDisposable
     {
         static readonly string Folder = Path.GetTempPath();
+        static readonly string Schedules = Path.Combine(ServerStandIn.Bin, "AutoReports");
+        readonly string id = Guid.NewGuid().ToString("N").Substring(0, 8);
+
+        /// <summary>Removes the schedules that the test wrote (they end in its id), so that the program lists none of them.</summary>
+        public void Dispose()
+        {
+            if (Directory.Exists(Schedules))
+                foreach (string file in Directory.GetFiles(Schedules, "*" + id + ".xml", SearchOption.AllDirectories))
+                    File.Delete(file);
+        }
 
         static RaldaRa.FlexReport Open()
         {
@@ -44,7 +54,6 @@ namespace FlexReport.Tests
         [Fact]
         public void SavedHourlyAndDailySchedulesAreListed()
         {
-            string id = Guid.NewGuid().ToString("N").Substring(0, 8);
             using (var form = Open())
             {
                 C<IntegerInput>(form, "intShowHour").Value = 30;
@@ -56,7 +65,7 @@ namespace FlexReport.Tests
                 Assert.Contains("Hourly - H" + id, List(form));
                 Assert.Contains("Daily - D" + id, List(form));
                 // The schedule carries the picks of the Feature Server tab, as Generate Report reads them.
-                Assert.Contains("<d4p1:AppName>PCB_EDIT</d4p1:AppName>", File.ReadAllText(Path.Combine(ServerStandIn.Bin, "AutoReports", "Daily - D" + id + ".xml")));
+                Assert.Contains("<d4p1:AppName>PCB_EDIT</d4p1:AppName>", File.ReadAllText(Path.Combine(Schedules, "Daily - D" + id + ".xml")));
             }
         }
 
@@ -71,7 +80,7 @@ namespace FlexReport.Tests
                 {
                     alerted = true;
                     alert.Close();
-                }, () => Save(form, "chkDaily", "N" + Guid.NewGuid().ToString("N").Substring(0, 8), Folder));
+                }, () => Save(form, "chkDaily", "N" + id, Folder));
                 Assert.True(alerted);
             }
         }
@@ -79,9 +88,11 @@ namespace FlexReport.Tests
         [Fact]
         public void EditPutsTheScheduleBackIntoTheControlsAndSaveReplacesIt()
         {
-            string id = Guid.NewGuid().ToString("N").Substring(0, 8);
             using (var form = Open())
             {
+                var tree = Dialogs.Field<DevComponents.AdvTree.AdvTree>(form, "adTreeFSOption1");
+                tree.SelectedNodes.Clear();
+                ChartTests.Pick(form, "adTreeFSOption1", "Simulation Solver");
                 C<ComboBoxEx>(form, "cmbChartType").SelectedIndex = 1;
                 C<DateTimeInput>(form, "DailyTime").Value = DateTime.Today.AddHours(7).AddMinutes(45);
                 C<CheckBoxX>(form, "chkARSunday").Checked = false;
@@ -93,6 +104,8 @@ namespace FlexReport.Tests
                 C<TextBoxX>(form, "txtFileName").Text = "";
                 C<IntegerInput>(form, "intImageWidth").Value = 300;
                 C<ComboBoxEx>(form, "cmbChartType").SelectedIndex = 0;
+                tree.SelectedNodes.Clear();
+                ChartTests.Pick(form, "adTreeFSOption1", "CAD Base Modeller", "PCB Editor");
                 var list = C<ListBox>(form, "lstbReportList");
                 list.SelectedItem = "Daily - E" + id;
                 Assert.Empty(Dialogs.Answer(DialogResult.OK, () => C<ButtonX>(form, "btnEditAutoReport").PerformClick()));
@@ -103,23 +116,25 @@ namespace FlexReport.Tests
                 Assert.Equal("E" + id, C<TextBoxX>(form, "txtFileName").Text);
                 Assert.Equal(800, C<IntegerInput>(form, "intImageWidth").Value);
                 Assert.Equal(1, C<ComboBoxEx>(form, "cmbChartType").SelectedIndex);
+                Assert.Equal(new[] { "CAD_SIM" }, tree.SelectedNodes.Cast<DevComponents.AdvTree.Node>().Select(n => n.Name));   // the schedule's picks
                 Assert.True(C<ButtonX>(form, "btnCancel").Visible);
 
                 // Save replaces the edited schedule rather than adding one.
                 int count = List(form).Length;
                 C<IntegerInput>(form, "intImageWidth").Value = 640;
+                C<DateTimeInput>(form, "DailyTime").Value = DateTime.Today.AddHours(9);
                 Assert.Equal(new[] { "Auto report settings saved." }, Dialogs.Answer(DialogResult.OK, () => C<ButtonX>(form, "btnAutoReportSave").PerformClick()));
                 Assert.Equal(count, List(form).Length);
                 list.SelectedItem = "Daily - E" + id;
                 Dialogs.Answer(DialogResult.OK, () => C<ButtonX>(form, "btnEditAutoReport").PerformClick());
                 Assert.Equal(640, C<IntegerInput>(form, "intImageWidth").Value);
+                Assert.Contains("AppName>CAD_SIM</", File.ReadAllText(Path.Combine(Schedules, "Daily - E" + id + ".xml")));
             }
         }
 
         [Fact]
         public void DeleteRemovesTheScheduleFromTheList()
         {
-            string id = Guid.NewGuid().ToString("N").Substring(0, 8);
             using (var form = Open())
             {
                 Save(form, "chkMonthly", "X" + id, Folder);
@@ -133,7 +148,6 @@ namespace FlexReport.Tests
         [Fact]
         public void AnInvalidPathIsRefused()
         {
-            string id = Guid.NewGuid().ToString("N").Substring(0, 8);
             using (var form = Open())
             {
                 var texts = Save(form, "chkDaily", "P" + id, Path.Combine(Folder, "no such folder " + id));

@@ -124,7 +124,7 @@ namespace RaldaRa
             }
         }
 
-        /// <summary>The selected schedule and its report settings back into the controls; Save then replaces it.</summary>
+        /// <summary>The selected schedule and its report settings and picks back into the controls (as a favourite's); Save then replaces it.</summary>
         private void btnEditAutoReport_Click(object sender, EventArgs e)
         {
             try
@@ -165,10 +165,7 @@ namespace RaldaRa
                 txtFilePath.Text = objSchedule.ImageSavePathk__BackingField;
                 intImageHeight.Value = objSchedule.ImageHeightk__BackingField;
                 intImageWidth.Value = objSchedule.ImageWidthk__BackingField;
-                if (objReport.IChaartTypeSelected >= 0 && objReport.IChaartTypeSelected < cmbChartType.Items.Count)
-                    cmbChartType.SelectedIndex = objReport.IChaartTypeSelected;
-                SelectText(cmbInterval, objReport.StrInterval);
-                SelectText(cmbMultipleInOne, objReport.MultipleInOne);
+                RestoreFavorite(objReport);
                 bEditsave = true;
                 EditAutoReportSelectedIndex = lstbReportList.SelectedIndex;
                 btnAutoReportDelete.Visible = false;

@@ -115,7 +115,7 @@ namespace ReportService
             return schedule;
         }
 
-        /// <summary>The report settings of the schedule: each member of the sent DataObject that AutoReportBind has by the same name.</summary>
+        /// <summary>The report settings of the schedule: each member of the sent DataObject that AutoReportBind has by the same name, and its dates as "yyyyMMdd".</summary>
         public ReportBind GetDeSerializeSelectedRptValues(string strFilename)
         {
             ReportBind bind = new ReportBind();
@@ -132,6 +132,8 @@ namespace ReportService
                 else if (property.PropertyType == typeof(int))
                     property.SetValue(bind, XmlConvert.ToInt32(member.Value));
             }
+            bind.StrFromDate = DateTimeOffset.Parse(data.Elements().First(m => m.Name.LocalName == "FromDate").Value).ToString("yyyyMMdd");
+            bind.StrToDate = DateTimeOffset.Parse(data.Elements().First(m => m.Name.LocalName == "ToDate").Value).ToString("yyyyMMdd");
             return bind;
         }
 
