@@ -66,15 +66,16 @@ namespace RaldaRa
         /// The tabs of the contextual ribbon group "Report" and the controls in them that apply to the
         /// report in the selected tab (a bar shows a control through its container item): List Report
         /// always (it holds the inputs of a report), Tools, Export and Drill down list (which holds "Show
-        /// drill down list") while a report tab is there, Drill down list too while its list is filled; the Tools option boxes for a
-        /// chart (Differences for the discrepancy report), and Preview, Print and Export to Excel of the
-        /// List Report tab for a list report.
+        /// drill down list") while a report tab is there, Drill down list too while its list is filled;
+        /// the Tools option boxes for a chart (Differences for the discrepancy report), and Preview,
+        /// Print and Export to Excel of the List Report tab for a list report.
         /// </summary>
         private void ShowReportTabs()
         {
             rbnTabTestItem.Visible = true;
-            rbnTools.Visible = rbnTabExport.Visible = Enumerable.Range(0, m_tabControl.Tabs.Count).Any(i => ChartInTab(i) || Global.dtExportData[i] != null);
-            rbnTabLicenseDetails.Visible = rbnTools.Visible || gridDrillDown.DataSource != null;
+            bool bReport = Enumerable.Range(0, m_tabControl.Tabs.Count).Any(i => ChartInTab(i) || Global.dtExportData[i] != null);
+            rbnTools.Visible = rbnTabExport.Visible = bReport;
+            rbnTabLicenseDetails.Visible = bReport || gridDrillDown.DataSource != null;
             bool bChart = ChartInSelectedTab();
             foreach (ControlContainerItem item in new[] { controlContainerItem69, controlContainerItem77, controlContainerItem70, controlContainerItem75, controlContainerItem71, controlContainerItem76, controlContainerItem72, controlContainerItem73, controlContainerItem74 })
                 item.Visible = bChart;
