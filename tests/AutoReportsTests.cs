@@ -119,8 +119,12 @@ namespace FlexReport.Tests
                 Assert.Equal(new[] { "CAD_SIM" }, tree.SelectedNodes.Cast<DevComponents.AdvTree.Node>().Select(n => n.Name));   // the schedule's picks
                 Assert.True(C<ButtonX>(form, "btnCancel").Visible);
 
-                // Save replaces the edited schedule rather than adding one.
+                // Save replaces the edited schedule rather than adding one, also after other picks and a click back on the tab.
                 int count = List(form).Length;
+                tree.SelectedNodes.Clear();
+                ChartTests.Pick(form, "adTreeFSOption1", "PCB Editor");
+                Assert.Empty(Dialogs.Answer(DialogResult.OK, () => C<RibbonTabItem>(form, "rbnAutoReports").PerformClick()));
+                Assert.Equal("Daily - E" + id, list.SelectedItem);
                 C<IntegerInput>(form, "intImageWidth").Value = 640;
                 C<DateTimeInput>(form, "DailyTime").Value = DateTime.Today.AddHours(9);
                 Assert.Equal(new[] { "Auto report settings saved." }, Dialogs.Answer(DialogResult.OK, () => C<ButtonX>(form, "btnAutoReportSave").PerformClick()));
@@ -128,7 +132,7 @@ namespace FlexReport.Tests
                 list.SelectedItem = "Daily - E" + id;
                 Dialogs.Answer(DialogResult.OK, () => C<ButtonX>(form, "btnEditAutoReport").PerformClick());
                 Assert.Equal(640, C<IntegerInput>(form, "intImageWidth").Value);
-                Assert.Contains("AppName>CAD_SIM</", File.ReadAllText(Path.Combine(Schedules, "Daily - E" + id + ".xml")));
+                Assert.Contains("AppName>PCB_EDIT</", File.ReadAllText(Path.Combine(Schedules, "Daily - E" + id + ".xml")));
             }
         }
 

@@ -61,7 +61,7 @@ namespace RaldaRa
             bTabGroupSelected = false;
         }
 
-        /// <summary>Shows the Auto Reports bars and lists the scheduled and the failed reports of the auto-chart server.</summary>
+        /// <summary>Shows the Auto Reports bars and lists the scheduled and the failed reports of the auto-chart server; a schedule being edited stays selected.</summary>
         private void rbnAutoReports_Click(object sender, EventArgs e)
         {
             try
@@ -76,7 +76,10 @@ namespace RaldaRa
                     lstbReportList.Items.AddRange(objAutoClient.GetReportList(0));
                     lstbReportList.Items.AddRange(Array.ConvertAll(objAutoClient.GetFailedReportList(), s => strFailedReport + s));
                 }
-                btnCancle_Click(sender, e);
+                if (bEditsave)
+                    lstbReportList.SelectedIndex = EditAutoReportSelectedIndex;
+                else
+                    btnCancle_Click(sender, e);
             }
             catch (Exception ex)
             {

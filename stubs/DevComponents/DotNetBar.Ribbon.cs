@@ -329,6 +329,16 @@ namespace DevComponents.DotNetBar
                 PerformLayout();
             }
         }
+
+        /// <summary>A panel that hides scrolls back to its left edge first (Mono would reset its scroll bar but leave its bars shifted).</summary>
+        protected override void SetVisibleCore(bool value)
+        {
+            if (!value && Visible)
+            {
+                AutoScrollPosition = Point.Empty;
+            }
+            base.SetVisibleCore(value);
+        }
     }
 
     /// <summary>A group of items with its title (Text) drawn at the bottom.</summary>
