@@ -79,12 +79,14 @@ namespace InstallerLibrary
                 
             }
             // Run the Configurator program
-            Process proc = new Process()
+            using (Process proc = new Process()
             {
                 StartInfo = { WorkingDirectory = Context.Parameters["INSTALLDIR"], FileName = Context.Parameters["INSTALLDIR"] + "\\FENROTOR FlexReport Client Configurator.exe", WindowStyle = ProcessWindowStyle.Normal, Arguments = "Installation" }
-            };
-            proc.Start();
-            proc.WaitForExit();
+            })
+            {
+                proc.Start();
+                proc.WaitForExit();
+            }
             base.Commit(savedState);
 
             // Update Registry entries
