@@ -12,6 +12,7 @@ namespace MelvoNo
         XmlNode node;
         public string docName = string.Empty;
         XmlDocument xmlDoc = new XmlDocument();
+        bool lastSaveSucceeded;
 
         /// <summary>
         /// When the config file is absent nothing is loaded or added; otherwise the chart binding
@@ -47,15 +48,16 @@ namespace MelvoNo
                       XmlNode oApi = xmlDoc.SelectSingleNode("//system.serviceModel//bindings//basicHttpBinding");
                       // Appending to InnerXml re-parses the section's whole content, so the
                       // existing bindings must stay well-formed XML.
+                      if (oApi != null)
                       oApi.InnerXml += "<binding name=\"BasicHttpBinding_IMyAutoService\" closeTimeout=\"00:30:00\" openTimeout=\"00:30:00\" receiveTimeout=\"00:30:00\" sendTimeout=\"00:30:00\" allowCookies=\"false\" bypassProxyOnLocal=\"false\" hostNameComparisonMode=\"StrongWildcard\" maxBufferSize=\"2147483646\" maxBufferPoolSize=\"524288\" maxReceivedMessageSize=\"2147483646\" messageEncoding=\"Text\" textEncoding=\"utf-8\" transferMode=\"Buffered\" useDefaultWebProxy=\"true\"> <readerQuotas maxDepth=\"32\" maxStringContentLength=\"65536\" maxArrayLength=\"2147483646\" maxBytesPerRead=\"4096\" maxNameTableCharCount=\"16384\" /> <security mode=\"None\"> <transport clientCredentialType=\"None\" proxyCredentialType=\"None\" realm=\"\" /> <message clientCredentialType=\"UserName\" algorithmSuite=\"Default\" /> </security> </binding>";
                       // Saved right away so the binding exists on disk even if adding the endpoint
                       // fails.
                       saveConfigDoc(xmlDoc, AppDomain.CurrentDomain.BaseDirectory + "FENROTOR FlexReportClient.exe.config");
+                  }
 
-                      // The endpoint check only runs when the binding was just added; a file that
-                      // already has the binding but lacks the endpoint is not repaired.
+                      // The endpoint is added when missing, whether or not the binding was just added.
                       lstbinding = xmlDoc.SelectNodes("//system.serviceModel//client//endpoint");
-                      if(oApi != null)
+                      if(lstbinding != null)
                       {
                           isExist = false;
                           foreach (XmlNode nd in lstbinding)
@@ -75,7 +77,6 @@ namespace MelvoNo
                               saveConfigDoc(xmlDoc,AppDomain.CurrentDomain.BaseDirectory + "FENROTOR FlexReportClient.exe.config");
                           }
                       }
-                  }
               }
           }
         }      
@@ -168,7 +169,7 @@ namespace MelvoNo
                 // Written back even when no endpoint changed; any exception before this point
                 // skips the save and returns false.
                 saveConfigDoc(xmldoc, AppDomain.CurrentDomain.BaseDirectory + "FENROTOR FlexReportClient.exe.config");
-                return true;
+                return lastSaveSucceeded;
             }
             catch
             {
@@ -257,7 +258,7 @@ namespace MelvoNo
 
                 }
                 saveConfigDoc(xmldoc, AppDomain.CurrentDomain.BaseDirectory + "FENROTOR FlexReportClient.exe.config");
-                return true;
+                return lastSaveSucceeded;
             }
             catch
             {
@@ -279,10 +280,11 @@ namespace MelvoNo
         }
 
         /// <summary>
-        /// Write errors are swallowed, so callers cannot tell whether the file was saved.
+        /// Write errors are swallowed; lastSaveSucceeded tells callers whether the file was saved.
         /// </summary>
         private void saveConfigDoc(XmlDocument cfgDoc, string cfgDocPath)
         {
+            lastSaveSucceeded = false;
             try
             {
                 XmlTextWriter tw = new XmlTextWriter(cfgDocPath, null);
@@ -290,6 +292,7 @@ namespace MelvoNo
                 cfgDoc.WriteTo(tw);
                 tw.Flush();
                 tw.Close();
+                lastSaveSucceeded = true;
             }
             catch
             {
@@ -299,8 +302,10 @@ namespace MelvoNo
         public bool SavePathRegistry()
         {
             // CreateSubKey opens the key or creates it, so repeated calls overwrite strPath.
-            RegistryKey oRK = Registry.CurrentUser.CreateSubKey(@"SOFTWARE\FENROTOR World\FENROTOR FlexReport Client\FilePath");
-            oRK.SetValue("strPath", Environment.GetFolderPath(Environment.SpecialFolder.Personal));
+            using (RegistryKey oRK = Registry.CurrentUser.CreateSubKey(@"SOFTWARE\FENROTOR World\FENROTOR FlexReport Client\FilePath"))
+            {
+                oRK.SetValue("strPath", Environment.GetFolderPath(Environment.SpecialFolder.Personal));
+            }
             return true;
         }
 
@@ -313,10 +318,12 @@ namespace MelvoNo
             try
             {
                 System.Net.HttpWebRequest req = (System.Net.HttpWebRequest)System.Net.WebRequest.Create(serviceURL); 
-                // The response is not disposed here.
-                System.Net.HttpWebResponse httpWebResponse = (System.Net.HttpWebResponse)req.GetResponse();
-                if (httpWebResponse.StatusCode == System.Net.HttpStatusCode.OK)
-                    blnResult = true;
+                // The response is disposed once its status has been read.
+                using (System.Net.HttpWebResponse httpWebResponse = (System.Net.HttpWebResponse)req.GetResponse())
+                {
+                    if (httpWebResponse.StatusCode == System.Net.HttpStatusCode.OK)
+                        blnResult = true;
+                }
                 return blnResult;
             }
             catch (Exception)
