@@ -78,6 +78,16 @@ namespace FlexReport.Tests
         }
 
         [Fact]
+        public void LoadReadsAPortOfAnyLengthAndKeepsTheServerWhenTheAutoServiceIsMissing()
+        {
+            SetConfigured(true);
+            WriteClientConfig(false, "127.0.0.1:12003");
+            Open();
+            Assert.Equal("127.0.0.1", Get<TextBoxX>("txtservername").Text);
+            Assert.Equal("12003", Get<TextBoxX>("txtport").Text);
+        }
+
+        [Fact]
         public void LoadWithoutTheClientConfigSaysSoAndDisablesConfigure()
         {
             SetConfigured(true);

@@ -45,7 +45,7 @@ namespace MelvoNo
             // Check the registry whether the client has already been configured.
             try
             {
-                RegistryKey reg = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\FENROTOR World\FENROTOR FlexReport Client\ClientConfig");
+                using (RegistryKey reg = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\FENROTOR World\FENROTOR FlexReport Client\ClientConfig"))
                 if (reg != null)
                 {
                     // Convert.ToBoolean turns a missing value (null) into false, so an absent flag
@@ -79,8 +79,9 @@ namespace MelvoNo
                                 if (node.Attributes["name"].Value.Equals("BasicHttpBinding_IMyService"))
                                 {
                                     strEndPointAddress = node.Attributes["address"].Value;
-                                    strPortNo = strEndPointAddress.Substring(strEndPointAddress.IndexOf(":", 7) + 1, 4);
-                                    strIpAddress = strEndPointAddress.Substring(7, strEndPointAddress.IndexOf(":", 7) - 7);
+                                    Uri endPointUri = new Uri(strEndPointAddress);
+                                    strPortNo = Convert.ToString(endPointUri.Port);
+                                    strIpAddress = endPointUri.Host;
                                     // Finding the report endpoint forces self-hosted mode, so the
                                     // port fields stay visible.
                                     rdoself.Checked = true;
@@ -88,7 +89,7 @@ namespace MelvoNo
                                 else if (node.Attributes["name"].Value.Equals("BasicHttpBinding_IMyAutoService"))
                                 {
                                     strEndPointAddress = node.Attributes["address"].Value;
-                                    _portNumberAutoChart = strEndPointAddress.Substring(strEndPointAddress.IndexOf(":", 7) + 1, 4);
+                                    _portNumberAutoChart = Convert.ToString(new Uri(strEndPointAddress).Port);
                                 }
                             }
                         }
@@ -160,10 +161,12 @@ namespace MelvoNo
            
             // Probing runs if either port is still empty, for example when parsing failed or the
             // config had only one endpoint. SetPortNo also resets strIpAddress to the machine
-            // name, which overrides a host read from config.
+            // name, so the host read from config is kept and restored afterwards.
             if (strPortNo.Trim().Equals(string.Empty) || _portNumberAutoChart.Trim().Equals(string.Empty))
             {
+                string strConfiguredIpAddress = strIpAddress;
                 SetPortNo();
+                strIpAddress = strConfiguredIpAddress;
             }
 
             // Display the port No and IP Address.
@@ -219,9 +222,18 @@ namespace MelvoNo
             if (bConfigure)
             {
                 // Set the registry values to check the config is done for this machine.
-                RegistryKey reg = Registry.LocalMachine;
-                RegistryKey regTemp = reg.CreateSubKey(@"SOFTWARE\FENROTOR World\FENROTOR FlexReport Client\ClientConfig");
-                regTemp.SetValue("bConfigure", bConfigure);
+                try
+                {
+                    RegistryKey reg = Registry.LocalMachine;
+                    using (RegistryKey regTemp = reg.CreateSubKey(@"SOFTWARE\FENROTOR World\FENROTOR FlexReport Client\ClientConfig"))
+                    {
+                        regTemp.SetValue("bConfigure", bConfigure);
+                    }
+                }
+                catch (Exception ex)
+                {
+                    DevComponents.DotNetBar.MessageBoxEx.Show(this, ex.Message, "FENROTOR FlexReport", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                }
             }
         }
 
@@ -307,6 +319,10 @@ namespace MelvoNo
                     {
                         _portNumberAutoChart = Convert.ToString(i);
                     }
+                }
+                finally
+                {
+                    tc.Close();
                 }
                 // The scan stops once both ports are set. If fewer than two ports in 2003..2050
                 // are free, one or both values stay empty.
