@@ -97,6 +97,9 @@ namespace FlexReport.Tests
                 C<DateTimeInput>(form, "DailyTime").Value = DateTime.Today.AddHours(7).AddMinutes(45);
                 C<CheckBoxX>(form, "chkARSunday").Checked = false;
                 C<IntegerInput>(form, "intImageWidth").Value = 800;
+                C<CheckBoxX>(form, "rbtFrom").Checked = true;
+                C<DateTimeInput>(form, "dateTimeInputFrom").Value = new DateTime(2026, 12, 3);
+                C<DateTimeInput>(form, "dateTimeInputTo").Value = new DateTime(2026, 12, 5);
                 Save(form, "chkDaily", "E" + id, Folder);
 
                 C<CheckBoxX>(form, "chkHourly").Checked = true;
@@ -104,6 +107,7 @@ namespace FlexReport.Tests
                 C<TextBoxX>(form, "txtFileName").Text = "";
                 C<IntegerInput>(form, "intImageWidth").Value = 300;
                 C<ComboBoxEx>(form, "cmbChartType").SelectedIndex = 0;
+                C<DateTimeInput>(form, "dateTimeInputFrom").Value = new DateTime(2026, 12, 1);
                 tree.SelectedNodes.Clear();
                 ChartTests.Pick(form, "adTreeFSOption1", "CAD Base Modeller", "PCB Editor");
                 var list = C<ListBox>(form, "lstbReportList");
@@ -116,6 +120,7 @@ namespace FlexReport.Tests
                 Assert.Equal("E" + id, C<TextBoxX>(form, "txtFileName").Text);
                 Assert.Equal(800, C<IntegerInput>(form, "intImageWidth").Value);
                 Assert.Equal(1, C<ComboBoxEx>(form, "cmbChartType").SelectedIndex);
+                Assert.Equal(new DateTime(2026, 12, 3), C<DateTimeInput>(form, "dateTimeInputFrom").Value.Date);   // the schedule's range
                 Assert.Equal(new[] { "CAD_SIM" }, tree.SelectedNodes.Cast<DevComponents.AdvTree.Node>().Select(n => n.Name));   // the schedule's picks
                 Assert.True(C<ButtonX>(form, "btnCancel").Visible);
 

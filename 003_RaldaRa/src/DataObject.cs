@@ -560,8 +560,8 @@ namespace RaldaRa
             set { hshTable = value; }
         }
         /// <summary>
-        /// FromDate and ToDate are kept on this object only. SetDataValue fills the request's dates
-        /// on its own.
+        /// FromDate and ToDate are stored on this object. SetDataValue copies them into the
+        /// request.
         /// </summary>
         public DateTime FromDate
         {
@@ -1139,8 +1139,8 @@ namespace RaldaRa
                 ServiceData.DataObjectValue.UserNameTitle =  strUserNameTitle;
                 ServiceData.DataObjectValue.SelectedTabName =  TabName;
                 ServiceData.DataObjectValue.TimeFrame =  timeFrame;
-                ServiceData.DataObjectValue.FromDate = DateTime.Now;
-                ServiceData.DataObjectValue.ToDate = DateTime.Now;
+                ServiceData.DataObjectValue.FromDate = fromDate;
+                ServiceData.DataObjectValue.ToDate = toDate;
                 ServiceData.DataObjectValue.UserGroup =  userGroup;
                 ServiceData.DataObjectValue.UserGroupList =  UserGroupList;
                 ServiceData.DataObjectValue.UserGroupTitle =  userGroupTitle;

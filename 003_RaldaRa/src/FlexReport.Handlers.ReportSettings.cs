@@ -211,9 +211,6 @@ namespace RaldaRa
                 using (frmGallery objGallery = new frmGallery())
                 {
                     objGallery.objDataCollection = DataObject.SetDataValue(new AutochartService.AutoFlexData());
-                    // SetDataValue dates a request for the auto chart service now; a favourite keeps the range of its report.
-                    objGallery.objDataCollection.DataObjectValue.FromDate = DataObject.FromDate;
-                    objGallery.objDataCollection.DataObjectValue.ToDate = DataObject.ToDate;
                     objGallery.objDataCollection.DataObjectValue.BMultipleChart = DataObject.BMultipleChart;
                     objGallery.CallGalleryRefresh += (s, ev) => LoadFavorites();
                     objGallery.ShowDialog(this);
