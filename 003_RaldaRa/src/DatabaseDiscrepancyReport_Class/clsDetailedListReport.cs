@@ -69,8 +69,8 @@ namespace RaldaRa.DatabaseDiscrepancyReport_Class
         /// <summary>
         /// Fetches the detailed list from the report service, rewrites its column names and date
         /// cells, then docks a new SuperGrid in either the tab numbered by DataObject.ITab or the
-        /// first tab. Any exception outside the inner service block is swallowed, so a failure here
-        /// leaves the tab unchanged and BSuccess untouched.
+        /// first tab. Any exception outside the inner service block is logged and shown to the user,
+        /// and BSuccess is left untouched.
         /// </summary>
         public void ShowDetailedListReport(FENROTORChartTool.DataObject DataObject, string strGrpName, string strOption, string strInterval, string strReportType, string strSelection, string strDuration, bool bMultiplyByTime, bool bDuplicateUsage, bool bEnableDataGrpng, string FilterMatchType)
         {   
@@ -139,8 +139,9 @@ namespace RaldaRa.DatabaseDiscrepancyReport_Class
                     DateTime DtMinDate = FromTime.AddMonths(-(FromTime.Month - 1));
                     DateTime DtFrom = DtMinDate.AddDays(-(FromTime.Day - 1));
                     DtFrom = Convert.ToDateTime(DtFrom.ToShortDateString() + " 00:00:00");
+                    value1 = DtFrom.ToString("yyyyMMdd HHmmss");
 
-                    DateTime DtMaxDate = objDataContractFlex.MinDate;
+                    DateTime DtMaxDate = DtFrom;
                     DtMaxDate = DtMaxDate.AddYears(1);
                     Value2 = DtMaxDate.ToString("yyyyMMdd HHmmss");
 
@@ -185,12 +186,12 @@ namespace RaldaRa.DatabaseDiscrepancyReport_Class
                     RaldaRa.localhost.MyServiceClient objAdrSrv = new RaldaRa.localhost.MyServiceClient();
                     dsReport = objAdrSrv.GetDataForDetailedListReport(strGrpName, strOption, strInterval, value1 + '-' + Value2, DataObject.TimeFrame, DataObject.WeekDays, bMultiplyByTime, bDuplicateUsage, objDataContractFlex);
                     int rowcount = dsReport.Tables[0].Rows.Count;
-                    // More than 1,000,000 rows ends the whole application after the message, not
-                    // just this report.
+                    // More than 1,000,000 rows aborts this report after the message.
                     if (dsReport.Tables[0].Rows.Count > 1000000)
                     {
                         DevComponents.DotNetBar.MessageBoxEx.Show("The row count  (" + rowcount.ToString() + ")  is too high to generate this report. Please adjust to a smaller Date Range and/or a larger Aggregate Interval and try again. ");
-                        Application.Exit();
+                        DataObject.BSuccess = false;
+                        return;
                     }
                     if (dsReport != null && dsReport.Tables.Count != 0)
                     {
@@ -364,7 +365,7 @@ namespace RaldaRa.DatabaseDiscrepancyReport_Class
                 }
 
                 // This check runs after the try block, so a DataSet with no tables or a null
-                // DataSet throws here and is caught by the outer empty catch.
+                // DataSet throws here and is caught by the outer catch.
                 if (dsReport.Tables[0].Rows.Count == 0)
                 {
                     DevComponents.DotNetBar.MessageBoxEx.Show((IWin32Window)DataObject.ObjSender, "There is no data available based on these Search filter", "FENROTOR FlexReport", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1, false);
@@ -413,7 +414,7 @@ namespace RaldaRa.DatabaseDiscrepancyReport_Class
 
                 // "Begins With" is not parsed by name; it maps to FilterMatchType.NotSet. Any
                 // other text must match an enum member name, or Enum.Parse throws and the outer
-                // catch ends the method silently.
+                // catch ends the method with a message.
                 if (FilterMatchType == "Begins With")
                 {
                     Enum my_enum = (Enum)Enum.Parse(typeof(FilterMatchType), "NotSet");
@@ -581,9 +582,10 @@ namespace RaldaRa.DatabaseDiscrepancyReport_Class
                 }
 
             }
-            catch
+            catch (Exception ex)
             {
-
+                clsErrorLog.ErrorLog(ex.Message);
+                DevComponents.DotNetBar.MessageBoxEx.Show((IWin32Window)DataObject.ObjSender, clsErrorLog.MessageSplit(ex.Message.ToString(), 800), "FENROTOR FlexReport", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1, false);
             }
         }
         #endregion Detailed List Report
@@ -785,12 +787,18 @@ namespace RaldaRa.DatabaseDiscrepancyReport_Class
             BitBlt(dc1, 0, 0, this.superGridControl2.ClientSize.Width, this.superGridControl2.ClientSize.Height, dc2, 0, 0, SRCCOPY);
             g1.ReleaseHdc(dc2);
             g2.ReleaseHdc(dc1);
+            g2.Dispose();
+            g1.Dispose();
 
             // An empty path still performs the capture but skips saving.
             if (sFilePath == "")
+            {
+                MyImage.Dispose();
                 return;
+            }
 
             MyImage.Save(sFilePath, System.Drawing.Imaging.ImageFormat.Bmp);
+            MyImage.Dispose();
 
         }
 
@@ -844,13 +852,15 @@ namespace RaldaRa.DatabaseDiscrepancyReport_Class
 
             string strCharttype = winKey.GetValue("cmbcharttype", string.Empty).ToString();
             int Inteval = Convert.ToInt32(winKey.GetValue("cmbInterval", string.Empty).ToString());
+            winKey.Close();
             int icolstart = 0;
 
             columnwidth = new int[dsReport.Tables[0].Columns.Count];
             columnHeaderWidth = new int[dsReport.Tables[0].Columns.Count];
 
             System.Drawing.Font drawfont = new System.Drawing.Font("Arial", 10);
-            System.Drawing.Graphics graphics = System.Drawing.Graphics.FromImage(new System.Drawing.Bitmap(1, 1));
+            System.Drawing.Bitmap bmp = new System.Drawing.Bitmap(1, 1);
+            System.Drawing.Graphics graphics = System.Drawing.Graphics.FromImage(bmp);
 
             // Unless the chart type is Min/Max/Avg or the interval is 3, the first column is sized
             // from its header and from the first row only, and the loop starts at column 1.
@@ -903,6 +913,12 @@ namespace RaldaRa.DatabaseDiscrepancyReport_Class
             catch (Exception ex)
             {
 
+            }
+            finally
+            {
+                graphics.Dispose();
+                bmp.Dispose();
+                drawfont.Dispose();
             }
             
         }
