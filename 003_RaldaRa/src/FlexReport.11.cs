@@ -171,7 +171,7 @@ namespace RaldaRa
             // controlContainerItem11
             // 
             this.controlContainerItem11.AllowItemResize = false;
-            this.controlContainerItem11.Control = this.lblReshowdelay;
+            this.controlContainerItem11.Control = this.lblInitialDelay;
             this.controlContainerItem11.MenuVisibility = DevComponents.DotNetBar.eMenuVisibility.VisibleAlways;
             this.controlContainerItem11.Name = "controlContainerItem11";
             // 
@@ -195,7 +195,7 @@ namespace RaldaRa
             // controlContainerItem10
             // 
             this.controlContainerItem10.AllowItemResize = false;
-            this.controlContainerItem10.Control = this.lblInitialDelay;
+            this.controlContainerItem10.Control = this.lblReshowdelay;
             this.controlContainerItem10.MenuVisibility = DevComponents.DotNetBar.eMenuVisibility.VisibleAlways;
             this.controlContainerItem10.Name = "controlContainerItem10";
             // 
