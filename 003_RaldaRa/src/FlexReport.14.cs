@@ -77,7 +77,13 @@ namespace RaldaRa
         {
             // Only exact 96 and 120 DPI on both axes are handled; at any other scaling, such as
             // 144, or with mixed X and Y values, this method changes nothing.
-            if (this.CreateGraphics().DpiX == 96 && this.CreateGraphics().DpiY == 96)
+            float dpiX, dpiY;
+            using (Graphics g = this.CreateGraphics())
+            {
+                dpiX = g.DpiX;
+                dpiY = g.DpiY;
+            }
+            if (dpiX == 96 && dpiY == 96)
             {
                 this.btnAutoReportDelete.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
                 this.btnAutoReportDelete.ColorTable = DevComponents.DotNetBar.eButtonColor.BlueWithBackground;
@@ -135,7 +141,7 @@ namespace RaldaRa
                 this.chkDuplicateUsage.Size = new System.Drawing.Size(100, 20);
             }
             else
-                if (this.CreateGraphics().DpiX == 120 && this.CreateGraphics().DpiY == 120)
+                if (dpiX == 120 && dpiY == 120)
             {
                 this.btnAutoReportDelete.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
                 this.btnAutoReportDelete.ColorTable = DevComponents.DotNetBar.eButtonColor.BlueWithBackground;
