@@ -43,6 +43,7 @@ namespace RaldaRa
                         // left.
                         boolDataPoint = false;
                         bDataPointShow = false;
+                        m_ChartContol1[nCurrentTabIndex].MouseMove -= new MouseEventHandler(m_ChartContol1_MouseHover);
                         m_ChartContol1[nCurrentTabIndex].MouseMove += new MouseEventHandler(m_ChartContol1_MouseHover);
                         // The button toggles. The first press enters hide mode, and the next press
                         // leaves it and shows every series again.
@@ -62,6 +63,7 @@ namespace RaldaRa
                             // After this block, the hide handler is the only one of these six
                             // click handlers left attached. Each mode must keep exactly one so
                             // that clicks are not handled twice.
+                            m_ChartContol1[nCurrentTabIndex].MouseClick -= new MouseEventHandler(chartControlFlex_HideSelectedLines);
                             m_ChartContol1[nCurrentTabIndex].MouseClick += new MouseEventHandler(chartControlFlex_HideSelectedLines);
                             m_ChartContol1[nCurrentTabIndex].MouseClick -= new MouseEventHandler(m_chartControl_ChangeLine);
                             boolDataPoint = false;
@@ -135,6 +137,7 @@ namespace RaldaRa
                 {
                     if (m_ChartContol1[nCurrentTabIndex] != null)
                     {
+                        m_ChartContol1[nCurrentTabIndex].MouseMove -= new MouseEventHandler(m_ChartContol1_MouseHover);
                         m_ChartContol1[nCurrentTabIndex].MouseMove += new MouseEventHandler(m_ChartContol1_MouseHover);
                         boolDataPoint = false;
                         bDataPointShow = false;
@@ -208,6 +211,7 @@ namespace RaldaRa
             {
                 if (m_ChartContol1[nCurrentTabIndex] != null)
                 {
+                    m_ChartContol1[nCurrentTabIndex].MouseMove -= new MouseEventHandler(m_ChartContol1_MouseHover);
                     m_ChartContol1[nCurrentTabIndex].MouseMove += new MouseEventHandler(m_ChartContol1_MouseHover);
                     // The current colour of each series is recorded by its position in
                     // Charts[0].Series. clrLineResetLine and clrLineResetBar must be at least as
@@ -306,6 +310,7 @@ namespace RaldaRa
                 {
                     if (m_ChartContol1[nCurrentTabIndex] != null)
                     {
+                        m_ChartContol1[nCurrentTabIndex].MouseMove -= new MouseEventHandler(m_ChartContol1_MouseHover);
                         m_ChartContol1[nCurrentTabIndex].MouseMove += new MouseEventHandler(m_ChartContol1_MouseHover);
                         // Every colour handler clears the same six click handlers and resets the
                         // same flags as the mode buttons. Keep all these lists in step when a mode
@@ -359,6 +364,7 @@ namespace RaldaRa
                 {
                     if (m_ChartContol1[nCurrentTabIndex] != null)
                     {
+                        m_ChartContol1[nCurrentTabIndex].MouseMove -= new MouseEventHandler(m_ChartContol1_MouseHover);
                         m_ChartContol1[nCurrentTabIndex].MouseMove += new MouseEventHandler(m_ChartContol1_MouseHover);
                         m_ChartContol1[nCurrentTabIndex].MouseClick -= new MouseEventHandler(m_chartControl_MouseDown);
                         m_ChartContol1[nCurrentTabIndex].MouseClick -= new MouseEventHandler(m_chartControl_MouseDownShowValue);
@@ -424,6 +430,7 @@ namespace RaldaRa
                 {
                     if (m_ChartContol1[nCurrentTabIndex] != null)
                     {
+                        m_ChartContol1[nCurrentTabIndex].MouseMove -= new MouseEventHandler(m_ChartContol1_MouseHover);
                         m_ChartContol1[nCurrentTabIndex].MouseMove += new MouseEventHandler(m_ChartContol1_MouseHover);
                         m_ChartContol1[nCurrentTabIndex].MouseClick -= new MouseEventHandler(m_chartControl_MouseDown);
                         m_ChartContol1[nCurrentTabIndex].MouseClick -= new MouseEventHandler(m_chartControl_MouseDownShowValue);
@@ -507,6 +514,7 @@ namespace RaldaRa
                 {
                     if (m_ChartContol1[nCurrentTabIndex] != null)
                     {
+                        m_ChartContol1[nCurrentTabIndex].MouseMove -= new MouseEventHandler(m_ChartContol1_MouseHover);
                         m_ChartContol1[nCurrentTabIndex].MouseMove += new MouseEventHandler(m_ChartContol1_MouseHover);
                         m_ChartContol1[nCurrentTabIndex].MouseClick -= new MouseEventHandler(m_chartControl_MouseDown);
                         m_ChartContol1[nCurrentTabIndex].MouseClick -= new MouseEventHandler(m_chartControl_MouseDownShowValue);
@@ -580,6 +588,7 @@ namespace RaldaRa
                 {
                     if (m_ChartContol1[nCurrentTabIndex] != null)
                     {
+                        m_ChartContol1[nCurrentTabIndex].MouseMove -= new MouseEventHandler(m_ChartContol1_MouseHover);
                         m_ChartContol1[nCurrentTabIndex].MouseMove += new MouseEventHandler(m_ChartContol1_MouseHover);
                         m_ChartContol1[nCurrentTabIndex].MouseClick -= new MouseEventHandler(m_chartControl_MouseDown);
                         m_ChartContol1[nCurrentTabIndex].MouseClick -= new MouseEventHandler(m_chartControl_MouseDownShowValue);
@@ -650,6 +659,7 @@ namespace RaldaRa
                 {
                     if (m_ChartContol1[nCurrentTabIndex] != null)
                     {
+                        m_ChartContol1[nCurrentTabIndex].MouseMove -= new MouseEventHandler(m_ChartContol1_MouseHover);
                         m_ChartContol1[nCurrentTabIndex].MouseMove += new MouseEventHandler(m_ChartContol1_MouseHover);
                         m_ChartContol1[nCurrentTabIndex].MouseClick -= new MouseEventHandler(m_chartControl_MouseDown);
                         m_ChartContol1[nCurrentTabIndex].MouseClick -= new MouseEventHandler(m_chartControl_MouseDownShowValue);
@@ -717,6 +727,7 @@ namespace RaldaRa
                 // Unlike the other handlers, nothing here checks the index or the chart for null.
                 // Any failure falls through to the outer catch.
                 int   nCurrentTabIndex = m_tabControl.SelectedTabIndex;
+                m_ChartContol1[nCurrentTabIndex].MouseMove -= new MouseEventHandler(m_ChartContol1_MouseHover);
                 m_ChartContol1[nCurrentTabIndex].MouseMove += new MouseEventHandler(m_ChartContol1_MouseHover);
                 // If reading the chart colours fails, the error is only logged and the four fields
                 // keep their previous values. Those older colours are still saved below.
