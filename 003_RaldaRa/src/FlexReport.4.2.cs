@@ -465,13 +465,13 @@ namespace RaldaRa
                 {
                     if (oldBarSeries != null)
                     {
-                        oldBarSeries.BarFillEffect.SetSolidColor(oldColor);
+                        oldBarSeries.BarFillEffect.SetSolidColor(oldBarFillColor);
                     }
                     // The old bar is refilled before the new color is saved, as for lines. A
                     // second click on the same bar therefore keeps its original color for the next
                     // restore.
                     oldBarSeries = selectedBarSeries;
-                    oldColor = selectedBarSeries.BarFillEffect.Color;
+                    oldBarFillColor = selectedBarSeries.BarFillEffect.Color;
                     selectedBarSeries.BarFillEffect.SetSolidColor(System.Drawing.Color.Red);
                     m_ChartContol1[iActive].Refresh();
                 }
@@ -528,10 +528,10 @@ namespace RaldaRa
                 {
                     if (oldBarSeries != null)
                     {
-                        oldBarSeries.BarFillEffect.SetSolidColor(oldColor);
+                        oldBarSeries.BarFillEffect.SetSolidColor(oldBarFillColor);
                     }
                     oldBarSeries = selectedBarSeries;
-                    oldColor = selectedBarSeries.BarFillEffect.Color;
+                    oldBarFillColor = selectedBarSeries.BarFillEffect.Color;
                     selectedBarSeries.BarFillEffect.SetSolidColor(System.Drawing.Color.Red);
                     m_ChartContol1[iActive].Refresh();
                 }

@@ -84,6 +84,7 @@ namespace RaldaRa
 
         //For Reset Button Colors
         private Color oldColor;
+        private Color oldBarFillColor;
 
         // For text Color
         private Color clrTitleOld;
