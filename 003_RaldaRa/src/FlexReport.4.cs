@@ -26,6 +26,7 @@ namespace RaldaRa
         /// </summary>
         private void BindselectgroupItems(string strSelectedVal)
         {
+            bool bUpdating = false;
 
             // Any failure lands in the catch below, which shows the exception and returns without
             // rethrowing. This includes a null argument, or a column name that the returned table
@@ -41,9 +42,10 @@ namespace RaldaRa
                 this.txtFSSearch1.Text = string.Empty;
                 this.txtFSSearch2.Text = string.Empty;
                 // BeginUpdate holds back repainting while nodes are cleared and added one by one.
-                // The matching EndUpdate calls come after both lists are built.
+                // The matching EndUpdate calls come after both lists are built, or after a failure.
                 adTreeFSOption1.BeginUpdate();
                 adTreeFSOption2.BeginUpdate();
+                bUpdating = true;
                 // Clearing drops every node from the previous call and any selection made on them,
                 // so SelectedNodes is empty until the user picks again.
                 adTreeFSOption1.Nodes.Clear();
@@ -137,11 +139,6 @@ namespace RaldaRa
                     }
                 }
                 #endregion
-
-                // EndUpdate runs after both lists are complete, so each tree repaints once with
-                // its full contents.
-                adTreeFSOption1.EndUpdate();
-                adTreeFSOption2.EndUpdate();
             }
             catch (Exception ex)
             {
@@ -149,6 +146,16 @@ namespace RaldaRa
                 // frmMain and the method. Nothing is rethrown, so the caller carries on with
                 // whatever the trees held when the failure happened.
                 MessageBoxEx.Show("frmMain->BindselectgroupItems():" + ex.ToString());
+            }
+            finally
+            {
+                // EndUpdate runs after both lists are complete, so each tree repaints once with
+                // its full contents.
+                if (bUpdating)
+                {
+                    adTreeFSOption1.EndUpdate();
+                    adTreeFSOption2.EndUpdate();
+                }
             }
         }
 
