@@ -855,7 +855,7 @@ namespace RaldaRa
                                     items = GetAllItems(adTreeDTGroup1);
                                 }
                                 if( (items.Item1.Length == 0) || (items.Item1 == "'<Unassigned>'") )
-                                    items = GetAllItems("All User Groups");
+                                    items = GetAllItems("All Host Groups");
                                 hostList = items.Item3;
                             }
                         }
@@ -888,7 +888,7 @@ namespace RaldaRa
                                     items = GetAllItems(adTreeDTGroup2);
                                 }
                                 if( (items.Item1.Length == 0) || (items.Item1 == "'<Unassigned>'") )
-                                    items = GetAllItems("All User Groups");
+                                    items = GetAllItems("All Host Groups");
                                 hostList = items.Item3;
                             }
                         }
@@ -921,7 +921,7 @@ namespace RaldaRa
                                     items = GetAllItems(adTreeDTGroup3);
                                 }
                                 if( (items.Item1.Length == 0) || (items.Item1 == "'<Unassigned>'") )
-                                    items = GetAllItems("All User Groups");
+                                    items = GetAllItems("All Host Groups");
                                 hostList = items.Item3;
                             }
                         }
