@@ -1038,7 +1038,7 @@ namespace RaldaRa
                                 }
 
                                 if (alData.Item1.Length == 0 || alData.Item1 == "'<Unassigned>'")
-                                    alData = GetAllItems("All User Groups");
+                                    alData = GetAllItems("All Host Groups");
 
                                 // Item3 from the lookup replaces the partial host-group list, as
                                 // in the other group categories.
@@ -1076,7 +1076,7 @@ namespace RaldaRa
                                 }
 
                                 if (alData.Item1.Length == 0 || alData.Item1 == "'<Unassigned>'")
-                                    alData = GetAllItems("All User Groups");
+                                    alData = GetAllItems("All Host Groups");
 
                                 srDTGrpHostGrp = alData.Item3;
                             }
@@ -1112,7 +1112,7 @@ namespace RaldaRa
                                 }
 
                                 if (alData.Item1.Length == 0 || alData.Item1 == "'<Unassigned>'")
-                                    alData = GetAllItems("All User Groups");
+                                    alData = GetAllItems("All Host Groups");
 
                                 srDTGrpHostGrp = alData.Item3;
                             }
