@@ -711,7 +711,7 @@ namespace RaldaRa
                                 // The quoted form is built on every pass, but it is only appended
                                 // for real picks. Example: hosts h1 and h2 give "'h1','h2'" and
                                 // the title "h1,h2".
-                                strFromTreeviewInner = "'" + HostKey + "'";
+                                strFromTreeviewInner = "'" + SQLInjection(HostKey) + "'";
 
                                 // Both "<All>" and "<Unassigned>" switch to the all-hosts lookup.
                                 if (HostKey == "<All>" || HostKey == "<Unassigned>")
@@ -773,7 +773,7 @@ namespace RaldaRa
                             {
                                 string HostKey = (advTreeLRGroup2.SelectedNodes[iSelIndex] as DevComponents.AdvTree.Node).Name.ToString();
 
-                                strFromTreeviewInner = "'" + HostKey + "'";
+                                strFromTreeviewInner = "'" + SQLInjection(HostKey) + "'";
 
                                 if (HostKey == "<All>" || HostKey == "<Unassigned>")
                                 {
@@ -827,7 +827,7 @@ namespace RaldaRa
                             {
                                 string HostKey = (advTreeLRGroup3.SelectedNodes[iSelIndex] as DevComponents.AdvTree.Node).Name.ToString();
 
-                                strFromTreeviewInner = "'" + HostKey + "'";
+                                strFromTreeviewInner = "'" + SQLInjection(HostKey) + "'";
 
                                 if (HostKey == "<All>" || HostKey == "<Unassigned>")
                                 {
@@ -882,7 +882,7 @@ namespace RaldaRa
                             {
                                 string HostKey = (advTreeLRGroup4.SelectedNodes[iSelIndex] as DevComponents.AdvTree.Node).Name.ToString();
 
-                                strFromTreeviewInner = "'" + HostKey + "'";
+                                strFromTreeviewInner = "'" + SQLInjection(HostKey) + "'";
 
                                 if (HostKey == "<All>" || HostKey == "<Unassigned>")
                                 {
@@ -953,7 +953,7 @@ namespace RaldaRa
                                 }
                                 else
                                 {
-                                    strFromTreeviewInner = "'" + advTreeLRGroup3.SelectedNodes[iSelIndex].ToString() + "'";
+                                    strFromTreeviewInner = "'" + SQLInjection(advTreeLRGroup3.SelectedNodes[iSelIndex].ToString()) + "'";
                                     if (iSelIndex == 0)
                                     {
                                         strReturnAppName = strFromTreeviewInner;
@@ -1024,7 +1024,7 @@ namespace RaldaRa
                                 }
                                 else
                                 {
-                                    strFromTreeviewInner = "'" + advTreeLRGroup3.SelectedNodes[iSelIndex].ToString() + "'";
+                                    strFromTreeviewInner = "'" + SQLInjection(advTreeLRGroup3.SelectedNodes[iSelIndex].ToString()) + "'";
                                     if (iSelIndex == 0)
                                     {
                                         strReturnAppName = strFromTreeviewInner;
