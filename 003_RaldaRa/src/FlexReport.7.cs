@@ -75,7 +75,6 @@ namespace RaldaRa
                 // as if the user had clicked. The finally block attaches it again.
                 advTreeLRGroup3.AfterNodeSelect -= new AdvTreeNodeEventHandler(this.advTreeLRGroup3_AfterNodeSelect);
                 UpdateSelected(this.advTreeLRGroup3, lstSelectedLR3);
-                advTreeLRGroup3.EndUpdate();
             }
             catch (Exception exp)
             {
@@ -84,6 +83,8 @@ namespace RaldaRa
             }
             finally
             {
+                advTreeLRGroup3.EndUpdate();
+                advTreeLRGroup3.AfterNodeSelect -= new AdvTreeNodeEventHandler(this.advTreeLRGroup3_AfterNodeSelect);
                 advTreeLRGroup3.AfterNodeSelect += new AdvTreeNodeEventHandler(this.advTreeLRGroup3_AfterNodeSelect);
                 bDeselect = true;
             }
@@ -133,7 +134,6 @@ namespace RaldaRa
                 // finally reattaches it.
                 advTreeLRGroup4.AfterNodeSelect -= new DevComponents.AdvTree.AdvTreeNodeEventHandler(this.advTreeLRGroup4_AfterNodeSelect);
                 UpdateSelected(advTreeLRGroup4, lstSelectedLR4);
-                advTreeLRGroup4.EndUpdate();
             }
             catch (Exception ex)
             {
@@ -141,6 +141,8 @@ namespace RaldaRa
             }
             finally
             {
+                advTreeLRGroup4.EndUpdate();
+                advTreeLRGroup4.AfterNodeSelect -= new DevComponents.AdvTree.AdvTreeNodeEventHandler(this.advTreeLRGroup4_AfterNodeSelect);
                 advTreeLRGroup4.AfterNodeSelect += new DevComponents.AdvTree.AdvTreeNodeEventHandler(this.advTreeLRGroup4_AfterNodeSelect);
                 bDeselect = true;
             }
