@@ -66,9 +66,14 @@ namespace RaldaRa
         private void InitializeComponentDegn()
         {
             // Both axes must match exactly. A display at 144 DPI, or one at 96 horizontally but
-            // 120 vertically, skips both branches and nothing here changes. Each CreateGraphics
-            // call makes a new Graphics object.
-            if (CreateGraphics().DpiX == 96 && CreateGraphics().DpiY == 96)
+            // 120 vertically, skips both branches and nothing here changes.
+            float dpiX, dpiY;
+            using (System.Drawing.Graphics g = CreateGraphics())
+            {
+                dpiX = g.DpiX;
+                dpiY = g.DpiY;
+            }
+            if (dpiX == 96 && dpiY == 96)
             {
                 // 
                 // btnAutoReportDelete
@@ -135,7 +140,7 @@ namespace RaldaRa
                 this.chkDuplicateUsage.Size = new System.Drawing.Size(100, 20);
 
             }
-            else if (CreateGraphics().DpiX == 120 && CreateGraphics().DpiY == 120)
+            else if (dpiX == 120 && dpiY == 120)
             {
                 // Same button settings as the 96 DPI branch, but with an explicit Location and a
                 // height of 21 instead of 24, matching the other two buttons in this branch.
