@@ -55,7 +55,8 @@ namespace RaldaRa
                 boolDataPoint = false;
                 bDataPointShow = false;
 
-                // This subscription is added each time the handler runs, on both branches.
+                // The hover handler is attached once, on both branches.
+                m_ChartContol1[selectIndex].MouseMove -= m_ChartContol1_MouseHover;
                 m_ChartContol1[selectIndex].MouseMove += m_ChartContol1_MouseHover;
 
                 // boolHideLines is the only record of whether hide mode is active, so it decides
@@ -144,6 +145,7 @@ namespace RaldaRa
                     return;
                 }
 
+                m_ChartContol1[selectIndex].MouseMove -= m_ChartContol1_MouseHover;
                 m_ChartContol1[selectIndex].MouseMove += m_ChartContol1_MouseHover;
 
                 boolDataPoint = false;
@@ -226,6 +228,7 @@ namespace RaldaRa
                     return;
                 }
 
+                m_ChartContol1[selectIndex].MouseMove -= m_ChartContol1_MouseHover;
                 m_ChartContol1[selectIndex].MouseMove += m_ChartContol1_MouseHover;
 
                 // The arrays are indexed by series position, so clrLineResetLine and
@@ -343,6 +346,7 @@ namespace RaldaRa
 
                 // The same detach-and-clear sequence appears in each colour handler below, so a
                 // colour change always leaves the chart with no click mode active.
+                m_ChartContol1[selectIndex].MouseMove -= m_ChartContol1_MouseHover;
                 m_ChartContol1[selectIndex].MouseMove += m_ChartContol1_MouseHover;
                 m_ChartContol1[selectIndex].MouseClick -= m_chartControl_MouseDown;
                 m_ChartContol1[selectIndex].MouseClick -= m_chartControl_MouseDownShowValue;
@@ -399,6 +403,7 @@ namespace RaldaRa
                     return;
                 }
 
+                m_ChartContol1[selectIndex].MouseMove -= m_ChartContol1_MouseHover;
                 m_ChartContol1[selectIndex].MouseMove += m_ChartContol1_MouseHover;
                 m_ChartContol1[selectIndex].MouseClick -= m_chartControl_MouseDown;
                 m_ChartContol1[selectIndex].MouseClick -= m_chartControl_MouseDownShowValue;
@@ -466,6 +471,7 @@ namespace RaldaRa
                     return;
                 }
 
+                m_ChartContol1[selectIndex].MouseMove -= m_ChartContol1_MouseHover;
                 m_ChartContol1[selectIndex].MouseMove += m_ChartContol1_MouseHover;
                 m_ChartContol1[selectIndex].MouseClick -= m_chartControl_MouseDown;
                 m_ChartContol1[selectIndex].MouseClick -= m_chartControl_MouseDownShowValue;
@@ -552,6 +558,7 @@ namespace RaldaRa
                     return;
                 }
 
+                m_ChartContol1[selectIndex].MouseMove -= m_ChartContol1_MouseHover;
                 m_ChartContol1[selectIndex].MouseMove += m_ChartContol1_MouseHover;
                 m_ChartContol1[selectIndex].MouseClick -= m_chartControl_MouseDown;
                 m_ChartContol1[selectIndex].MouseClick -= m_chartControl_MouseDownShowValue;
@@ -629,6 +636,7 @@ namespace RaldaRa
                     return;
                 }
 
+                m_ChartContol1[selectIndex].MouseMove -= m_ChartContol1_MouseHover;
                 m_ChartContol1[selectIndex].MouseMove += m_ChartContol1_MouseHover;
                 m_ChartContol1[selectIndex].MouseClick -= m_chartControl_MouseDown;
                 m_ChartContol1[selectIndex].MouseClick -= m_chartControl_MouseDownShowValue;
@@ -701,6 +709,7 @@ namespace RaldaRa
                     return;
                 }
 
+                m_ChartContol1[selectIndex].MouseMove -= m_ChartContol1_MouseHover;
                 m_ChartContol1[selectIndex].MouseMove += m_ChartContol1_MouseHover;
                 m_ChartContol1[selectIndex].MouseClick -= m_chartControl_MouseDown;
                 m_ChartContol1[selectIndex].MouseClick -= m_chartControl_MouseDownShowValue;
@@ -765,6 +774,7 @@ namespace RaldaRa
                 // This handler has no guard for a missing tab or chart; any failure in the lookups
                 // goes to the outer catch instead of a message.
                 int selectIndex = m_tabControl.SelectedTabIndex;
+                m_ChartContol1[selectIndex].MouseMove -= m_ChartContol1_MouseHover;
                 m_ChartContol1[selectIndex].MouseMove += m_ChartContol1_MouseHover;
 
                 // If reading the colours fails, the inner catch only logs it. The four fields then
