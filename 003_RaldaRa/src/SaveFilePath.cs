@@ -23,8 +23,10 @@ namespace RaldaRa
             // never interrupts the user.
             try
             {
-                RegistryKey rk = Registry.CurrentUser.CreateSubKey("SOFTWARE\\FENROTOR World\\FENROTOR FlexReport Client\\FilePath");
-                rk.SetValue("strPath", strPath);
+                using (RegistryKey rk = Registry.CurrentUser.CreateSubKey("SOFTWARE\\FENROTOR World\\FENROTOR FlexReport Client\\FilePath"))
+                {
+                    rk.SetValue("strPath", strPath);
+                }
             }
             catch (Exception ex)
             {
@@ -42,8 +44,10 @@ namespace RaldaRa
         {
             try
             {
-                RegistryKey rk = Registry.CurrentUser.CreateSubKey("SOFTWARE\\FENROTOR World\\FENROTOR FlexReport Client\\DrillDownExportPath");
-                rk.SetValue("strDrillDownPath", strDrillDownPath);
+                using (RegistryKey rk = Registry.CurrentUser.CreateSubKey("SOFTWARE\\FENROTOR World\\FENROTOR FlexReport Client\\DrillDownExportPath"))
+                {
+                    rk.SetValue("strDrillDownPath", strDrillDownPath);
+                }
             }
             catch (Exception ex)
             {
@@ -146,15 +150,17 @@ namespace RaldaRa
         {
             try
             {
-                RegistryKey rk = Registry.CurrentUser.CreateSubKey("SOFTWARE\\FENROTOR World\\FENROTOR FlexReport Client\\RSettings5");
-                rk.SetValue("strDataRange", strDataRange);
-                rk.SetValue("strMonday", strMonday);
-                rk.SetValue("strTuesday", strTuesday);
-                rk.SetValue("strWednesday", strWednesday);
-                rk.SetValue("strThursday", strThursday);
-                rk.SetValue("strFriday", strFriday);
-                rk.SetValue("strSaturday", strSaturday);
-                rk.SetValue("strSunday", strSunday);
+                using (RegistryKey rk = Registry.CurrentUser.CreateSubKey("SOFTWARE\\FENROTOR World\\FENROTOR FlexReport Client\\RSettings5"))
+                {
+                    rk.SetValue("strDataRange", strDataRange);
+                    rk.SetValue("strMonday", strMonday);
+                    rk.SetValue("strTuesday", strTuesday);
+                    rk.SetValue("strWednesday", strWednesday);
+                    rk.SetValue("strThursday", strThursday);
+                    rk.SetValue("strFriday", strFriday);
+                    rk.SetValue("strSaturday", strSaturday);
+                    rk.SetValue("strSunday", strSunday);
+                }
             }
             catch (Exception ex)
             {
@@ -215,17 +221,19 @@ namespace RaldaRa
         {
             try
             {
-                RegistryKey rk = Registry.CurrentUser.CreateSubKey("SOFTWARE\\FENROTOR World\\FENROTOR FlexReport Client\\RSettings9");
-                rk.SetValue("strColorOn", strColorOn);
-                rk.SetValue("strColorOff", strColorOff);
-                rk.SetValue("strMultipleInOneChart", strMultipleInOneChart);
-                rk.SetValue("strBorrowed", strBorrowed);
-                rk.SetValue("strDenials", strDenials);
-                rk.SetValue("strMultipleChart", strMultipleChart);
-                rk.SetValue("strNewChart", strNewChart);
-                rk.SetValue("strChartDatetime", strChartDatetime);
-                rk.SetValue("strHighlighttoday", strHighlighttoday);
-                rk.SetValue("strHideMaxLic", strHideMaxLic);
+                using (RegistryKey rk = Registry.CurrentUser.CreateSubKey("SOFTWARE\\FENROTOR World\\FENROTOR FlexReport Client\\RSettings9"))
+                {
+                    rk.SetValue("strColorOn", strColorOn);
+                    rk.SetValue("strColorOff", strColorOff);
+                    rk.SetValue("strMultipleInOneChart", strMultipleInOneChart);
+                    rk.SetValue("strBorrowed", strBorrowed);
+                    rk.SetValue("strDenials", strDenials);
+                    rk.SetValue("strMultipleChart", strMultipleChart);
+                    rk.SetValue("strNewChart", strNewChart);
+                    rk.SetValue("strChartDatetime", strChartDatetime);
+                    rk.SetValue("strHighlighttoday", strHighlighttoday);
+                    rk.SetValue("strHideMaxLic", strHideMaxLic);
+                }
             }
             catch (Exception ex)
             {
@@ -268,9 +276,11 @@ namespace RaldaRa
         {
             try
             {
-                RegistryKey rk = Registry.CurrentUser.CreateSubKey("SOFTWARE\\FENROTOR World\\FENROTOR FlexReport Client\\RSettings11");
-                rk.SetValue("iHeight", iHeight);
-                rk.SetValue("iWidth", iWidth);
+                using (RegistryKey rk = Registry.CurrentUser.CreateSubKey("SOFTWARE\\FENROTOR World\\FENROTOR FlexReport Client\\RSettings11"))
+                {
+                    rk.SetValue("iHeight", iHeight);
+                    rk.SetValue("iWidth", iWidth);
+                }
             }
             catch (Exception ex)
             {
@@ -971,11 +981,13 @@ namespace RaldaRa
         {
             try
             {
-                RegistryKey rk = Registry.CurrentUser.CreateSubKey("SOFTWARE\\FENROTOR World\\FENROTOR FlexReport Client\\ListReportSettings");
-                rk.SetValue("bEnableGrouping", bEnableGrouping.ToString());
-                rk.SetValue("FilterMatchType", FilterMatchType);
-                rk.SetValue("cmbcharttype", cmbcharttype);
-                rk.SetValue("cmbInterval", cmbInterval.ToString());
+                using (RegistryKey rk = Registry.CurrentUser.CreateSubKey("SOFTWARE\\FENROTOR World\\FENROTOR FlexReport Client\\ListReportSettings"))
+                {
+                    rk.SetValue("bEnableGrouping", bEnableGrouping.ToString());
+                    rk.SetValue("FilterMatchType", FilterMatchType);
+                    rk.SetValue("cmbcharttype", cmbcharttype);
+                    rk.SetValue("cmbInterval", cmbInterval.ToString());
+                }
             }
             catch (Exception ex)
             {
