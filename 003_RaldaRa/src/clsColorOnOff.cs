@@ -925,10 +925,13 @@ namespace RaldaRa
                         }
                     }
                 }
-                // The refresh runs whenever a tab is selected, including when the chart checks
-                // above skipped all recolouring. Without it, the new colours would not appear
-                // until the control repainted for some other reason.
-                FlexReport.m_ChartContol1[intCnt].Refresh();
+                // The refresh runs whenever a tab with a chart control is selected, including when
+                // the chart count check above skipped all recolouring. Without it, the new colours
+                // would not appear until the control repainted for some other reason.
+                if (FlexReport.m_ChartContol1[intCnt] != null)
+                {
+                    FlexReport.m_ChartContol1[intCnt].Refresh();
+                }
             }
         }
 
