@@ -64,9 +64,11 @@ namespace FlexReport.Tests
                 // Each hour of 2026-12-08 on both servers; at 16:00 lic-srv-01 sampled 2 in use and two check-outs were open.
                 Assert.Equal(48, all.Rows.Count);
                 Assert.Contains(all.Rows.Cast<DataRow>(), r => r["Server"].ToString() == "lic-srv-01" && Convert.ToDateTime(r["Date"]).Hour == 16 && r["Used1"].ToString() == "2" && r["Used2"].ToString() == "2");
+                // eva's check-out of 10:35, checked in at 14:23, counts in the hour after it
+                Assert.Contains(all.Rows.Cast<DataRow>(), r => r["Server"].ToString() == "lic-srv-01" && Convert.ToDateTime(r["Date"]).Hour == 11 && r["Used1"].ToString() == "1" && r["Used2"].ToString() == "1");
                 Dialogs.Field<CheckBoxX>(form, "chkDifferences").Checked = true;
                 var differences = Report(form);
-                Assert.Equal(47, differences.Rows.Count);
+                Assert.Equal(46, differences.Rows.Count);
                 Assert.DoesNotContain(differences.Rows.Cast<DataRow>(), r => r["Server"].ToString() == "lic-srv-01" && Convert.ToDateTime(r["Date"]).Hour == 16);
             }
         }
@@ -74,7 +76,7 @@ namespace FlexReport.Tests
         [Fact]
         public void DiscrepancyReportTakesEachSamplesIssuedLicencesAndSumsTheCheckoutsOfEveryHour()
         {
-            using (var form = Discrepancy(new DateTime(2026, 12, 2), "CAD Base Modeller", "Simulation Solver"))
+            using (var form = Discrepancy(new DateTime(2026, 12, 2), "CAD Base Modeller", "Simulation Solver", "PCB Editor"))
             {
                 var rows = Report(form).Rows.Cast<DataRow>().ToList();
                 Func<string, string, int, DataRow> at = (server, feature, hour) => rows.Single(r => r["Server"].ToString() == server && r["Feature"].ToString() == feature && Convert.ToDateTime(r["Date"]).Hour == hour);
@@ -82,6 +84,7 @@ namespace FlexReport.Tests
                 Assert.Equal("2", at("lic-srv-02", "CAD_BASE", 9)["Issued Licenses"].ToString());
                 // dave's check-out of 13:05 and anna's of 16:00 and 16:10, in the hours after them
                 Assert.Equal("1", at("lic-srv-01", "CAD_SIM", 14)["Used2"].ToString());
+                Assert.Equal("2", at("lic-srv-01", "PCB_EDIT", 14)["Used2"].ToString());   // bjorn's two licences of 14:00, on the same server in the same hour
                 Assert.Equal("1", at("lic-srv-01", "CAD_SIM", 17)["Used2"].ToString());
             }
         }

@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Data;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
@@ -126,6 +127,7 @@ namespace RaldaRa
                 // side. A failure anywhere from here to the differences pass ends in the catch
                 // below, with only a message shown.
                 dataSet = myServiceClient.DsDatabaseDiscrepencyReport(dataContractFlex);
+                myServiceClient.Close();
                 DataTable dataTable2 = ModifyLogTable(dataSet.Tables[0], DataObject);
                 DataView dataView = new DataView();
                 dataView = dataTable2.DefaultView;
@@ -185,6 +187,7 @@ namespace RaldaRa
             }
             catch (Exception ex)
             {
+                myServiceClient.Abort();
                 clsErrorLog.ErrorLog(ex.Message);
                 MessageBoxEx.Show((IWin32Window)DataObject.ObjSender, ex.Message, "FENROTOR FlexReport", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1, false);
                 return;
@@ -464,7 +467,7 @@ namespace RaldaRa
             int num3 = 0;
             int num4;
             long num5 = 0L;
-            if (dtOriginal.Rows.Count > 0)
+            if (dtOriginal.Rows.Count > 0 && !dtOriginal.Rows[0][4].ToString().Equals(string.Empty))
             {
                 // Column 4 of the first row is taken as the starting Issued Licenses value. It is
                 // carried into rows whose MaxLic is empty.
@@ -723,10 +726,10 @@ namespace RaldaRa
                 catch
                 {
                 }
-                // Only the minute parts are compared, not whole timestamps. A checkout is kept
-                // only when DateField's minute is greater than CheckedOutDate's minute. Example:
-                // 10:05 out with DateField 10:20 is kept; DateField 11:02 is skipped.
-                int num4 = dateField.Minute - dateTime.Minute;
+                // The whole span is compared, rounded up to minutes. A checkout is kept when
+                // DateField is later than CheckedOutDate. Example: 10:05 out with DateField 10:20
+                // or 11:02 is kept.
+                int num4 = (int)Math.Ceiling((dateField - dateTime).TotalMinutes);
                 int minute2 = dateTime.Minute;
                 int num3;
                 if (DataObject.StrInterval == "1 day")
@@ -756,7 +759,7 @@ namespace RaldaRa
                     // for its minute. The named values are read as calendar steps from that hour,
                     // and any other value is added as minutes.
                     double value = clsServiceDenialInterval.RoundToValue(minute2, num3);
-                    dateTime = dateTime.AddMinutes(-dateTime.Minute);
+                    dateTime = new DateTime(dateTime.Year, dateTime.Month, dateTime.Day, dateTime.Hour, 0, 0, dateTime.Kind);
                     if (value == 60.0)
                     {
                         dateTime = dateTime.AddMinutes(60.0);
@@ -890,7 +893,7 @@ namespace RaldaRa
                 catch
                 {
                 }
-                int num4 = dateField.Minute - dateTime.Minute;
+                int num4 = (int)Math.Ceiling((dateField - dateTime).TotalMinutes);
                 int minute2 = dateTime.Minute;
                 int num3;
                 if (DataObject.StrInterval == "1 day")
@@ -919,7 +922,7 @@ namespace RaldaRa
                     // Unlike the non-concurrent version, there is no 1440 branch, so a value of
                     // 1440 is added as minutes. That is the same length as one day.
                     double value = clsServiceDenialInterval.RoundToValue(minute2, num3);
-                    dateTime = dateTime.AddMinutes(-dateTime.Minute);
+                    dateTime = new DateTime(dateTime.Year, dateTime.Month, dateTime.Day, dateTime.Hour, 0, 0, dateTime.Kind);
                     if (value == 60.0)
                     {
                         dateTime = dateTime.AddMinutes(60.0);
@@ -1076,9 +1079,9 @@ namespace RaldaRa
                 {
                     text2 = dataTable.Rows[j]["Server"].ToString();
                     text = dataTable.Rows[j]["Feature"].ToString();
-                    // A pair is skipped when its Server or its Feature alone was already summed
-                    // for this date, not only when the same pair was.
-                    if (arrayList2.Contains(text2) || arrayList.Contains(text))
+                    // A pair is skipped when the same Server and Feature pair was already summed
+                    // for this date.
+                    if (arrayList.Contains(text2 + "\t" + text))
                     {
                         continue;
                     }
@@ -1096,7 +1099,7 @@ namespace RaldaRa
                         continue;
                     }
 
-                    arrayList.Add(dataTable3.Rows[0]["Feature"].ToString());
+                    arrayList.Add(text2 + "\t" + text);
                     arrayList2.Add(dataTable3.Rows[0]["Server"].ToString());
                     text4 = dataTable3.Rows[0]["Server"].ToString();
                     text5 = dataTable3.Rows[0]["Feature"].ToString();
@@ -1148,10 +1151,10 @@ namespace RaldaRa
                 {
                     // Rows for a date already summed are removed from oldTable so that later
                     // iterations do not sum that date again; the next row then stands at this
-                    // index, which the loop reads again. The # literal uses the
-                    // culture-dependent DateTime.ToString form, and a parse failure is only
+                    // index, which the loop reads again. The # literal is written in the
+                    // invariant form the expression parser reads, and a parse failure is only
                     // logged.
-                    DataRow[] array = oldTable.Select("Date=#" + dateTime.ToString() + "#");
+                    DataRow[] array = oldTable.Select("Date=#" + dateTime.ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture) + "#");
                     for (int l = 0; l < array.Length; l++)
                     {
                         oldTable.Rows.Remove(array[l]);

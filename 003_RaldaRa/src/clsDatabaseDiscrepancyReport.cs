@@ -14,6 +14,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Security;
+using System.Globalization;
 using System.Windows.Forms;
 using Xceed.Grid;
 using Xceed.Chart.Standard;
@@ -217,6 +218,7 @@ namespace RaldaRa
                 // CheckedOutDate, LingerDate, Licenses and more), judging by the columns read
                 // below.
                 ds = ClientObject.DsDatabaseDiscrepencyReport(DataContractFlex);
+                ClientObject.Close();
 
                 // A non-numeric custom interval throws FormatException inside ModifyLogTable; the
                 // catch below logs it and shows the message.
@@ -316,6 +318,7 @@ namespace RaldaRa
             {
                 // The early return leaves DataObject.BSuccess unchanged and puts nothing in any
                 // tab.
+                ClientObject.Abort();
                 clsErrorLog.ErrorLog(exp.Message);
                 DevComponents.DotNetBar.MessageBoxEx.Show((IWin32Window)DataObject.ObjSender, exp.Message.ToString(), "FENROTOR FlexReport", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk, System.Windows.Forms.MessageBoxDefaultButton.Button1, false);
 
@@ -688,7 +691,7 @@ namespace RaldaRa
             // PreMaxLic carries the last known issued count forward, so a log row with an empty
             // MaxLic reuses the previous value; it starts from the fifth column of the first row.
             Int64  PreMaxLic = 0;
-            if (dtOriginal.Rows.Count > 0)
+            if (dtOriginal.Rows.Count > 0 && !dtOriginal.Rows[0][4].ToString().Equals(string.Empty))
             {
                 PreMaxLic = Convert.ToInt32(dtOriginal.Rows[0][4].ToString());
             }
@@ -1035,7 +1038,7 @@ namespace RaldaRa
                 // FORMAT :10/28/2010 6:14:30 PM
                 
 
-                int Minutes = dtDateField.Minute - dtCheckOutDate.Minute;
+                int Minutes = (int)Math.Ceiling((dtDateField - dtCheckOutDate).TotalMinutes);
 
                 // The checkout minute is what RoundToValue receives, together with the interval,
                 // to choose the offset from the start of the hour.
@@ -1073,9 +1076,9 @@ namespace RaldaRa
 
 
 
-                // Only the minute fields are compared. Example: checked out 10:14, field 10:40
-                // gives 26 and the record is used; checked out 10:50, field 11:05 gives 5 - 50 =
-                // -45 and the record is skipped, as is any record where the two minutes are equal.
+                // The full span is compared, rounded up to whole minutes. Example: checked out
+                // 10:14, field 10:40 gives 26 and the record is used; checked out 10:50, field
+                // 11:05 gives 15 and is used too; a field not after the checkout is skipped.
                 if (Minutes > 0)
                 {
                     double ValueTo;
@@ -1083,13 +1086,13 @@ namespace RaldaRa
                     // the branches below treat some specific values as calendar steps.
                     ValueTo = clsServiceDenialInterval.RoundToValue(indexOfCheckOut, DateDifferenceInMinutes);
 
-                    // Clears only the minute field; seconds and milliseconds of the checkout time
-                    // stay. Example: 10:14:30 becomes 10:00:30.
-                    dtCheckOutDate = dtCheckOutDate.AddMinutes(-dtCheckOutDate.Minute);
+                    // Clears the minute, second and millisecond fields of the checkout time.
+                    // Example: 10:14:30 becomes 10:00:00.
+                    dtCheckOutDate = new DateTime(dtCheckOutDate.Year, dtCheckOutDate.Month, dtCheckOutDate.Day, dtCheckOutDate.Hour, 0, 0, dtCheckOutDate.Kind);
 
                     // A result of 60 moves to the next hour, the named-interval values move by
-                    // calendar units, and any other value is added as minutes. Example: 10:00:30
-                    // with 15 becomes 10:15:30.
+                    // calendar units, and any other value is added as minutes. Example: 10:00:00
+                    // with 15 becomes 10:15:00.
                     if (ValueTo == 60)
                         dtCheckOutDate = dtCheckOutDate.AddMinutes(60);
                     else if (ValueTo == 10070)
@@ -1262,7 +1265,7 @@ namespace RaldaRa
                 // FORMAT :10/28/2010 6:14:30 PM
                 //We need to construct start-end dates that are non-overlapping
 
-                int Minutes = dtDateField.Minute - dtCheckOutDate.Minute;
+                int Minutes = (int)Math.Ceiling((dtDateField - dtCheckOutDate).TotalMinutes);
 
                 int indexOfCheckOut = dtCheckOutDate.Minute;
 
@@ -1295,14 +1298,14 @@ namespace RaldaRa
 
 
 
-                // Same minute-only test and placement as in ModifyDetailedTable; there is no
+                // Same test and placement as in ModifyDetailedTable; there is no
                 // separate 1440 branch here, so that value is added as plain minutes.
                 if (Minutes > 0)
                 {
                     double ValueTo;
                     ValueTo = clsServiceDenialInterval.RoundToValue(indexOfCheckOut, DateDifferenceInMinutes);
 
-                    dtCheckOutDate = dtCheckOutDate.AddMinutes(-dtCheckOutDate.Minute);
+                    dtCheckOutDate = new DateTime(dtCheckOutDate.Year, dtCheckOutDate.Month, dtCheckOutDate.Day, dtCheckOutDate.Hour, 0, 0, dtCheckOutDate.Kind);
 
                     if (ValueTo == 60)
                         dtCheckOutDate = dtCheckOutDate.AddMinutes(60);
@@ -1520,10 +1523,10 @@ namespace RaldaRa
                     strServers = dtFeatures.Rows[i]["Server"].ToString();
                     strFeatures = dtFeatures.Rows[i]["Feature"].ToString();
 
-                    // A pair is summed only if neither its server nor its feature has been seen
+                    // A pair is summed only if that server and feature pair has not been seen
                     // earlier for this date. Example: rows (S1, F1) then (S1, F2) give one total
-                    // for (S1, F1) only, since S1 is already listed.
-                    if ((!alServer.Contains(strServers)) && (!alFeature.Contains(strFeatures)))
+                    // for each pair.
+                    if (!ContainsPair(alServer, alFeature, strServers, strFeatures))
                     {
 
                         DataView dv = new DataView();
@@ -1625,12 +1628,17 @@ namespace RaldaRa
 
                 try
                 {
-                    // The date literal is written with the current culture's DateTime format; if
-                    // the expression fails, the rows stay and the error is only logged.
-                    DataRow[] drRem = oldTable.Select("Date=#" + da.ToString() + "#");
+                    // The date literal is written in the invariant format the expression parser
+                    // reads; if the expression fails, the rows stay and the error is only logged.
+                    DataRow[] drRem = oldTable.Select("Date=#" + da.ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture) + "#");
 
                     for (int i = 0; i < drRem.Length; i++)
                     {
+                        // Removing a row at or before index j moves the next unprocessed row down.
+                        if (oldTable.Rows.IndexOf(drRem[i]) <= j)
+                        {
+                            j--;
+                        }
                         oldTable.Rows.Remove(drRem[i]);
                         oldTable.AcceptChanges();
 
@@ -1645,6 +1653,21 @@ namespace RaldaRa
 
             }
             return dtReturn;
+        }
+
+        /// <summary>
+        /// True when the same index of both parallel lists holds this server and feature.
+        /// </summary>
+        private static bool ContainsPair(ArrayList alServer, ArrayList alFeature, string strServer, string strFeature)
+        {
+            for (int p = 0; p < alServer.Count; p++)
+            {
+                if (strServer.Equals(alServer[p]) && strFeature.Equals(alFeature[p]))
+                {
+                    return true;
+                }
+            }
+            return false;
         }
 
         /// <summary>
