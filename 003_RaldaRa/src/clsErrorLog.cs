@@ -192,9 +192,9 @@ namespace RaldaRa
             if (!noadjustwidth)
             {
                 // k is the number of lines needed at the given width. For example, 2000px at 800
-                // gives 2.5, which becomes 3 lines of about 667px each. Convert.ToInt16 rounds
-                // half to even, and k is raised when the division is not exact.
-                int k = Convert.ToInt16(preview.PreferredWidth / width);
+                // gives 2.5, which becomes 3 lines of about 667px each. The ratio is rounded
+                // down, and k is raised when the division is not exact.
+                int k = Convert.ToInt16(Math.Floor(preview.PreferredWidth / width));
                 if (Math.Abs(k * width - preview.PreferredWidth) >= 1)
                     k++;
                 if (k > 1)
@@ -251,6 +251,7 @@ namespace RaldaRa
 
             }
             res += thisline.TrimEnd();//Add last segment
+            preview.Dispose();
             return res;
         }
 
