@@ -225,10 +225,11 @@ namespace RaldaRa
                 XmlSerializer serilizer = new XmlSerializer(typeof(DataObject));
                 // FileMode.Create truncates an existing data file. A failed save can leave it
                 // empty or partial.
-                Stream stream = File.Open(strDataFilePath,
+                using (Stream stream = File.Open(strDataFilePath,
                                          FileMode.Create,
                                          FileAccess.ReadWrite,
-                                         FileShare.ReadWrite);
+                                         FileShare.ReadWrite))
+                {
 
 
 
@@ -240,6 +241,7 @@ namespace RaldaRa
 
                 serilizer.Serialize(stream, objSerialize);
                 stream.Close();
+                }
             }
             catch (Exception err)
             {
@@ -271,13 +273,15 @@ namespace RaldaRa
 
                     // OpenOrCreate cannot create a file here, because the existence check above
                     // has already passed.
-                    Stream stream = File.Open(strFilePath,
+                    using (Stream stream = File.Open(strFilePath,
                                             FileMode.OpenOrCreate,
                                             FileAccess.ReadWrite,
-                                            FileShare.ReadWrite);
+                                            FileShare.ReadWrite))
+                    {
                     objDataObject = (DataObject)serilizer.Deserialize(stream);
 
                     stream.Close();
+                    }
                 }
             }
             catch (Exception err)
