@@ -25,8 +25,8 @@ namespace RaldaRa
         /// <returns>Returns data table containing Application name</returns>
         public static DataTable dtbFeatures()
         {
-            // Starts as an unbound view so that the return below always has a view to call ToTable
-            // on, even when the service call fails.
+            // Starts as an unbound view. The return below gives an empty table when the view is
+            // still unbound because the service call failed.
             DataView dvView = new DataView();
 
             try
@@ -114,7 +114,7 @@ namespace RaldaRa
 
             // ToTable returns a new table built in the view's sort order. Edits to it do not reach
             // the dataset.
-            return dvView.ToTable();
+            return dvView.Table == null ? new DataTable() : dvView.ToTable();
 
 
         }
@@ -184,7 +184,7 @@ namespace RaldaRa
 
             // This runs after the catch block too, so its result depends on what the view held
             // when the failure happened.
-            return dvView.ToTable();
+            return dvView.Table == null ? new DataTable() : dvView.ToTable();
 
 
         }
