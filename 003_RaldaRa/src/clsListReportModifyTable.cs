@@ -116,7 +116,7 @@ namespace RaldaRa
                     // same feature contribute only through the inner loop. The key stored is the
                     // raw value, or "<Unassigned>" when it is empty, so every row with an empty
                     // feature still maps to that single entry.
-                    if (!Convert.ToBoolean(arrFeatureNameDescription.Contains(sFeatures)))
+                    if (!Convert.ToBoolean(arrFeatureNameDescription.Contains(sFeatures == string.Empty ? "<Unassigned>" : sFeatures)))
                     {
 
                         System.Data.DataRow drTemp4 = dtGridA.NewRow();
@@ -185,7 +185,7 @@ namespace RaldaRa
                     cLastIndexPos = i;
 
 
-                    if (!Convert.ToBoolean(arrFeatureNameDescriptionDetail.Contains(sFeatures1)))
+                    if (!Convert.ToBoolean(arrFeatureNameDescriptionDetail.Contains(sFeatures1 == string.Empty ? "<Unassigned>" : sFeatures1)))
                     {
 
                         System.Data.DataRow drTempDetailed = dtGridB.NewRow();
@@ -253,9 +253,9 @@ namespace RaldaRa
                             dtGridA.Rows[l][3] = Convert.ToDateTime(dtGridB.Rows[k]["FirstDate 'B'"].ToString()); //FirstDate 'B'
                             dtGridA.Rows[l][4] = Convert.ToDateTime(dtGridB.Rows[k]["LastDate 'B'"].ToString()); //LastDate 'B'
 
-                            // String.Contains is a substring test, so server "S1" counts as
-                            // present when "S10" is already in the list and will not be added.
-                            if (!Convert.ToBoolean(sServers.Contains(dtGridB.Rows[k]["Servers"].ToString())))
+                            // Each server is compared as a whole entry of the ";" separated list,
+                            // so server "S1" is still added when only "S10" is already listed.
+                            if (!Convert.ToBoolean(HasServer(sServers, dtGridB.Rows[k]["Servers"].ToString())))
                             {
 
                                 string sSigleServers = dtGridB.Rows[k]["Servers"].ToString();
@@ -275,7 +275,7 @@ namespace RaldaRa
                                             string sSigleTempA = strListTemp1[x].ToString();
                                             string sSigleTempB = strListTemp2[x].ToString();
 
-                                            if (!Convert.ToBoolean(sServers.Contains(sSigleTempA)))
+                                            if (!Convert.ToBoolean(HasServer(sServers, sSigleTempA)))
                                             {
                                                 sServers = sServers + "; " + sSigleTempA;
                                                 sServerNameDescription = sServerNameDescription + "; " + sSigleTempB;
@@ -290,7 +290,7 @@ namespace RaldaRa
                                     if (sSigleServers == string.Empty) { sSigleServers = "<Unassigned>"; }
                                     if (sSigleServersDescription == string.Empty) { sSigleServersDescription = "<Unassigned>"; }
 
-                                    if (!Convert.ToBoolean(sServers.Contains(sSigleServers)))
+                                    if (!Convert.ToBoolean(HasServer(sServers, sSigleServers)))
                                     {
                                         sServers = sServers + "; " + sSigleServers;
                                         sServerNameDescription = sServerNameDescription + "; " + sSigleServersDescription;
@@ -351,6 +351,11 @@ namespace RaldaRa
 
 
             return dtGridA;
+        }
+
+        private static bool HasServer(string sList, string sServer)
+        {
+            return sList.Split(';').Any(s => s.Trim() == sServer.Trim());
         }
 
 
