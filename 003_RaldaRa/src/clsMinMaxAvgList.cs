@@ -693,7 +693,7 @@ namespace RaldaRa
                             }
                             else
                             {
-                                num2 = Convert.ToInt32(dataRow["MaxLic"]);
+                                maxLic = Convert.ToInt32(dataRow["MaxLic"]);
                                 num2 = maxLic;
                             }
 
@@ -1218,7 +1218,7 @@ namespace RaldaRa
                 {
                     text2 = dataTable.Rows[j]["Server"].ToString();
                     text = dataTable.Rows[j]["Feature"].ToString();
-                    if (arrayList2.Contains(text2) || arrayList.Contains(text))
+                    if (arrayList.Contains(text2 + "\t" + text))
                     {
                         continue;
                     }
@@ -1238,7 +1238,7 @@ namespace RaldaRa
                         continue;
                     }
 
-                    arrayList.Add(dataTable3.Rows[0]["Feature"].ToString());
+                    arrayList.Add(text2 + "\t" + text);
                     arrayList2.Add(dataTable3.Rows[0]["Server"].ToString());
                     text4 = dataTable3.Rows[0]["Server"].ToString();
                     s = dataTable3.Rows[0]["Feature"].ToString();
@@ -1294,9 +1294,14 @@ namespace RaldaRa
                     // Removes every row of this date from oldTable, so later passes of the outer
                     // loop see only dates not yet summed. AcceptChanges after each removal commits
                     // it at once. A failed select or remove is logged and the loop goes on.
-                    DataRow[] array = oldTable.Select("Date=#" + dateTime + "#");
+                    DataRow[] array = oldTable.Select("Date=#" + dateTime.ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture) + "#");
                     for (int l = 0; l < array.Length; l++)
                     {
+                        if (oldTable.Rows.IndexOf(array[l]) <= i)
+                        {
+                            i--;
+                        }
+
                         oldTable.Rows.Remove(array[l]);
                         oldTable.AcceptChanges();
                     }
