@@ -22,8 +22,8 @@ namespace RaldaRa
         [Flags]
         public enum SoundFlags
         {
-            SND_ASYNC = 0x0000,
-            SND_FILENAME = 0x0001
+            SND_ASYNC = 0x0001,
+            SND_FILENAME = 0x00020000
         }
         #endregion
 
@@ -36,8 +36,8 @@ namespace RaldaRa
                 return;
             }
             // The file path is built from the application base directory, so the wav file must sit
-            // beside the executable. The flag passed is the one named SND_FILENAME.
-            PlaySound(AppDomain.CurrentDomain.BaseDirectory + @"Windows XP Startup.wav", IntPtr.Zero, SoundFlags.SND_FILENAME);
+            // beside the executable. The flags passed are SND_FILENAME and SND_ASYNC.
+            PlaySound(AppDomain.CurrentDomain.BaseDirectory + @"Windows XP Startup.wav", IntPtr.Zero, SoundFlags.SND_FILENAME | SoundFlags.SND_ASYNC);
 
         }
 
