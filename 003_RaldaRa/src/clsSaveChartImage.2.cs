@@ -80,7 +80,9 @@ namespace RaldaRa
                         {
                             // The value is matched against the names below by exact,
                             // case-sensitive string comparison.
-                            sFormat = rkk.GetValue("strImageType").ToString();
+                            object oImageType = rkk.GetValue("strImageType");
+                            rkk.Close();
+                            sFormat = oImageType.ToString();
                             // The remembered format goes to the front of the filter, and the other
                             // eight keep the default order PNG, BMP, EMF, EXIF, GIF, Icon, JPEG,
                             // TIFF, WMF. Adding or moving a format means changing every filter
@@ -88,47 +90,47 @@ namespace RaldaRa
                             // takes this PNG-first order.
                             if (sFormat == "PNG" || sFormat == String.Empty || sFormat == null)
                             {
-                                sf.Filter = "PNG Files(*.png)|*.png|Bitmap Files(*.bmp)|*.bmp|Emf Files(*.emf)|*.emf|Exif Files(*.exif)|*.exif|Gif Files(.gif)|.gif|Icon Files(*.ico)|*.ico|JPEG Files(*.jpg)|*.jpg|Tiff Files(*.tif)|*.tif|Windows Meta Files(*.wmf)|*.wmf";
+                                sf.Filter = "PNG Files(*.png)|*.png|Bitmap Files(*.bmp)|*.bmp|Emf Files(*.emf)|*.emf|Exif Files(*.exif)|*.exif|Gif Files(*.gif)|*.gif|Icon Files(*.ico)|*.ico|JPEG Files(*.jpg)|*.jpg|Tiff Files(*.tif)|*.tif|Windows Meta Files(*.wmf)|*.wmf";
                                 blPNGImageFormat = true;
                             }
                             else if (sFormat == "BMP")
                             {
-                                sf.Filter = "Bitmap Files(*.bmp)|*.bmp|PNG Files(*.png)|*.png|Emf Files(*.emf)|*.emf|Exif Files(*.exif)|*.exif|Gif Files(.gif)|.gif|Icon Files(*.ico)|*.ico|JPEG Files(*.jpg)|*.jpg|Tiff Files(*.tif)|*.tif|Windows Meta Files(*.wmf)|*.wmf";
+                                sf.Filter = "Bitmap Files(*.bmp)|*.bmp|PNG Files(*.png)|*.png|Emf Files(*.emf)|*.emf|Exif Files(*.exif)|*.exif|Gif Files(*.gif)|*.gif|Icon Files(*.ico)|*.ico|JPEG Files(*.jpg)|*.jpg|Tiff Files(*.tif)|*.tif|Windows Meta Files(*.wmf)|*.wmf";
                                 blBMPImageFormat = true;
                             }
                             else if (sFormat == "EMF")
                             {
-                                sf.Filter = "Emf Files(*.emf)|*.emf|PNG Files(*.png)|*.png|Bitmap Files(*.bmp)|*.bmp|Exif Files(*.exif)|*.exif|Gif Files(.gif)|.gif|Icon Files(*.ico)|*.ico|JPEG Files(*.jpg)|*.jpg|Tiff Files(*.tif)|*.tif|Windows Meta Files(*.wmf)|*.wmf";
+                                sf.Filter = "Emf Files(*.emf)|*.emf|PNG Files(*.png)|*.png|Bitmap Files(*.bmp)|*.bmp|Exif Files(*.exif)|*.exif|Gif Files(*.gif)|*.gif|Icon Files(*.ico)|*.ico|JPEG Files(*.jpg)|*.jpg|Tiff Files(*.tif)|*.tif|Windows Meta Files(*.wmf)|*.wmf";
                                 blEMFImageFormat = true;
                             }
                             else if (sFormat == "EXIF")
                             {
-                                sf.Filter = "Exif Files(*.exif)|*.exif|PNG Files(*.png)|*.png|Bitmap Files(*.bmp)|*.bmp|Emf Files(*.emf)|*.emf|Gif Files(.gif)|.gif|Icon Files(*.ico)|*.ico|JPEG Files(*.jpg)|*.jpg|Tiff Files(*.tif)|*.tif|Windows Meta Files(*.wmf)|*.wmf";
+                                sf.Filter = "Exif Files(*.exif)|*.exif|PNG Files(*.png)|*.png|Bitmap Files(*.bmp)|*.bmp|Emf Files(*.emf)|*.emf|Gif Files(*.gif)|*.gif|Icon Files(*.ico)|*.ico|JPEG Files(*.jpg)|*.jpg|Tiff Files(*.tif)|*.tif|Windows Meta Files(*.wmf)|*.wmf";
                                 blEXIFImageFormat = true;
                             }
                             else if (sFormat == "GIF")
                             {
-                                sf.Filter = "Gif Files(.gif)|.gif|PNG Files(*.png)|*.png|Bitmap Files(*.bmp)|*.bmp|Emf Files(*.emf)|*.emf|Exif Files(*.exif)|*.exif|Icon Files(*.ico)|*.ico|JPEG Files(*.jpg)|*.jpg|Tiff Files(*.tif)|*.tif|Windows Meta Files(*.wmf)|*.wmf";
+                                sf.Filter = "Gif Files(*.gif)|*.gif|PNG Files(*.png)|*.png|Bitmap Files(*.bmp)|*.bmp|Emf Files(*.emf)|*.emf|Exif Files(*.exif)|*.exif|Icon Files(*.ico)|*.ico|JPEG Files(*.jpg)|*.jpg|Tiff Files(*.tif)|*.tif|Windows Meta Files(*.wmf)|*.wmf";
                                 blGIFImageFormat = true;
                             }
                             else if (sFormat == "ICON")
                             {
-                                sf.Filter = "Icon Files(*.ico)|*.ico|PNG Files(*.png)|*.png|Bitmap Files(*.bmp)|*.bmp|Emf Files(*.emf)|*.emf|Exif Files(*.exif)|*.exif|Gif Files(.gif)|.gif|JPEG Files(*.jpg)|*.jpg|Tiff Files(*.tif)|*.tif|Windows Meta Files(*.wmf)|*.wmf";
+                                sf.Filter = "Icon Files(*.ico)|*.ico|PNG Files(*.png)|*.png|Bitmap Files(*.bmp)|*.bmp|Emf Files(*.emf)|*.emf|Exif Files(*.exif)|*.exif|Gif Files(*.gif)|*.gif|JPEG Files(*.jpg)|*.jpg|Tiff Files(*.tif)|*.tif|Windows Meta Files(*.wmf)|*.wmf";
                                 blICOImageFormat = true;
                             }
                             else if (sFormat == "JPEG")
                             {
-                                sf.Filter = "JPEG Files(*.jpg)|*.jpg|PNG Files(*.png)|*.png|Bitmap Files(*.bmp)|*.bmp|Emf Files(*.emf)|*.emf|Exif Files(*.exif)|*.exif|Gif Files(.gif)|.gif|Icon Files(*.ico)|*.ico|Tiff Files(*.tif)|*.tif|Windows Meta Files(*.wmf)|*.wmf";
+                                sf.Filter = "JPEG Files(*.jpg)|*.jpg|PNG Files(*.png)|*.png|Bitmap Files(*.bmp)|*.bmp|Emf Files(*.emf)|*.emf|Exif Files(*.exif)|*.exif|Gif Files(*.gif)|*.gif|Icon Files(*.ico)|*.ico|Tiff Files(*.tif)|*.tif|Windows Meta Files(*.wmf)|*.wmf";
                                 blJPEGImageFormat = true;
                             }
                             else if (sFormat == "TIF")
                             {
-                                sf.Filter = "Tiff Files(*.tif)|*.tif|PNG Files(*.png)|*.png|Bitmap Files(*.bmp)|*.bmp|Emf Files(*.emf)|*.emf|Exif Files(*.exif)|*.exif|Gif Files(.gif)|.gif|Icon Files(*.ico)|*.ico|JPEG Files(*.jpg)|*.jpg|Windows Meta Files(*.wmf)|*.wmf";
+                                sf.Filter = "Tiff Files(*.tif)|*.tif|PNG Files(*.png)|*.png|Bitmap Files(*.bmp)|*.bmp|Emf Files(*.emf)|*.emf|Exif Files(*.exif)|*.exif|Gif Files(*.gif)|*.gif|Icon Files(*.ico)|*.ico|JPEG Files(*.jpg)|*.jpg|Windows Meta Files(*.wmf)|*.wmf";
                                 blTIFImageFormat = true;
                             }
                             else if (sFormat == "WMF")
                             {
-                                sf.Filter = "Windows Meta Files(*.wmf)|*.wmf|PNG Files(*.png)|*.png|Bitmap Files(*.bmp)|*.bmp|Emf Files(*.emf)|*.emf|Exif Files(*.exif)|*.exif|Gif Files(.gif)|.gif|Icon Files(*.ico)|*.ico|JPEG Files(*.jpg)|*.jpg|Tiff Files(*.tif)|*.tif";
+                                sf.Filter = "Windows Meta Files(*.wmf)|*.wmf|PNG Files(*.png)|*.png|Bitmap Files(*.bmp)|*.bmp|Emf Files(*.emf)|*.emf|Exif Files(*.exif)|*.exif|Gif Files(*.gif)|*.gif|Icon Files(*.ico)|*.ico|JPEG Files(*.jpg)|*.jpg|Tiff Files(*.tif)|*.tif";
                                 blWMFImageFormat = true;
                             }
                         }
@@ -136,7 +138,7 @@ namespace RaldaRa
                         {
                             // With no ImageSettings key, the dialog uses the default PNG-first
                             // order, the same as a stored "PNG" or an empty value.
-                            sf.Filter = "PNG Files(*.png)|*.png|Bitmap Files(*.bmp)|*.bmp|Emf Files(*.emf)|*.emf|Exif Files(*.exif)|*.exif|Gif Files(.gif)|.gif|Icon Files(*.ico)|*.ico|JPEG Files(*.jpg)|*.jpg|Tiff Files(*.tif)|*.tif|Windows Meta Files(*.wmf)|*.wmf";
+                            sf.Filter = "PNG Files(*.png)|*.png|Bitmap Files(*.bmp)|*.bmp|Emf Files(*.emf)|*.emf|Exif Files(*.exif)|*.exif|Gif Files(*.gif)|*.gif|Icon Files(*.ico)|*.ico|JPEG Files(*.jpg)|*.jpg|Tiff Files(*.tif)|*.tif|Windows Meta Files(*.wmf)|*.wmf";
                             blPNGImageFormat = true;
                         }
 
