@@ -105,6 +105,7 @@ namespace RaldaRa
               // Convert.ToString turns a missing value (null from GetValue) into an empty string,
               // so a key without this value is caught by the PNG test that follows.
               empty2 = Convert.ToString(registryKey1.GetValue("strImageType"));
+              registryKey1.Close();
               // PNG and an empty value both select the default order. That order is also the
               // canonical one from which every other filter string is derived.
               if (empty2 == "PNG" || empty2 == string.Empty || empty2 == null)
