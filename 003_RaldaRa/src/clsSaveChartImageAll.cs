@@ -68,14 +68,24 @@ namespace RaldaRa
                 if (getExportedFolerPath != null)
                 {
 
-                    strFolderPath = getExportedFolerPath.GetValue("strFolderPath").ToString();
+                    try
+                    {
+                        strFolderPath = getExportedFolerPath.GetValue("strFolderPath").ToString();
+                    }
+                    finally
+                    {
+                        getExportedFolerPath.Close();
+                    }
 
                 }
                 else
                 {
                     // On first use the key is created holding the Documents folder. In that case
                     // strFolderPath stays empty for this run, so the fallback below applies.
-                    Registry.CurrentUser.CreateSubKey(@"SOFTWARE\FENROTOR World\FENROTOR FlexReport Client\ImageFolderPath").SetValue("strFolderPath", Environment.GetFolderPath(Environment.SpecialFolder.Personal));
+                    using (RegistryKey newFolderKey = Registry.CurrentUser.CreateSubKey(@"SOFTWARE\FENROTOR World\FENROTOR FlexReport Client\ImageFolderPath"))
+                    {
+                        newFolderKey.SetValue("strFolderPath", Environment.GetFolderPath(Environment.SpecialFolder.Personal));
+                    }
                 }
 
                 string strPath = string.Empty;
@@ -94,29 +104,35 @@ namespace RaldaRa
                 if (getExportedImageType != null)
                 {
 
-                    ImageType = getExportedImageType.GetValue("strImageTypeExport").ToString();
+                    try
+                    {
+                        ImageType = getExportedImageType.GetValue("strImageTypeExport").ToString();
+                    }
+                    finally
+                    {
+                        getExportedImageType.Close();
+                    }
                 }                
 
                 if (Folderbrowserdialog.ShowDialog().Equals(DialogResult.OK))
                 {
                     strPath = string.Empty;
 
-                    // Keeps only the text before the first dot, so a picked folder
-                    // "D:\Exports\v1.2" becomes "D:\Exports\v1". That folder is then created if it
-                    // does not exist.
-                    strPath = Folderbrowserdialog.SelectedPath.ToString().Split('.')[0];
-
-                    Directory.CreateDirectory(strPath);
+                    // The picked folder is used as it is, and is created if it does not exist once
+                    // it passes the check below.
+                    strPath = Folderbrowserdialog.SelectedPath.ToString();
 
                     FileInfo fi = new FileInfo(strPath);
 
-                    // FileInfo on a folder path gives its parent. The check below therefore tests
-                    // the parent: picking "C:\Charts" yields "C:\" and is refused. The folder has
-                    // already been created at this point.
-                    string dirName = fi.DirectoryName;
+                    // The check below tests the chosen folder itself: "C:\" and anything under
+                    // "C:\Program Files" are refused. The folder is created only if it passes.
+                    string dirName = fi.FullName;
+                    string dirCheck = dirName.TrimEnd('\\') + "\\";
 
-                    if ((dirName != @"C:\") && (dirName != @"C:\Program Files"))
+                    if (!string.Equals(dirCheck, @"C:\", StringComparison.OrdinalIgnoreCase) && !dirCheck.StartsWith(@"C:\Program Files\", StringComparison.OrdinalIgnoreCase))
                     {
+                        Directory.CreateDirectory(strPath);
+
                         Application.UseWaitCursor = true;
 
                         if (strExportImgOption == "All Images")
