@@ -71,6 +71,7 @@ namespace RaldaRa
                     {
                         clsErrorLog.ErrorLog(ex.Message);
                     }
+                    rksub.Close();
                 }
 
                 // An empty profile name leaves rk null. This covers a missing key, a missing
@@ -1789,6 +1790,7 @@ namespace RaldaRa
                             FlexReport.m_ChartContol1[iTabCount].Refresh();
                         }
                     }
+                    rk.Close();
                 }
             }
         }                
@@ -1814,6 +1816,7 @@ namespace RaldaRa
                 // RegistryKey.SetValue stores a bool as a string value, so this is saved as the
                 // text "True", not as a DWORD.
                 rk.SetValue("bColorChanged", bColorChanged);
+                rk.Close();
             }
             catch
             {
