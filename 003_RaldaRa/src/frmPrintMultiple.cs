@@ -647,9 +647,10 @@ namespace RaldaRa
                 // because SelectedIndex throws for anything past the last item, for example after
                 // a printer is removed.
                 iPrinter = Convert.ToInt32(PrintTypeIndex.GetValue("iMulPrinterName"));
+                PrintTypeIndex.Close();
                 // A negative saved index comes from closing the dialog with no printer selected,
                 // and it is mapped to the first printer.
-                if (iPrinter >= 0)
+                if (iPrinter >= 0 && iPrinter < cmbPrinterName.Items.Count)
                 {
                     if (iPrinter == 0)
                     {
@@ -679,12 +680,14 @@ namespace RaldaRa
                 // copies that range is 1..255, so a stored 0 or a missing value (which converts to
                 // 0) fails here.
                 dcCopies1 = Convert.ToDecimal(PrintCopies.GetValue("dcCopies"));
+                PrintCopies.Close();
                 numericUpDownCopies.Value = dcCopies1;
             }
             Microsoft.Win32.RegistryKey PrintOrientation = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"SOFTWARE\FENROTOR World\FENROTOR FlexReport Client\MultiPrintOrientation");
             if (PrintOrientation != null)
             {
                 iOrientation1 = Convert.ToInt32(PrintOrientation.GetValue("iOrientation"));
+                PrintOrientation.Close();
                 // Index 0 is Portrait and index 1 is Landscape, in the order comboItem1 and
                 // comboItem2 were added. A stored value other than 0 or 1 throws.
                 cmbOrientation.SelectedIndex = iOrientation1;
@@ -699,24 +702,28 @@ namespace RaldaRa
                 // Margins are stored in inches as decimals, in the range 0..15.60 of the up-down
                 // controls. For example, 0.5 is stored and shown as 0.50.
                 dcLeftMargin1 = Convert.ToDecimal(PrintLeftMargin.GetValue("dcLeftMargin"));
+                PrintLeftMargin.Close();
                 numericUpDownLeft.Value = dcLeftMargin1;
             }
             Microsoft.Win32.RegistryKey PrintRightMargin = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"SOFTWARE\FENROTOR World\FENROTOR FlexReport Client\MultiPrintRightMargin");
             if (PrintRightMargin != null)
             {
                 dcRightMargin1 = Convert.ToDecimal(PrintRightMargin.GetValue("dcRightMargin"));
+                PrintRightMargin.Close();
                 numericUpDownRight.Value = dcRightMargin1;
             }
             Microsoft.Win32.RegistryKey PrintTopMargin = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"SOFTWARE\FENROTOR World\FENROTOR FlexReport Client\MultiPrintTopMargin");
             if (PrintTopMargin != null)
             {
                 dcTopMargin1 = Convert.ToDecimal(PrintTopMargin.GetValue("dcTopMargin"));
+                PrintTopMargin.Close();
                 numericUpDownTop.Value = dcTopMargin1;
             }
             Microsoft.Win32.RegistryKey PrintBottomMargin = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"SOFTWARE\FENROTOR World\FENROTOR FlexReport Client\MultiPrintBottomMargin");
             if (PrintBottomMargin != null)
             {
                 dcBottomMargin1 = Convert.ToDecimal(PrintBottomMargin.GetValue("dcBottomMargin"));
+                PrintBottomMargin.Close();
                 numericUpDownBottom.Value = dcBottomMargin1;
             }
             Microsoft.Win32.RegistryKey PrintGrayScale = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"SOFTWARE\FENROTOR World\FENROTOR FlexReport Client\MultiPrintGrayScale");
@@ -725,6 +732,7 @@ namespace RaldaRa
                 // Convert.ToBoolean accepts the "True"/"False" text that a saved bool yields and
                 // maps a missing value to false.
                 blnPrintGrayscale1 = Convert.ToBoolean(PrintGrayScale.GetValue("blnPrintGrayscale"));
+                PrintGrayScale.Close();
                 chkPrintGrayScale.Checked = blnPrintGrayscale1;
             }
             else
@@ -735,6 +743,7 @@ namespace RaldaRa
             if (PrintBackGround != null)
             {
                 blnPrintBackgroundFrame1 = Convert.ToBoolean(PrintBackGround.GetValue("blnPrintBackgroundFrame"));
+                PrintBackGround.Close();
                 chkPrintbackgroundframe.Checked = blnPrintBackgroundFrame1;
             }
             else
@@ -745,6 +754,7 @@ namespace RaldaRa
             if (PrintAutoQuality != null)
             {
                 blnAutomaticQualityScale1 = Convert.ToBoolean(PrintAutoQuality.GetValue("blnAutomaticQualityScale"));
+                PrintAutoQuality.Close();
                 chkAutomaticQualityScale.Checked = blnAutomaticQualityScale1;
             }
             else
@@ -760,12 +770,14 @@ namespace RaldaRa
                 // Quality scale and 2D scale both accept 0..1000 with two decimals and default to
                 // 1.
                 dcQualityScale1 = Convert.ToDecimal(PrintQuality.GetValue("dcQualityScale"));
+                PrintQuality.Close();
                 numericUpDownQScale.Value = dcQualityScale1;
             }
             Microsoft.Win32.RegistryKey PrintScaleTwoD = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"SOFTWARE\FENROTOR World\FENROTOR FlexReport Client\MultiPrintScaleTwoD");
             if (PrintScaleTwoD != null)
             {
                 dcScale2d1 = Convert.ToDecimal(PrintScaleTwoD.GetValue("dcScale2d"));
+                PrintScaleTwoD.Close();
                 numericUpDownScale2d.Value = dcScale2d1;
             }
         }
@@ -778,11 +790,14 @@ namespace RaldaRa
         private void btnPrint_Click(object sender, EventArgs e)
         {
             System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
-            // SelectedItem is null if no printer is selected, and ToString would then throw. The
-            // early return in Load leaves the list empty in exactly that case.
+            // SelectedItem is null if no printer is selected, so the printer is read only when one
+            // is. The early return in Load leaves the list empty in exactly that case.
             iCmbIndex = cmbPrinterName.SelectedIndex;
-            strSelectedPrinter = cmbPrinterName.SelectedItem.ToString();
-            m_PrintManager.PrinterName = cmbPrinterName.SelectedItem.ToString();
+            if (cmbPrinterName.SelectedItem != null)
+            {
+                strSelectedPrinter = cmbPrinterName.SelectedItem.ToString();
+                m_PrintManager.PrinterName = cmbPrinterName.SelectedItem.ToString();
+            }
             // An iIndex of 0 means the caller passed no charts or grids, so the user is asked to
             // build a report first.
             if (iIndex > 0)
@@ -1048,13 +1063,14 @@ namespace RaldaRa
             {
                 // One saved index is shared by all printers, so switching printers reuses it.
                 // Positions differ between printers, and an index past the end of the new list
-                // throws. A missing value converts to 0.
+                // selects the first entry. A missing value converts to 0.
                 iPaperSize1 = Convert.ToInt32(PrintPaperSize.GetValue("iPaperSize"));
-                if (iPaperSize1 >= 0)
+                PrintPaperSize.Close();
+                if (iPaperSize1 >= 0 && iPaperSize1 < cmbSize.Items.Count)
                 {
                     cmbSize.SelectedIndex = iPaperSize1;
                 }
-                else
+                else if (cmbSize.Items.Count > 0)
                 {
                     cmbSize.SelectedIndex = 0;
                 }
@@ -1065,7 +1081,7 @@ namespace RaldaRa
                 {
                     cmbSize.SelectedIndex = defaultPaperIndex;
                 }
-                else
+                else if (cmbSize.Items.Count > 0)
                 {
                     cmbSize.SelectedIndex = 0;
                 }
@@ -1095,11 +1111,12 @@ namespace RaldaRa
                 // The same rule applies as for paper size: one shared index must be valid for
                 // whichever printer is selected.
                 iPaperSource1 = Convert.ToInt32(PrintPaperSource.GetValue("iPaperSource"));
-                if (iPaperSource1 >= 0)
+                PrintPaperSource.Close();
+                if (iPaperSource1 >= 0 && iPaperSource1 < cmbSource.Items.Count)
                 {
                     cmbSource.SelectedIndex = iPaperSource1;
                 }
-                else
+                else if (cmbSource.Items.Count > 0)
                 {
                     cmbSource.SelectedIndex = cmbSource.Items.Count > 0 ? 0 : -1;
                 }
@@ -1110,7 +1127,7 @@ namespace RaldaRa
                 {
                     cmbSource.SelectedIndex = defaultPaperIndex;
                 }
-                else
+                else if (cmbSource.Items.Count > 0)
                 {
                     cmbSource.SelectedIndex = cmbSource.Items.Count > 0 ? 0 : -1;
                 }
