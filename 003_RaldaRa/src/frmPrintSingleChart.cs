@@ -239,6 +239,7 @@ namespace RaldaRa
         {
             cmbSize.Enabled = enable;
             cmbSource.Enabled = enable;
+            btnPrint.Enabled = enable;
 
             numericUpDownLeft.Enabled = enable;
             numericUpDownRight.Enabled = enable;
