@@ -43,9 +43,9 @@ namespace RaldaRa
         {
             if (txtProfileName.Text != null && txtProfileName.Text != string.Empty)
             {
-                // Opened read-only, so DeleteSubKey below can throw; the failure is logged and the
-                // new values are then written into the existing key.
-                RegistryKey regColorProfile = Registry.CurrentUser.OpenSubKey("SOFTWARE\\FENROTOR World\\FENROTOR FlexReport Client\\ColorProfiles");
+                // Opened writable so DeleteSubKey below can remove the old profile; a failure is
+                // logged and the new values are then written into the existing key.
+                RegistryKey regColorProfile = Registry.CurrentUser.OpenSubKey("SOFTWARE\\FENROTOR World\\FENROTOR FlexReport Client\\ColorProfiles", true);
 
                 // On first use the ColorProfiles key does not exist yet and the duplicate check is
                 // skipped; CreateSubKey below makes the whole path.
@@ -83,6 +83,7 @@ namespace RaldaRa
                         bCheckName = false;
                     }
 
+                    regColorProfile.Close();
                 }
 
                 RegistryKey regColor = Registry.CurrentUser.CreateSubKey("SOFTWARE\\FENROTOR World\\FENROTOR FlexReport Client\\ColorProfiles\\" + txtProfileName.Text);
@@ -181,6 +182,8 @@ namespace RaldaRa
                         }
                     }
                 }
+
+                regColor.Close();
 
                 // Shown even when some values failed to save and were only logged.
                 MessageBoxEx.Show(this, "Profile saved successfully", "FENROTOR FlexReport", MessageBoxButtons.OK, MessageBoxIcon.Information,
