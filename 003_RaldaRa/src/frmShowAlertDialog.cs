@@ -26,13 +26,19 @@ namespace RaldaRa
 
         private void frmShowAlertDialog_Load(object sender, System.EventArgs e)
 		{
+			float dpiX, dpiY;
+			using(Graphics g = this.CreateGraphics())
+			{
+				dpiX = g.DpiX;
+				dpiY = g.DpiY;
+			}
 			// Chart type 8 offers only the Hours Chart choice; every other type offers Feature
 			// Server and Detailed.
 			if(FlexReport.cmbChartTypeSelection == 8)
 			{
 				// Only 96 and 120 DPI get new positions; at any other DPI the designer layout is
 				// kept and all three choice buttons stay visible.
-				if(this.CreateGraphics().DpiX == 96 && this.CreateGraphics().DpiY == 96)
+				if(dpiX == 96 && dpiY == 96)
 				{
 					btnFeatureServer.Visible = false;
 					btnGroup.Visible = false;
@@ -41,7 +47,7 @@ namespace RaldaRa
 					btnHoursChart.Location = new System.Drawing.Point(55,72);
 					btnCancel.Location = new System.Drawing.Point(148,72);
 				}
-				else if(this.CreateGraphics().DpiX == 120 && this.CreateGraphics().DpiY == 120)
+				else if(dpiX == 120 && dpiY == 120)
 				{
 					btnFeatureServer.Visible = false;
 					btnGroup.Visible = false;
@@ -56,7 +62,7 @@ namespace RaldaRa
 			}
 			else
 			{
-				if(this.CreateGraphics().DpiX == 96 && this.CreateGraphics().DpiY == 96)
+				if(dpiX == 96 && dpiY == 96)
 				{
 					btnFeatureServer.Visible = true;
 					btnHoursChart.Visible = false;
@@ -66,7 +72,7 @@ namespace RaldaRa
 					btnGroup.Location = new System.Drawing.Point(149,72);
 					btnCancel.Location = new System.Drawing.Point(241,72);
 				}
-				else if(this.CreateGraphics().DpiX == 120 && this.CreateGraphics().DpiY == 120)
+				else if(dpiX == 120 && dpiY == 120)
 				{
 					btnFeatureServer.Visible = true;
 					btnHoursChart.Visible = false;
