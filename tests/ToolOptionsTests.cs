@@ -14,7 +14,7 @@ namespace FlexReport.Tests
     // The Tools tab on a chart that "Generate Report" made: the twins of the Report Settings option
     // boxes, gridlines and 3D, and line management with its colour profiles.
     [Collection("server")]
-    public class ChartTools2Tests
+    public class ToolOptionsTests
     {
         const string Profiles = "SOFTWARE\\FENROTOR World\\FENROTOR FlexReport Client\\ColorProfiles";
 
