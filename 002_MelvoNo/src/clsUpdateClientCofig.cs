@@ -49,34 +49,34 @@ namespace MelvoNo
                       // Appending to InnerXml re-parses the section's whole content, so the
                       // existing bindings must stay well-formed XML.
                       if (oApi != null)
-                      oApi.InnerXml += "<binding name=\"BasicHttpBinding_IMyAutoService\" closeTimeout=\"00:30:00\" openTimeout=\"00:30:00\" receiveTimeout=\"00:30:00\" sendTimeout=\"00:30:00\" allowCookies=\"false\" bypassProxyOnLocal=\"false\" hostNameComparisonMode=\"StrongWildcard\" maxBufferSize=\"2147483646\" maxBufferPoolSize=\"524288\" maxReceivedMessageSize=\"2147483646\" messageEncoding=\"Text\" textEncoding=\"utf-8\" transferMode=\"Buffered\" useDefaultWebProxy=\"true\"> <readerQuotas maxDepth=\"32\" maxStringContentLength=\"65536\" maxArrayLength=\"2147483646\" maxBytesPerRead=\"4096\" maxNameTableCharCount=\"16384\" /> <security mode=\"None\"> <transport clientCredentialType=\"None\" proxyCredentialType=\"None\" realm=\"\" /> <message clientCredentialType=\"UserName\" algorithmSuite=\"Default\" /> </security> </binding>";
+                          oApi.InnerXml += "<binding name=\"BasicHttpBinding_IMyAutoService\" closeTimeout=\"00:30:00\" openTimeout=\"00:30:00\" receiveTimeout=\"00:30:00\" sendTimeout=\"00:30:00\" allowCookies=\"false\" bypassProxyOnLocal=\"false\" hostNameComparisonMode=\"StrongWildcard\" maxBufferSize=\"2147483646\" maxBufferPoolSize=\"524288\" maxReceivedMessageSize=\"2147483646\" messageEncoding=\"Text\" textEncoding=\"utf-8\" transferMode=\"Buffered\" useDefaultWebProxy=\"true\"> <readerQuotas maxDepth=\"32\" maxStringContentLength=\"65536\" maxArrayLength=\"2147483646\" maxBytesPerRead=\"4096\" maxNameTableCharCount=\"16384\" /> <security mode=\"None\"> <transport clientCredentialType=\"None\" proxyCredentialType=\"None\" realm=\"\" /> <message clientCredentialType=\"UserName\" algorithmSuite=\"Default\" /> </security> </binding>";
                       // Saved right away so the binding exists on disk even if adding the endpoint
                       // fails.
                       saveConfigDoc(xmlDoc, AppDomain.CurrentDomain.BaseDirectory + "FENROTOR FlexReportClient.exe.config");
                   }
 
-                      // The endpoint is added when missing, whether or not the binding was just added.
-                      lstbinding = xmlDoc.SelectNodes("//system.serviceModel//client//endpoint");
-                      if(lstbinding != null)
+                  // The endpoint is added when missing, whether or not the binding was just added.
+                  lstbinding = xmlDoc.SelectNodes("//system.serviceModel//client//endpoint");
+                  if(lstbinding != null)
+                  {
+                      isExist = false;
+                      foreach (XmlNode nd in lstbinding)
                       {
-                          isExist = false;
-                          foreach (XmlNode nd in lstbinding)
+                          if (nd.Attributes["name"].Value.Equals("BasicHttpBinding_IMyAutoService"))
                           {
-                              if (nd.Attributes["name"].Value.Equals("BasicHttpBinding_IMyAutoService"))
-                              {
-                                  isExist = true;
-                                  break;
-                              }
-                          }
-                          if(isExist == false)
-                          {
-                              XmlNode oAPi1 = xmlDoc.SelectSingleNode("//system.serviceModel//client");
-                              // Starts at a localhost address; SetClientTestValue or
-                              // SetClientTestValueIIS later repoints it.
-                              oAPi1.InnerXml += "<endpoint address=\"http://localhost:2001/AutoChartService\" binding=\"basicHttpBinding\" bindingConfiguration=\"BasicHttpBinding_IMyAutoService\" contract=\"AutochartService.IMyAutoService\" name=\"BasicHttpBinding_IMyAutoService\" />";
-                              saveConfigDoc(xmlDoc,AppDomain.CurrentDomain.BaseDirectory + "FENROTOR FlexReportClient.exe.config");
+                              isExist = true;
+                              break;
                           }
                       }
+                      if(isExist == false)
+                      {
+                          XmlNode oAPi1 = xmlDoc.SelectSingleNode("//system.serviceModel//client");
+                          // Starts at a localhost address; SetClientTestValue or
+                          // SetClientTestValueIIS later repoints it.
+                          oAPi1.InnerXml += "<endpoint address=\"http://localhost:2001/AutoChartService\" binding=\"basicHttpBinding\" bindingConfiguration=\"BasicHttpBinding_IMyAutoService\" contract=\"AutochartService.IMyAutoService\" name=\"BasicHttpBinding_IMyAutoService\" />";
+                          saveConfigDoc(xmlDoc,AppDomain.CurrentDomain.BaseDirectory + "FENROTOR FlexReportClient.exe.config");
+                      }
+                  }
               }
           }
         }      

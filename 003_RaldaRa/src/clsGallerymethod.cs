@@ -233,14 +233,14 @@ namespace RaldaRa
 
 
 
-                // Axis colours are stored as HTML colour strings, because a Color struct does not
-                // round-trip through XmlSerializer. GetGalleryDeserialiazedData turns them back
-                // with ColorTranslator.FromHtml.
-                objSerialize.strXColor = ColorTranslator.ToHtml(objSerialize.strXAxisColor);
-                objSerialize.strYColor = ColorTranslator.ToHtml(objSerialize.strYAxisColor);
+                    // Axis colours are stored as HTML colour strings, because a Color struct does not
+                    // round-trip through XmlSerializer. GetGalleryDeserialiazedData turns them back
+                    // with ColorTranslator.FromHtml.
+                    objSerialize.strXColor = ColorTranslator.ToHtml(objSerialize.strXAxisColor);
+                    objSerialize.strYColor = ColorTranslator.ToHtml(objSerialize.strYAxisColor);
 
-                serilizer.Serialize(stream, objSerialize);
-                stream.Close();
+                    serilizer.Serialize(stream, objSerialize);
+                    stream.Close();
                 }
             }
             catch (Exception err)
@@ -278,9 +278,9 @@ namespace RaldaRa
                                             FileAccess.ReadWrite,
                                             FileShare.ReadWrite))
                     {
-                    objDataObject = (DataObject)serilizer.Deserialize(stream);
+                        objDataObject = (DataObject)serilizer.Deserialize(stream);
 
-                    stream.Close();
+                        stream.Close();
                     }
                 }
             }
