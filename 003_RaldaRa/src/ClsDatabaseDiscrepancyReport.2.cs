@@ -1074,7 +1074,6 @@ namespace RaldaRa
                 string text4 = string.Empty;
                 string text5 = string.Empty;
                 ArrayList arrayList = new ArrayList();
-                ArrayList arrayList2 = new ArrayList();
                 for (int j = 0; j < dataTable.Rows.Count; j++)
                 {
                     text2 = dataTable.Rows[j]["Server"].ToString();
@@ -1100,7 +1099,6 @@ namespace RaldaRa
                     }
 
                     arrayList.Add(text2 + "\t" + text);
-                    arrayList2.Add(dataTable3.Rows[0]["Server"].ToString());
                     text4 = dataTable3.Rows[0]["Server"].ToString();
                     text5 = dataTable3.Rows[0]["Feature"].ToString();
                     for (int k = 0; k < dataTable3.Rows.Count; k++)

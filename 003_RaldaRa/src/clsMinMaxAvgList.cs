@@ -1213,7 +1213,6 @@ namespace RaldaRa
                 string text4 = string.Empty;
                 var s = string.Empty;
                 ArrayList arrayList = new ArrayList();
-                ArrayList arrayList2 = new ArrayList();
                 for (int j = 0; j < dataTable.Rows.Count; j++)
                 {
                     text2 = dataTable.Rows[j]["Server"].ToString();
@@ -1239,7 +1238,6 @@ namespace RaldaRa
                     }
 
                     arrayList.Add(text2 + "\t" + text);
-                    arrayList2.Add(dataTable3.Rows[0]["Server"].ToString());
                     text4 = dataTable3.Rows[0]["Server"].ToString();
                     s = dataTable3.Rows[0]["Feature"].ToString();
                     // Blank Used2 and Issued Licenses cells add nothing to their totals. Two rows
@@ -1293,17 +1291,17 @@ namespace RaldaRa
                 {
                     // Removes every row of this date from oldTable, so later passes of the outer
                     // loop see only dates not yet summed. AcceptChanges after each removal commits
-                    // it at once. A failed select or remove is logged and the loop goes on.
+                    // it at once, and the next row then stands at this index, which the loop reads
+                    // again. A failed select or remove is logged and the loop goes on.
                     DataRow[] array = oldTable.Select("Date=#" + dateTime.ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture) + "#");
                     for (int l = 0; l < array.Length; l++)
                     {
-                        if (oldTable.Rows.IndexOf(array[l]) <= i)
-                        {
-                            i--;
-                        }
-
                         oldTable.Rows.Remove(array[l]);
                         oldTable.AcceptChanges();
+                    }
+                    if (array.Length > 0)
+                    {
+                        i--;
                     }
                 }
                 catch (Exception exception)
