@@ -160,13 +160,11 @@ namespace MelvoNo
             }
            
             // Probing runs if either port is still empty, for example when parsing failed or the
-            // config had only one endpoint. SetPortNo also resets strIpAddress to the machine
-            // name, so the host read from config is kept and restored afterwards.
+            // config had only one endpoint. SetPortNo probes this machine and leaves the host
+            // read from config as it is.
             if (strPortNo.Trim().Equals(string.Empty) || _portNumberAutoChart.Trim().Equals(string.Empty))
             {
-                string strConfiguredIpAddress = strIpAddress;
                 SetPortNo();
-                strIpAddress = strConfiguredIpAddress;
             }
 
             // Display the port No and IP Address.
@@ -295,7 +293,6 @@ namespace MelvoNo
 
         private void SetPortNo()
         {
-            strIpAddress =Environment.MachineName;
             int i = 0;
             for (i = 2003; i <= 2050; i++)
             {
@@ -304,7 +301,7 @@ namespace MelvoNo
                 {
                     // A failed connect is taken to mean nothing is listening, so the port counts
                     // as free. Every probe blocks the UI thread until it succeeds or fails.
-                    tc.Connect(strIpAddress, i);
+                    tc.Connect(Environment.MachineName, i);
                 }
                 catch 
                 {
