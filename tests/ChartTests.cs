@@ -188,6 +188,8 @@ namespace FlexReport.Tests
                 Assert.Equal(new double[] { 1, 2, 3, 4, 2, 2, 1 }, Values(Series(chart, "Max")));
                 // Averages 0.21 0.42 0.5 1.08 0.67 1.12 1, each rounded by GetMinMaxAvgDenialInterval, then averaged in groups of two.
                 Assert.Equal(new double[] { 0, 0, 0.5, 0.5, 1, 1, 1 }, Values(Series(chart, "Avg")));
+                Dialogs.Field<CheckBoxX>(form, "chkShowDataLabels").Checked = true;   // the labels leave values that round to 0 as they are
+                Assert.Equal(new double[] { 0, 0, 0.5, 0.5, 1, 1, 1 }, Values(Series(chart, "Avg")));
                 Assert.All(Values(Series(chart, "Issued Licenses")), v => Assert.Equal(5, v));
                 Assert.False(Series(chart, "Min").Visible);
                 Assert.False(Series(chart, "Standard Deviation").Visible);

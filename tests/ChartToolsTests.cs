@@ -186,6 +186,21 @@ namespace FlexReport.Tests
         }
 
         [Fact]
+        public void MoveReportLeftAgainGivesTheHoverCursorBack()
+        {
+            using (var form = Chart())
+            {
+                var control = Control(form);
+                Click(form, "btnMoveChart");
+                Assert.Single(control.InteractivityOperations);
+                Click(form, "btnMoveChart");
+                Cursor.Current = Cursors.Default;
+                Mouse(control, "OnMouseMove", MouseButtons.None, ChartTests.PointOf(control, "PCB Editor", 2));
+                Assert.Equal(Cursors.Arrow, Cursor.Current);
+            }
+        }
+
+        [Fact]
         public void TitlePopupShowsTheTitleAndItsTextAndColourChangeIt()
         {
             using (var form = Chart())

@@ -38,22 +38,19 @@ namespace RaldaRa
                         // Set Zeros to Decimal
                         for (int i = 0; i < lineSeries.Values.Count; i++)
                         {
-                            // Each value is tested with Convert.ToInt32, which rounds to the
-                            // nearest integer with ties to even, so any value from -0.5 to 0.5
-                            // inclusive becomes an exact integer 0. For example, 0.3 and 0.5 are
-                            // replaced by 0, while 0.6 converts to 1 and is left as it is.
+                            // Each value that equals zero becomes an exact integer 0; a value
+                            // such as 0.3 or 0.5 is left as it is.
                             try
                             {
-                                if (Convert.ToInt32(lineSeries.Values[i]) == 0)
+                                if (Convert.ToDouble(lineSeries.Values[i]) == 0)
                                 {
                                     lineSeries.Values[i] = 0;
                                 }
                             }
                             catch(Exception ex) 
                             {
-                                // A value that cannot be converted, such as one beyond the Int32
-                                // range, is logged and skipped, and the loop goes on with the next
-                                // point.
+                                // A value that cannot be converted is logged and skipped, and the
+                                // loop goes on with the next point.
                                 clsErrorLog.ErrorLog(ex.Message);
                             }
                         }
@@ -92,7 +89,7 @@ namespace RaldaRa
                         {
                             try
                             {
-                                if (Convert.ToInt32(areaSerie.Values[i]) == 0)
+                                if (Convert.ToDouble(areaSerie.Values[i]) == 0)
                                 {
                                     areaSerie.Values[i] = 0;
                                 }

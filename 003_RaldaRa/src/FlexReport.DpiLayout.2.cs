@@ -145,9 +145,9 @@ namespace RaldaRa
             {
                 this.btnAutoReportDelete.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
                 this.btnAutoReportDelete.ColorTable = DevComponents.DotNetBar.eButtonColor.BlueWithBackground;
-                // At 120 DPI the delete button gets a location here. At 96 DPI its position is
-                // left as already set.
-                this.btnAutoReportDelete.Location = new System.Drawing.Point(50, 80);
+                // At 120 DPI the delete button gets a location here: Cancel's place, which it
+                // takes while an edit is under way. At 96 DPI its position is left as already set.
+                this.btnAutoReportDelete.Location = new System.Drawing.Point(95, 80);
                 this.btnAutoReportDelete.Name = "btnAutoReportDelete";
                 this.btnAutoReportDelete.Size = new System.Drawing.Size(88, 21);
                 this.btnAutoReportDelete.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;

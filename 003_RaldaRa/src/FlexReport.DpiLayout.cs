@@ -82,7 +82,7 @@ namespace RaldaRa
                 this.btnAutoReportDelete.ColorTable = DevComponents.DotNetBar.eButtonColor.OrangeWithBackground;
                 this.btnAutoReportDelete.Name = "btnAutoReportDelete";
                 // No Location is assigned at 96 DPI, so the delete button keeps its earlier
-                // position. At 120 DPI it moves to (50, 80).
+                // position, Cancel's place. At 120 DPI it moves to Cancel's place there, (95, 80).
                 this.btnAutoReportDelete.Size = new System.Drawing.Size(75, 24);
                 this.btnAutoReportDelete.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
                 this.btnAutoReportDelete.TabIndex = 14;
@@ -146,7 +146,7 @@ namespace RaldaRa
                 // height of 21 instead of 24, matching the other two buttons in this branch.
                 this.btnAutoReportDelete.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
                 this.btnAutoReportDelete.ColorTable = DevComponents.DotNetBar.eButtonColor.OrangeWithBackground;
-                this.btnAutoReportDelete.Location = new System.Drawing.Point(50, 80);
+                this.btnAutoReportDelete.Location = new System.Drawing.Point(95, 80);
                 this.btnAutoReportDelete.Name = "btnAutoReportDelete";
                 this.btnAutoReportDelete.Size = new System.Drawing.Size(88, 21);
                 this.btnAutoReportDelete.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;

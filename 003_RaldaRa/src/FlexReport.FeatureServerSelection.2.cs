@@ -42,21 +42,13 @@ namespace RaldaRa
                             {
                                 bcheck = true;
                             }
-                            // A non-null tree 2 is required for any true result. When it is null,
-                            // the else branch below overwrites whatever tree 1 produced.
+                            // A null tree 2 is skipped as well, and leaves tree 1's result.
                             if (adTreeFSOption2 != null)
                             {
                                 if (adTreeFSOption2.Text == "Features" && adTreeFSOption2.SelectedNodes.Count > 0)
                                 {
                                     bcheck = true;
                                 }
-                            }
-                            else
-                            {
-                                // This runs after the tree 1 test, so a true found in tree 1 is
-                                // replaced by false whenever tree 2 is null. Reordering these two
-                                // tests would change that outcome.
-                                bcheck = false;//cannot be two
                             }
                             break;
 
@@ -72,10 +64,6 @@ namespace RaldaRa
                                     bcheck = true;
                                 }
                             }
-                            else
-                            {
-                                bcheck = false;//cannot be two
-                            }
                             break;
 
                         case "Users":
@@ -90,10 +78,6 @@ namespace RaldaRa
                                     bcheck = true;
                                 }
                             }
-                            else
-                            {
-                                bcheck = false;//cannot be two
-                            }
                             break;
 
                         case "Hosts":
@@ -107,10 +91,6 @@ namespace RaldaRa
                                 {
                                     bcheck = true;
                                 }
-                            }
-                            else
-                            {
-                                bcheck = false;//cannot be two
                             }
                             break;
                         // Group names are matched as whole strings, so a tree titled "Feature
@@ -127,10 +107,6 @@ namespace RaldaRa
                                     bcheck = true;
                                 }
                             }
-                            else
-                            {
-                                bcheck = false;//cannot be two
-                            }
                             break;
                         case "Server Groups":
                             if (adTreeFSOption1 != null && (adTreeFSOption1.Text == "Server Groups") && (adTreeFSOption1.SelectedNodes.Count > 0))
@@ -143,10 +119,6 @@ namespace RaldaRa
                                 {
                                     bcheck = true;
                                 }
-                            }
-                            else
-                            {
-                                bcheck = false;//cannot be two
                             }
                             break;
                         case "User Groups":
@@ -161,10 +133,6 @@ namespace RaldaRa
                                     bcheck = true;
                                 }
                             }
-                            else
-                            {
-                                bcheck = false;//cannot be two
-                            }
                             break;
                         case "Host Groups":
                             if (adTreeFSOption1 != null && (adTreeFSOption1.Text == "Host Groups") && (adTreeFSOption1.SelectedNodes.Count > 0))
@@ -178,10 +146,6 @@ namespace RaldaRa
                                     bcheck = true;
                                 }
                             }
-                            else
-                            {
-                                bcheck = false;//cannot be two
-                            }
                             break;
 
                     }
@@ -191,7 +155,7 @@ namespace RaldaRa
                 if (icheckCount == 0)
                 {
                     // In this mode the selection tests use >= 0, which every node count satisfies.
-                    // Only the tree's Text and tree 2 being non-null decide the result. For
+                    // Only the trees' Text decides the result. For
                     // example, tree 1 "Users" and tree 2 "Servers" with strOption "Users" give
                     // true whether tree 1 has 0 or 5 nodes selected.
                     switch (strOption)
@@ -210,10 +174,6 @@ namespace RaldaRa
                                     bcheck = true;
                                 }
                             }
-                            else
-                            {
-                                bcheck = false;//cannot be two
-                            }
                             break;
                         case "Servers":
                             if (adTreeFSOption1 != null && (adTreeFSOption1.Text == "Servers") && (adTreeFSOption1.SelectedNodes.Count >= 0))
@@ -226,10 +186,6 @@ namespace RaldaRa
                                 {
                                     bcheck = true;
                                 }
-                            }
-                            else
-                            {
-                                bcheck = false;//cannot be two
                             }
                             break;
                         case "Users":
@@ -244,10 +200,6 @@ namespace RaldaRa
                                     bcheck = true;
                                 }
                             }
-                            else
-                            {
-                                bcheck = false;//cannot be two
-                            }
                             break;
                         case "Hosts":
                             if (adTreeFSOption1 != null && (adTreeFSOption1.Text == "Hosts") && (adTreeFSOption1.SelectedNodes.Count >= 0))
@@ -260,10 +212,6 @@ namespace RaldaRa
                                 {
                                     bcheck = true;
                                 }
-                            }
-                            else
-                            {
-                                bcheck = false;//cannot be two
                             }
                             break;
                         case "Feature Groups":
@@ -278,10 +226,6 @@ namespace RaldaRa
                                     bcheck = true;
                                 }
                             }
-                            else
-                            {
-                                bcheck = false;//cannot be two
-                            }
                             break;
                         case "Server Groups":
                             if (adTreeFSOption1 != null && (adTreeFSOption1.Text == "Server Groups") && (adTreeFSOption1.SelectedNodes.Count >= 0))
@@ -294,10 +238,6 @@ namespace RaldaRa
                                 {
                                     bcheck = true;
                                 }
-                            }
-                            else
-                            {
-                                bcheck = false;//cannot be two
                             }
                             break;
                         case "User Groups":
@@ -312,10 +252,6 @@ namespace RaldaRa
                                     bcheck = true;
                                 }
                             }
-                            else
-                            {
-                                bcheck = false;//cannot be two
-                            }
                             break;
                         case "Host Groups":
                             if (adTreeFSOption1 != null && (adTreeFSOption1.Text == "Host Groups") && (adTreeFSOption1.SelectedNodes.Count >= 0))
@@ -328,10 +264,6 @@ namespace RaldaRa
                                 {
                                     bcheck = true;
                                 }
-                            }
-                            else
-                            {
-                                bcheck = false;//cannot be two
                             }
                             break;
                     }
@@ -359,10 +291,6 @@ namespace RaldaRa
                                     bcheck = true;
                                 }
                             }
-                            else
-                            {
-                                bcheck = false;//cannot be two
-                            }
                             break;
                         case "Servers":
                             if (adTreeFSOption1 != null && (adTreeFSOption1.Text == "Servers") && (adTreeFSOption1.SelectedNodes.Count == 0))
@@ -375,10 +303,6 @@ namespace RaldaRa
                                 {
                                     bcheck = true;
                                 }
-                            }
-                            else
-                            {
-                                bcheck = false;//cannot be two
                             }
                             break;
 
@@ -394,10 +318,6 @@ namespace RaldaRa
                                     bcheck = true;
                                 }
                             }
-                            else
-                            {
-                                bcheck = false;//cannot be two
-                            }
                             break;
 
                         case "Hosts":
@@ -412,10 +332,6 @@ namespace RaldaRa
                                     bcheck = true;
                                 }
                             }
-                            else
-                            {
-                                bcheck = false;//cannot be two
-                            }
                             break;
                         case "Feature Groups":
                             if (adTreeFSOption1 != null && (adTreeFSOption1.Text == "Feature Groups") && (adTreeFSOption1.SelectedNodes.Count == 0))
@@ -428,10 +344,6 @@ namespace RaldaRa
                                 {
                                     bcheck = true;
                                 }
-                            }
-                            else
-                            {
-                                bcheck = false;//cannot be two
                             }
                             break;
                         case "Server Groups":
@@ -446,10 +358,6 @@ namespace RaldaRa
                                     bcheck = true;
                                 }
                             }
-                            else
-                            {
-                                bcheck = false;//cannot be two
-                            }
                             break;
                         case "User Groups":
                             if (adTreeFSOption1 != null && (adTreeFSOption1.Text == "User Groups") && (adTreeFSOption1.SelectedNodes.Count == 0))
@@ -463,10 +371,6 @@ namespace RaldaRa
                                     bcheck = true;
                                 }
                             }
-                            else
-                            {
-                                bcheck = false;//cannot be two
-                            }
                             break;
                         case "Host Groups":
                             if (adTreeFSOption1 != null && (adTreeFSOption1.Text == "Host Groups") && (adTreeFSOption1.SelectedNodes.Count == 0))
@@ -479,10 +383,6 @@ namespace RaldaRa
                                 {
                                     bcheck = true;
                                 }
-                            }
-                            else
-                            {
-                                bcheck = false;//cannot be two
                             }
                             break;
                     }
@@ -509,10 +409,6 @@ namespace RaldaRa
                                     bcheck = true;
                                 }
                             }
-                            else
-                            {
-                                bcheck = false;//cannot be two
-                            }
                             break;
                         case "Servers":
                             if (adTreeFSOption1 != null && (adTreeFSOption1.Text == "Servers") && (adTreeFSOption1.SelectedNodes.Count > 0))
@@ -525,10 +421,6 @@ namespace RaldaRa
                                 {
                                     bcheck = true;
                                 }
-                            }
-                            else
-                            {
-                                bcheck = false;//cannot be two
                             }
                             break;
 
@@ -544,10 +436,6 @@ namespace RaldaRa
                                     bcheck = true;
                                 }
                             }
-                            else
-                            {
-                                bcheck = false;//cannot be two
-                            }
                             break;
 
                         case "Hosts":
@@ -562,10 +450,6 @@ namespace RaldaRa
                                     bcheck = true;
                                 }
                             }
-                            else
-                            {
-                                bcheck = false;//cannot be two
-                            }
                             break;
                         case "Feature Groups":
                             if (adTreeFSOption1 != null && (adTreeFSOption1.Text == "Feature Groups") && (adTreeFSOption1.SelectedNodes.Count > 0))
@@ -578,10 +462,6 @@ namespace RaldaRa
                                 {
                                     bcheck = true;
                                 }
-                            }
-                            else
-                            {
-                                bcheck = false;//cannot be two
                             }
                             break;
                         case "Server Groups":
@@ -596,10 +476,6 @@ namespace RaldaRa
                                     bcheck = true;
                                 }
                             }
-                            else
-                            {
-                                bcheck = false;//cannot be two
-                            }
                             break;
                         case "User Groups":
                             if (adTreeFSOption1 != null && (adTreeFSOption1.Text == "User Groups") && (adTreeFSOption1.SelectedNodes.Count > 0))
@@ -612,10 +488,6 @@ namespace RaldaRa
                                 {
                                     bcheck = true;
                                 }
-                            }
-                            else
-                            {
-                                bcheck = false;//cannot be two
                             }
                             break;
                         case "Host Groups":
@@ -630,10 +502,6 @@ namespace RaldaRa
                                     bcheck = true;
                                 }
                             }
-                            else
-                            {
-                                bcheck = false;//cannot be two
-                            }
                             break;
 
                     }
@@ -646,8 +514,8 @@ namespace RaldaRa
                     switch (strOption)
                     {
                         case "Features":
-                            // As in the other modes, tree 1 matching is not enough on its own. The
-                            // result stays true only if tree 2 is non-null.
+                            // As in the other modes, tree 1 matching is enough on its own, whatever
+                            // tree 2 holds.
                             if (adTreeFSOption1 != null && (adTreeFSOption1.Text == "Features") && (adTreeFSOption1.SelectedNodes.Count <= 0))
                             {
                                 bcheck = true;
@@ -658,10 +526,6 @@ namespace RaldaRa
                                 {
                                     bcheck = true;
                                 }
-                            }
-                            else
-                            {
-                                bcheck = false;//cannot be two
                             }
                             break;
                         case "Servers":
@@ -676,10 +540,6 @@ namespace RaldaRa
                                     bcheck = true;
                                 }
                             }
-                            else
-                            {
-                                bcheck = false;//cannot be two
-                            }
                             break;
                         case "Users":
                             if (adTreeFSOption1 != null && (adTreeFSOption1.Text == "Users") && (adTreeFSOption1.SelectedNodes.Count <= 0))
@@ -692,10 +552,6 @@ namespace RaldaRa
                                 {
                                     bcheck = true;
                                 }
-                            }
-                            else
-                            {
-                                bcheck = false;//cannot be two
                             }
                             break;
                         case "Hosts":
@@ -710,10 +566,6 @@ namespace RaldaRa
                                     bcheck = true;
                                 }
                             }
-                            else
-                            {
-                                bcheck = false;//cannot be two
-                            }
                             break;
                         case "Feature Groups":
                             if (adTreeFSOption1 != null && (adTreeFSOption1.Text == "Feature Groups") && (adTreeFSOption1.SelectedNodes.Count <= 0))
@@ -726,10 +578,6 @@ namespace RaldaRa
                                 {
                                     bcheck = true;
                                 }
-                            }
-                            else
-                            {
-                                bcheck = false;//cannot be two
                             }
                             break;
                         case "Server Groups":
@@ -744,10 +592,6 @@ namespace RaldaRa
                                     bcheck = true;
                                 }
                             }
-                            else
-                            {
-                                bcheck = false;//cannot be two
-                            }
                             break;
                         case "User Groups":
                             if (adTreeFSOption1 != null && (adTreeFSOption1.Text == "User Groups") && (adTreeFSOption1.SelectedNodes.Count <= 0))
@@ -761,10 +605,6 @@ namespace RaldaRa
                                     bcheck = true;
                                 }
                             }
-                            else
-                            {
-                                bcheck = false;//cannot be two
-                            }
                             break;
                         case "Host Groups":
                             if (adTreeFSOption1 != null && (adTreeFSOption1.Text == "Host Groups") && (adTreeFSOption1.SelectedNodes.Count <= 0))
@@ -777,10 +617,6 @@ namespace RaldaRa
                                 {
                                     bcheck = true;
                                 }
-                            }
-                            else
-                            {
-                                bcheck = false;//cannot be two
                             }
                             break;
 

@@ -163,14 +163,12 @@ namespace RaldaRa
         /// Returns true when a tree whose Text equals strOption meets the rule chosen by
         /// icheckCount, and a pass by either tree is enough. Codes 1 and 3 need at least one
         /// selected node, 2 and -1 need none, and 0 needs only the label. Any other code, or a
-        /// strOption outside the eight kind names, returns false. When the second tree reference is
-        /// null, a recognised kind yields false whatever the first tree holds.
+        /// strOption outside the eight kind names, returns false. A null tree reference is skipped.
         /// </summary>
         private bool checkConditionForFSTab(string strOption, int icheckCount)
         {
-            // flag starts false and is only raised by a passing tree, except where a null second
-            // tree sets it back to false. If an exception occurs, it is returned as it stood at
-            // that moment.
+            // flag starts false and is only raised by a passing tree. If an exception occurs, it is
+            // returned as it stood at that moment.
             bool flag = false;
             try
             {
@@ -203,7 +201,7 @@ namespace RaldaRa
                                 }
                             }
                             // The second tree is tested after the first, and it never clears a
-                            // true already set by the first unless the second tree itself is null.
+                            // true already set by the first; a null second tree is skipped too.
                             if (this.adTreeFSOption2 != null)
                             {
                                 if (this.adTreeFSOption2.Text == "Features")
@@ -213,13 +211,6 @@ namespace RaldaRa
                                         flag = true;
                                     }
                                 }
-                            }
-                            else
-                            {
-                                // A null second tree forces false and overwrites any true from the
-                                // first tree. As a result, a match in the first tree alone is
-                                // never returned while the second reference is null.
-                                flag = false;
                             }
                             break;
                         // Servers: the whole Text is compared, not a prefix, so a tree labelled
@@ -245,10 +236,6 @@ namespace RaldaRa
                                     }
                                 }
                             }
-                            else
-                            {
-                                flag = false;
-                            }
                             break;
                         // Users: example, second tree labelled "Users" with one node selected and
                         // first tree labelled "Hosts" gives true.
@@ -273,10 +260,6 @@ namespace RaldaRa
                                     }
                                 }
                             }
-                            else
-                            {
-                                flag = false;
-                            }
                             break;
                         // Hosts: if BindselectgroupItems was given "Hosts-Hosts", both trees carry
                         // this label, and one selection in either is enough.
@@ -300,10 +283,6 @@ namespace RaldaRa
                                         flag = true;
                                     }
                                 }
-                            }
-                            else
-                            {
-                                flag = false;
                             }
                             break;
                         // Feature Groups: the label contains a space but no hyphen, so "Feature
@@ -330,10 +309,6 @@ namespace RaldaRa
                                     }
                                 }
                             }
-                            else
-                            {
-                                flag = false;
-                            }
                             break;
                         // Server Groups: the same two-tree test. A tree labelled "Servers" is not
                         // matched by this case.
@@ -358,12 +333,8 @@ namespace RaldaRa
                                     }
                                 }
                             }
-                            else
-                            {
-                                flag = false;
-                            }
                             break;
-                        // User Groups: true needs a non-null second tree and a selection in some
+                        // User Groups: true needs a selection in some
                         // tree labelled "User Groups".
                         case "User Groups":
                             if (this.adTreeFSOption1 != null)
@@ -385,10 +356,6 @@ namespace RaldaRa
                                         flag = true;
                                     }
                                 }
-                            }
-                            else
-                            {
-                                flag = false;
                             }
                             break;
                         // Host Groups: the last kind in rule 1. A strOption outside these eight
@@ -413,10 +380,6 @@ namespace RaldaRa
                                         flag = true;
                                     }
                                 }
-                            }
-                            else
-                            {
-                                flag = false;
                             }
                             break;
                     }
@@ -443,8 +406,7 @@ namespace RaldaRa
                                     }
                                 }
                             }
-                            // The second tree can raise flag in the same way, and never lowers it
-                            // while it exists.
+                            // The second tree can raise flag in the same way, and never lowers it.
                             if (this.adTreeFSOption2 != null)
                             {
                                 if (this.adTreeFSOption2.Text == "Features")
@@ -454,12 +416,6 @@ namespace RaldaRa
                                         flag = true;
                                     }
                                 }
-                            }
-                            else
-                            {
-                                // With the second tree null, false is returned even when the first
-                                // tree shows the kind.
-                                flag = false;
                             }
                             break;
                         // Servers: example, second tree labelled "Servers", first labelled
@@ -485,10 +441,6 @@ namespace RaldaRa
                                     }
                                 }
                             }
-                            else
-                            {
-                                flag = false;
-                            }
                             break;
                         // Users: the number of nodes in the tree plays no part, and an empty list
                         // still matches on its label.
@@ -512,10 +464,6 @@ namespace RaldaRa
                                         flag = true;
                                     }
                                 }
-                            }
-                            else
-                            {
-                                flag = false;
                             }
                             break;
                         // Hosts: a second tree whose Text was cleared, because the selection
@@ -541,10 +489,6 @@ namespace RaldaRa
                                     }
                                 }
                             }
-                            else
-                            {
-                                flag = false;
-                            }
                             break;
                         // Feature Groups: matched on the label alone, like the other kinds under
                         // this rule.
@@ -568,10 +512,6 @@ namespace RaldaRa
                                         flag = true;
                                     }
                                 }
-                            }
-                            else
-                            {
-                                flag = false;
                             }
                             break;
                         // Server Groups: the label must equal "Server Groups" exactly, with the
@@ -597,13 +537,8 @@ namespace RaldaRa
                                     }
                                 }
                             }
-                            else
-                            {
-                                flag = false;
-                            }
                             break;
-                        // User Groups: true as soon as one non-null tree carries this label,
-                        // provided the second tree exists.
+                        // User Groups: true as soon as one non-null tree carries this label.
                         case "User Groups":
                             if (this.adTreeFSOption1 != null)
                             {
@@ -624,10 +559,6 @@ namespace RaldaRa
                                         flag = true;
                                     }
                                 }
-                            }
-                            else
-                            {
-                                flag = false;
                             }
                             break;
                         // Host Groups: the last kind under rule 0. Other strings fall through with
@@ -652,10 +583,6 @@ namespace RaldaRa
                                         flag = true;
                                     }
                                 }
-                            }
-                            else
-                            {
-                                flag = false;
                             }
                             break;
                     }
@@ -694,12 +621,6 @@ namespace RaldaRa
                                     }
                                 }
                             }
-                            else
-                            {
-                                // A null second tree again overrides the first tree's result with
-                                // false.
-                                flag = false;
-                            }
                             break;
                         // Servers: a freshly filled tree labelled "Servers" passes at once,
                         // because clearing its nodes left no selection.
@@ -723,10 +644,6 @@ namespace RaldaRa
                                         flag = true;
                                     }
                                 }
-                            }
-                            else
-                            {
-                                flag = false;
                             }
                             break;
                         // Users: example, second tree "Users" with two selected and first tree
@@ -752,10 +669,6 @@ namespace RaldaRa
                                     }
                                 }
                             }
-                            else
-                            {
-                                flag = false;
-                            }
                             break;
                         // Hosts: the test reads only the count, so a tree labelled "Hosts" that
                         // holds no nodes at all also passes.
@@ -779,10 +692,6 @@ namespace RaldaRa
                                         flag = true;
                                     }
                                 }
-                            }
-                            else
-                            {
-                                flag = false;
                             }
                             break;
                         // Feature Groups: passes when a tree with exactly this label has no picked
@@ -808,10 +717,6 @@ namespace RaldaRa
                                     }
                                 }
                             }
-                            else
-                            {
-                                flag = false;
-                            }
                             break;
                         // Server Groups: the same zero-selection test, applied to the label
                         // "Server Groups".
@@ -835,10 +740,6 @@ namespace RaldaRa
                                         flag = true;
                                     }
                                 }
-                            }
-                            else
-                            {
-                                flag = false;
                             }
                             break;
                         // User Groups: false when every tree labelled "User Groups" has at least
@@ -864,10 +765,6 @@ namespace RaldaRa
                                     }
                                 }
                             }
-                            else
-                            {
-                                flag = false;
-                            }
                             break;
                         // Host Groups: the last kind under rule 2.
                         case "Host Groups":
@@ -890,10 +787,6 @@ namespace RaldaRa
                                         flag = true;
                                     }
                                 }
-                            }
-                            else
-                            {
-                                flag = false;
                             }
                             break;
                     }
@@ -929,12 +822,6 @@ namespace RaldaRa
                                     }
                                 }
                             }
-                            else
-                            {
-                                // Here too a null second tree resets flag to false after the first
-                                // tree was tested.
-                                flag = false;
-                            }
                             break;
                         // Servers: passes when some tree labelled "Servers" has a picked node.
                         case "Servers":
@@ -957,10 +844,6 @@ namespace RaldaRa
                                         flag = true;
                                     }
                                 }
-                            }
-                            else
-                            {
-                                flag = false;
                             }
                             break;
                         // Users: the same test as under rule 1 for this label.
@@ -985,10 +868,6 @@ namespace RaldaRa
                                     }
                                 }
                             }
-                            else
-                            {
-                                flag = false;
-                            }
                             break;
                         // Hosts: a tree labelled "Hosts" with any selection is enough.
                         case "Hosts":
@@ -1011,10 +890,6 @@ namespace RaldaRa
                                         flag = true;
                                     }
                                 }
-                            }
-                            else
-                            {
-                                flag = false;
                             }
                             break;
                         // Feature Groups: needs a selection in a tree labelled exactly "Feature
@@ -1040,10 +915,6 @@ namespace RaldaRa
                                     }
                                 }
                             }
-                            else
-                            {
-                                flag = false;
-                            }
                             break;
                         // Server Groups: passes on a non-zero selection count in a tree with this
                         // label.
@@ -1067,10 +938,6 @@ namespace RaldaRa
                                         flag = true;
                                     }
                                 }
-                            }
-                            else
-                            {
-                                flag = false;
                             }
                             break;
                         // User Groups: passes on a non-zero selection count in a tree with this
@@ -1096,10 +963,6 @@ namespace RaldaRa
                                     }
                                 }
                             }
-                            else
-                            {
-                                flag = false;
-                            }
                             break;
                         // Host Groups: the last kind under rule 3.
                         case "Host Groups":
@@ -1123,10 +986,6 @@ namespace RaldaRa
                                     }
                                 }
                             }
-                            else
-                            {
-                                flag = false;
-                            }
                             break;
                     }
                 }
@@ -1138,7 +997,7 @@ namespace RaldaRa
                     switch (strOption)
                     {
                         // Features: example, first tree "Features" with nothing selected gives
-                        // true, provided the second tree reference is not null.
+                        // true.
                         case "Features":
                             if (this.adTreeFSOption1 != null)
                             {
@@ -1159,11 +1018,6 @@ namespace RaldaRa
                                         flag = true;
                                     }
                                 }
-                            }
-                            else
-                            {
-                                // A null second tree returns false here as in every other rule.
-                                flag = false;
                             }
                             break;
                         // Servers: passes when some tree labelled "Servers" has no picked node.
@@ -1188,10 +1042,6 @@ namespace RaldaRa
                                     }
                                 }
                             }
-                            else
-                            {
-                                flag = false;
-                            }
                             break;
                         // Users: the same outcome as rule 2 for the label "Users".
                         case "Users":
@@ -1214,10 +1064,6 @@ namespace RaldaRa
                                         flag = true;
                                     }
                                 }
-                            }
-                            else
-                            {
-                                flag = false;
                             }
                             break;
                         // Hosts: a tree labelled "Hosts" with an empty selection passes.
@@ -1242,10 +1088,6 @@ namespace RaldaRa
                                     }
                                 }
                             }
-                            else
-                            {
-                                flag = false;
-                            }
                             break;
                         // Feature Groups: passes when a tree with this label has nothing selected.
                         case "Feature Groups":
@@ -1268,10 +1110,6 @@ namespace RaldaRa
                                         flag = true;
                                     }
                                 }
-                            }
-                            else
-                            {
-                                flag = false;
                             }
                             break;
                         // Server Groups: passes on a zero selection count in a tree with this
@@ -1297,10 +1135,6 @@ namespace RaldaRa
                                     }
                                 }
                             }
-                            else
-                            {
-                                flag = false;
-                            }
                             break;
                         // User Groups: passes on a zero selection count in a tree with this label.
                         case "User Groups":
@@ -1324,10 +1158,6 @@ namespace RaldaRa
                                     }
                                 }
                             }
-                            else
-                            {
-                                flag = false;
-                            }
                             break;
                         // Host Groups: the last kind under rule -1.
                         case "Host Groups":
@@ -1350,10 +1180,6 @@ namespace RaldaRa
                                         flag = true;
                                     }
                                 }
-                            }
-                            else
-                            {
-                                flag = false;
                             }
                             break;
                     }

@@ -355,9 +355,9 @@ namespace RaldaRa
 						}
 						else
 						{
-							// In this off branch the hover handler is detached again rather than
-							// re-attached, so hover stays off after the offset mode ends.
-							m_ChartContol1[iIndex].MouseMove -= new MouseEventHandler(m_ChartContol1_MouseHover);
+							// Leaving offset mode attaches the hover handler again, as the zoom
+							// buttons do.
+							m_ChartContol1[iIndex].MouseMove += new MouseEventHandler(m_ChartContol1_MouseHover);
 							m_ChartContol1[iIndex].InteractivityOperations.Clear();
 							bOffset = false;
 						}

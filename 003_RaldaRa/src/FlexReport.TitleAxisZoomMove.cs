@@ -319,7 +319,7 @@ namespace RaldaRa
                         }
                         else
                         {
-                            m_ChartContol1[tabIndex].MouseMove -= new MouseEventHandler(m_ChartContol1_MouseHover);
+                            m_ChartContol1[tabIndex].MouseMove += new MouseEventHandler(m_ChartContol1_MouseHover);
                             m_ChartContol1[tabIndex].InteractivityOperations.Clear();
                             bOffset = false;
                         }

@@ -44,10 +44,9 @@ namespace RaldaRa
                         {
                             for (int i = 0; i < objLineSeries.Values.Count; i++)
                             {
-                                // Each value that converts to zero is written back as an integer
-                                // 0. Convert.ToInt32 rounds, so a value such as 0.4 also becomes
-                                // 0, while 0.6 becomes 1 and is left unchanged.
-                                if (Convert.ToInt32(objLineSeries.Values[i]) == 0)
+                                // Each value that equals zero is written back as an integer 0;
+                                // a value such as 0.4 is left unchanged.
+                                if (Convert.ToDouble(objLineSeries.Values[i]) == 0)
                                 {
                                     objLineSeries.Values[i] = 0;
                                 }

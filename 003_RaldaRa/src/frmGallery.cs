@@ -343,6 +343,15 @@ namespace RaldaRa
 
                 #region Delete directory
 
+                // Image.FromFile keeps the shown picture's file open until the Image is disposed,
+                // so the picture box lets go of it before the folder is deleted.
+                Image imgShown = this.pbGallery.Image;
+                this.pbGallery.Image = null;
+                if (imgShown != null)
+                {
+                    imgShown.Dispose();
+                }
+
                 // Failures are swallowed here on purpose: a locked file must not stop the list
                 // reload and refresh below, and the delete is tried once more after them.
                 try
@@ -368,9 +377,8 @@ namespace RaldaRa
                 this.CallGalleryRefresh(sender, e);
 
 
-                // Image.FromFile keeps the file open until the Image is disposed, so the first
-                // delete can fail while pbGallery still shows this item's picture; forcing a
-                // collection may release that handle so the second attempt can remove the folder.
+                // Forcing a collection may release any other handle still held on the folder's
+                // files, so the second attempt can remove it.
                 GC.Collect();
 
                 // Second attempt at the same folder; if it still fails the folder stays on disk

@@ -67,9 +67,9 @@ namespace RaldaRa
 						// The shown date is the point's X date moved forward by the series index
 						// in days, e.g. series 2 at a point dated 1 Jan shows 3 Jan.
 						lblDate.Text = time.AddDays(hitResult.SeriesIndex).ToString();
-						// Convert.ToInt32 rounds, so a value such as 0.4 is shown as "0" while 1.4
-						// keeps its full text.
-						if (Convert.ToInt32(ls.Values[hitResult.DataPointIndex]) == 0 )
+						// Only a value equal to zero is shown as "0"; 0.4 and 1.4 keep their full
+						// text.
+						if (Convert.ToDouble(ls.Values[hitResult.DataPointIndex]) == 0 )
 						{
 							result = "0";
 						}
@@ -90,7 +90,7 @@ namespace RaldaRa
 						// In this branch only the time of day is shown; the date part of the X
 						// value is dropped.
 						lblDate.Text = time.TimeOfDay.ToString();
-						if (Convert.ToInt32(ls.Values[hitResult.DataPointIndex]) == 0 )
+						if (Convert.ToDouble(ls.Values[hitResult.DataPointIndex]) == 0 )
 						{
 							result = "0";
 						}
@@ -110,7 +110,7 @@ namespace RaldaRa
 						// Here the X value is shown as its full date and time with no shift by
 						// series index.
 						lblDate.Text = DateTime.FromOADate(Convert.ToDouble(((XYScatterSeries)ls).XValues[hitResult.DataPointIndex])).ToString();
-						if (Convert.ToInt32(ls.Values[hitResult.DataPointIndex]) == 0 )
+						if (Convert.ToDouble(ls.Values[hitResult.DataPointIndex]) == 0 )
 						{
 							result = "0";
 						}
@@ -186,7 +186,7 @@ namespace RaldaRa
 						label3.Text ="No of Licenses :";						
 						lblLinename.Text =as1.Name.ToString();
 						lblDate.Text = time.AddDays(Convert.ToDouble(hitResult.SeriesIndex)).ToString();
-						if (Convert.ToInt32(as1.Values[hitResult.DataPointIndex]) == 0 )
+						if (Convert.ToDouble(as1.Values[hitResult.DataPointIndex]) == 0 )
 						{
 							result = "0";
 						}
@@ -205,7 +205,7 @@ namespace RaldaRa
 						label3.Text ="No of Licenses :";						
 						lblLinename.Text =as1.Name.ToString();
 						lblDate.Text = time.TimeOfDay.ToString();
-						if (Convert.ToInt32(as1.Values[hitResult.DataPointIndex]) == 0 )
+						if (Convert.ToDouble(as1.Values[hitResult.DataPointIndex]) == 0 )
 						{
 							result = "0";
 						}
@@ -223,7 +223,7 @@ namespace RaldaRa
 						label3.Text ="No of Licenses :";						
 						lblLinename.Text =as1.Name.ToString();
 						lblDate.Text = DateTime.FromOADate(Convert.ToDouble(((XYScatterSeries)as1).XValues[hitResult.DataPointIndex])).ToString();
-						if (Convert.ToInt32(as1.Values[hitResult.DataPointIndex]) == 0 )
+						if (Convert.ToDouble(as1.Values[hitResult.DataPointIndex]) == 0 )
 						{
 							result = "0";
 						}
